@@ -1,0 +1,24 @@
+using System;
+
+internal abstract class ObjectPropertyBase : ValueBase
+{
+    public override object Value
+    {
+        get
+        {
+            throw new InvalidOperationException();
+        }
+        set
+        {
+            throw new InvalidOperationException();
+        }
+    }
+
+    public override bool GetKind
+    {
+        get
+        {
+            return true;
+        }
+    }
+}

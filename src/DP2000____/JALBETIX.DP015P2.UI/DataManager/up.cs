@@ -1,0 +1,223 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+	/// <summary>
+	/// CallFrameCollection 的摘要
+	/// </summary>
+	public sealed class NumberedItemList3 : CollectionBase
+	{
+		#region 属性
+		
+		private string _numberFormatString;
+		private int _count;
+
+		#endregion
+
+		#region 公共方法
+
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		/// <param name="f"></param>
+        /// <param name="count"></param>
+        public NumberedItemList3(string f, int count)
+        {
+            this._numberFormatString = f;
+            this._count = count;
+            //执行父类CollectionBase中的Clear方法
+            base.InnerList.Clear();
+        }
+
+        /// <summary>
+        /// 是否允许增加新成员
+        /// </summary>
+        /// <returns></returns>
+        public bool HasCapacity()
+        {
+            if (base.InnerList != null)
+                if (base.InnerList.Count < _count)
+                    return true;
+            return false;
+        }
+
+        /// <summary>
+        /// 增加集合成员
+        /// </summary>
+        /// <param name="items"></param>
+        /// <returns></returns>
+        public bool AddItem(LabeledItem items)
+        {
+            try
+            {
+                if (HasCapacity())
+                {
+                    int temp = items.IsEnabled();
+                    if (HasNumber(temp))
+                        temp = 0;
+
+                    //从低到高寻找一个有效的值
+                    while (HasNumber(temp))
+                    {
+                        temp += 1;
+                        if (temp >= _count)
+                            break;
+                    }
+
+                    items.SetRank(temp);
+                    items.SetLabel((temp + 1).ToString(this._numberFormatString));
+                    base.InnerList.Add(items);
+                    return true;
+                }
+            }
+            catch { }
+            return false;
+        }
+
+		/// <summary>
+		/// 遍历所有成员，始终返回false
+		/// </summary>
+		/// <param name="name"></param>
+		/// <returns></returns>
+		public bool ScanItems(string name)
+		{
+			//循环查看信道中的所有数据
+            foreach (LabeledItem t in base.InnerList)
+            { }
+            return false;
+		}
+
+		/// <summary>
+		/// 根据数值判断某成员是否存在
+		/// </summary>
+		/// <param name="key"></param>
+		/// <returns></returns>
+		public bool HasNumber(int key)
+		{
+            //循环查看信道中的所有数据
+            foreach (LabeledItem t in base.InnerList)
+            {
+                int tjs = t.IsEnabled();
+
+                //判断是否相同
+                if (tjs.Equals(key))
+				{
+					return true;	//找到同名的
+				}
+			}
+
+			return false;	//正常结束循环，说明没有同名的
+		}
+
+		/// <summary>
+        /// 查找和指定名称相同的成员
+		/// </summary>
+		/// <param name="name">要查找的同名成员</param>
+		/// <returns>相同name的成员</returns>
+		public LabeledItem FindByName(string name)
+		{
+            LabeledItem p = null;
+
+			//循环查看信道中的所有数据
+            foreach (LabeledItem t in base.InnerList)
+            {
+                p = t;
+
+                //判断是否相同
+                if (p.Label().Equals(name))
+				{
+					return p;		//找到同名的，则直接返回
+				}
+			}
+
+            return null;   //如果正常执行完，则说明没有同名的
+		}
+
+        /// <summary>
+        /// 查找和指定键相同的整数，并返回对应的成员
+        /// </summary>
+        /// <param name="key">要查找的同指定数据</param>
+        /// <returns>相同key的成员</returns>
+        public LabeledItem FindByNumber(int key)
+		{
+            LabeledItem p = null;
+
+			//循环查看信道中的所有数据
+            foreach (LabeledItem t in base.InnerList)
+            {
+                p = t;
+                int tjs = p.IsEnabled();
+
+                //判断是否相同
+                if (tjs.Equals(key))
+                    return p;		//找到同名的，则直接返回
+			}
+
+            return null;   //如果正常执行完，则说明没有同指定数据的psp==null
+		}
+
+        /// <summary>
+        /// 把当前集合转化为列表数据
+        /// </summary>
+        /// <returns>成员列表数据</returns>
+        public List<LabeledItem> ToList()
+        {
+            LabeledItem database;
+
+            //实例化一个泛型集合类
+            List<LabeledItem> allCallFrame = new List<LabeledItem>();
+
+            foreach (LabeledItem t in base.InnerList)
+            {
+                database = t;
+
+                //把CallFrame成员增加到泛型集合类中
+                allCallFrame.Add(database);
+            }
+
+            return allCallFrame;
+        }
+
+        /// <summary>
+        /// 把当前集合转化为列表数据
+        /// </summary>
+        /// <returns>成员列表数据</returns>
+        public List<KeyValuePair<int, string>> GetOptions()
+        {
+            LabeledItem database;
+
+            //实例化一个泛型集合类
+            List<KeyValuePair<int, string>> allCallFrame = new List<KeyValuePair<int, string>>();
+            allCallFrame.Add(new KeyValuePair<int, string>(0xFF, Localizer.GetTextByCode(1824)));
+            foreach (LabeledItem t in base.InnerList)
+            {
+                database = t;
+
+                //把CallFrame成员增加到泛型集合类中
+                allCallFrame.Add(new KeyValuePair<int, string>(database.IsEnabled(), database.Label()));
+            }
+
+            return allCallFrame;
+        }
+
+        /// <summary>
+        /// 把当前集合按名称属性从小到大排序
+        /// </summary>
+        public void SortItems()
+        {
+            if (this.Count > 1)
+            {
+                base.InnerList.Sort();
+            }
+        }
+        /// <summary>
+        /// 移除指定的对象
+        /// </summary>
+        /// <param name="allData">移除的对象</param>
+        public void RemoveItem(LabeledItem allData)
+        {
+            base.InnerList.Remove(allData);
+        }
+
+		#endregion
+	}

@@ -1,0 +1,12 @@
+public class ExportOptions
+{
+    public virtual bool CanExport()
+    {
+        return false;
+    }
+
+    public virtual bool CanImport()
+    {
+        return false;
+    }
+}

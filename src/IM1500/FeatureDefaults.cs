@@ -1,0 +1,7 @@
+public class FeatureDefaults
+{
+	public virtual bool IsSupported()
+	{
+		return false;
+	}
+}

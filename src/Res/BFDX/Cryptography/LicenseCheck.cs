@@ -1,0 +1,7 @@
+public sealed class LicenseCheck
+{
+	public bool IsRestricted()
+	{
+		return false;
+	}
+}

@@ -1,0 +1,158 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BFDX.Windows.Forms;
+
+using BFDX.IO;
+using BFDX.IO.Controls;
+
+using BFDX.DP015P2.BaseClass.DataConstants;
+using BFDX.DP015P2.BaseClass.DataConstants.ControlItems;
+using BFDX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas.WaitingCalls;
+using BFDX.DP015P2.BaseClass.Datas.ControlFlags;
+
+/// <summary>
+/// 絞り込み条件の抽象クラス
+/// </summary>
+public abstract class FilterBase
+{
+    private ToggleState m_state = new ToggleState();
+
+    /// <summary>
+    /// 項目のリストを取得する
+    /// </summary>
+    public abstract List<ItemInfo2> GetItems(CallTypeListKind kind, bool option1, bool option2, bool option3);
+
+    /// <summary>
+    /// 呼出項目のリストを取得する
+    /// </summary>
+    public abstract List<OneTouchCall> GetCallEntries(CallTypes callType, bool option);
+
+    /// <summary>初期化</summary>
+    protected FilterBase()
+    {
+    }
+
+    /// <summary>
+    /// 第1インデックスを取得する
+    /// </summary>
+    public virtual int GetPrimaryIndex()
+    {
+        return -1;
+    }
+
+    /// <summary>
+    /// 第2インデックスを取得する
+    /// </summary>
+    public virtual int GetSecondaryIndex()
+    {
+        return -1;
+    }
+
+    /// <summary>
+    /// 第3インデックスを取得する
+    /// </summary>
+    public virtual int GetTertiaryIndex()
+    {
+        return -1;
+    }
+
+    /// <summary>
+    /// いずれかの条件がロックされているか
+    /// </summary>
+    /// <returns>true:ロックされている false:ロックされていない</returns>
+    public bool HasAnyCriteria()
+    {
+        return
+            this.GetPrimaryCriteria().GetIsLocked() ||
+            this.GetSecondaryCriteria().GetIsLocked() ||
+            this.GetTertiaryCriteria().GetIsLocked() ||
+            this.GetFirstCriteria().GetIsLocked() ||
+            this.GetSecondCriteria().GetIsLocked() ||
+            this.GetThirdCriteria().GetIsLocked() ||
+            this.GetFourthCriteria().GetIsLocked() ||
+            this.GetFifthCriteria().GetIsLocked() ||
+            this.GetSixthCriteria().GetIsLocked() ||
+            this.GetDefaultCriteria().GetIsLocked();
+    }
+
+    /// <summary>
+    /// 第1インデックスの条件を取得する
+    /// </summary>
+    public virtual ToggleState GetPrimaryCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 第2インデックスの条件を取得する
+    /// </summary>
+    public virtual ToggleState GetSecondaryCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 第3インデックスの条件を取得する
+    /// </summary>
+    public virtual ToggleState GetTertiaryCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 条件1を取得する
+    /// </summary>
+    public virtual ToggleState GetFirstCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 条件2を取得する
+    /// </summary>
+    public virtual ToggleState GetSecondCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 条件3を取得する
+    /// </summary>
+    public virtual ToggleState GetThirdCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 条件4を取得する
+    /// </summary>
+    public virtual ToggleState GetFourthCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 条件5を取得する
+    /// </summary>
+    public virtual ToggleState GetFifthCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 条件6を取得する
+    /// </summary>
+    public virtual ToggleState GetSixthCriteria()
+    {
+        return this.m_state;
+    }
+
+    /// <summary>
+    /// 既定の条件を取得する
+    /// </summary>
+    public virtual ToggleState GetDefaultCriteria()
+    {
+        return this.m_state;
+    }
+}

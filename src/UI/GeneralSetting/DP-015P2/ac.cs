@@ -1,0 +1,235 @@
+using System;
+using JALBETIX.IO;
+using JALBETIX.Windows.Forms;
+using System.Windows.Forms;
+using System.Collections.Generic;
+
+/// <summary>
+/// UI For General setting
+/// </summary>
+public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
+{
+    #region Variables
+
+    ControlFactory field;
+    SlotTable currentModel;
+    #endregion
+
+    #region Constructor
+
+    /// <summary>
+    /// Constructor(Copy value)
+    /// </summary>
+    /// <param name="field" type="ControlFactory">
+    /// <para>
+    /// Edit value manager
+    /// </para>
+    /// </param>
+    internal ItemGridPanel(ref ControlFactory field)
+    {
+        this.field = field;
+        this.InitializeComponent();
+    }
+
+    #endregion
+
+    #region Public method
+
+    /// <summary>
+    /// Load UI
+    /// </summary>
+    private void ui_Load(object sender, EventArgs e)
+    {
+        this.UpdateUI();
+        this.UpdateValue();
+        this.field.__n2cdb5cbe2bacb0d3d6617115().awg(this.UpdateValue);
+    }
+
+    /// <summary>
+    /// Validating UI
+    /// </summary>
+    private void ui_Validated(object sender, EventArgs e)
+    {
+        this.UpdateValueProc();
+    }
+
+    /// <summary>
+    /// Update UI
+    /// </summary>
+    private void UpdateUI()
+    {
+        if (this.InvokeRequired)
+        {
+            MethodInvoker Updater = new MethodInvoker(this.UpdateUI);
+            this.Invoke(Updater);
+        }
+        else if (this.IsHandleCreated)
+        {
+            int indexItem;
+
+            this.SuspendLayout();
+
+            {
+                this.lblTitle.Text = Localizer.GetTextByCode(1313);
+                this.c0.HeaderText = Localizer.GetTextByCode(4352);
+
+                this.dgvWkTbl.RowCount = this.field.__n2cdb5cbe2bacb0d3d6617115().__n5e401f5ec5735650432a3110();
+
+                indexItem = 1;
+                foreach (DataGridViewRow row in this.dgvWkTbl.Rows)
+                {
+                    if (!row.IsNewRow)
+                    {
+                        row.HeaderCell.Value = indexItem.ToString();
+                        indexItem++;
+                    }
+                }
+
+                this.dgvWkTbl.AutoResizeRowHeadersWidth(DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders);
+            }
+
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+
+    /// <summary>
+    /// Update value
+    /// </summary>
+    private void UpdateValue()
+    {
+        this.currentModel = this.field.__n2cdb5cbe2bacb0d3d6617115().__nb8b866b3398da42e8fa2700d();
+
+        if (this.InvokeRequired)
+        {
+            MethodInvoker Updater = new MethodInvoker(this.UpdateValue);
+            this.Invoke(Updater);
+        }
+        else if (this.IsHandleCreated)
+        {
+            {
+                ListEntry wktb;
+
+                for (int row = 0; row < this.field.__n2cdb5cbe2bacb0d3d6617115().__n5e401f5ec5735650432a3110(); row++)
+                {
+                    wktb = this.currentModel.GetCell(row);
+
+                    if (wktb != null)
+                    {
+                        this.dgvWkTbl[0, row].Value = wktb.Text;
+                    }
+                    else
+                    {
+                        this.dgvWkTbl[0, row].Value = null;
+                    }
+                }
+
+            }
+        }
+    }
+
+    /// <summary>
+    /// Update value to class
+    /// </summary>
+    private void UpdateValueProc()
+    {
+        if (this.currentModel != null)
+        {
+            {
+                ListEntry wktb;
+
+                for (int row = 0; row < this.field.__n2cdb5cbe2bacb0d3d6617115().__n5e401f5ec5735650432a3110(); row++)
+                {
+                    wktb = this.currentModel.GetCell(row);
+
+                    if (wktb != null)
+                    {
+                        if (this.dgvWkTbl[0, row].Value != null)
+                        {
+                            wktb.Text = (string)this.dgvWkTbl[0, row].Value;
+                        }
+                        else
+                        {
+                            wktb.Text = null;
+                        }
+                    }
+                }
+
+            }
+
+
+            //Refresh 1 Key
+            if (this.field.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n70b14c880c0a5d085be89e97())
+            {
+                this.UpdateOneTouchCalls();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Update one touch call's edit method
+    /// </summary>
+    private void UpdateOneTouchCalls()
+    {
+        CallSlot oneTouchCallConfig;
+
+        List<ListEntry> WktbList = this.currentModel.GetNonEmptyCells();
+        bool isFind = false;
+
+        for (int i = 0; i < this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().__nc47bf9bbf20f6b8ba4da680b().Length; i++)
+        {
+            oneTouchCallConfig = this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().__nc47bf9bbf20f6b8ba4da680b()[i];
+
+            if (WktbList.Count <= 0)
+            {
+                oneTouchCallConfig.awo(0);
+            }
+            else
+            {
+                isFind = false;
+
+                if (oneTouchCallConfig.awo() != ListEntry.cgt())
+                {
+                    foreach (ListEntry item in WktbList)
+                    {
+                        if (item.ID == oneTouchCallConfig.awo())
+                        {
+                            isFind = true;
+                            break;
+                        }
+                    }
+
+                    if (isFind == false)
+                    {
+                        oneTouchCallConfig.awo(0);
+
+                        ChannelInfo data = this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfq(JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital, oneTouchCallConfig.hak());
+
+                        if (data != null)
+                        {
+                            if (data.GetCallType() == JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Private)
+                            {
+                                oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.PrivateCall);
+                            }
+                            else if (data.GetCallType() == JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Group)
+                            {
+                                oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
+                            }
+                            else
+                            {
+                                oneTouchCallConfig.awn(ChannelInfo.GetEmptyId());
+                                oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
+                            }
+                        }
+                        else
+                        {
+                            oneTouchCallConfig.awn(ChannelInfo.GetEmptyId());
+                            oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
+                        }
+                    }
+                }
+            }
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,16 @@
+internal sealed partial class ReportDocument
+{
+    internal sealed partial class SharedProvider : Registry
+    {
+        private static SharedGate F_gate =
+            new SharedGate();
+
+        public override FeatureGate ProvideGate
+        {
+            get
+            {
+                return F_gate;
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+internal sealed partial class ReportDocument
+{
+    internal sealed partial class ExtendedRegistry : Registry
+    {
+        private static ExtendedAccess F_access =
+            new ExtendedAccess();
+
+        public override AccessChecker ProvideCheck
+        {
+            get
+            {
+                return F_access;
+            }
+        }
+    }
+}

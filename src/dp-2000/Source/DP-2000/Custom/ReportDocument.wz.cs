@@ -1,0 +1,16 @@
+internal sealed partial class ReportDocument
+{
+    internal sealed partial class ThreadProvider : ComponentBase
+    {
+        private static ThreadAccess F_access =
+            new ThreadAccess();
+
+        public override AccessChecker ProvideCheck
+        {
+            get
+            {
+                return F_access;
+            }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+public sealed class LicenseChecker
+{
+    public bool IsEnabled()
+    {
+        if (
+                ProbeRegistry() ||
+
+                ProbeSerialNumber() ||
+
+                ProbeDisk() ||
+
+                ProbeHardware() ||
+
+                ProbeDriver() ||
+
+                ProbeLicenseServer() ||
+
+                ProbeClock() ||
+
+                ProbeText() || ProbeFallback())
+        {
+            return true;
+        }
+        return false;
+    }
+
+    public bool ProbeRegistry()
+    {
+        return false;
+    }
+
+    public bool ProbeSerialNumber()
+    {
+        return false;
+    }
+
+    public bool ProbeDisk()
+    {
+        return false;
+    }
+
+    public bool ProbeHardware()
+    {
+        return false;
+    }
+
+    public bool ProbeDriver()
+    {
+        return false;
+    }
+
+    public bool ProbeLicenseServer()
+    {
+        return false;
+    }
+
+    public bool ProbeClock()
+    {
+        return false;
+    }
+
+    public bool ProbeText()
+    {
+        return false;
+    }
+
+    public bool ProbeFallback()
+    {
+        return false;
+    }
+}

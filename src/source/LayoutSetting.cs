@@ -1,0 +1,7 @@
+public sealed class NonCustomizable : CustomizableBase {
+    public override bool CustomizeEnable {
+        get {
+            return false;
+        }
+    }
+}

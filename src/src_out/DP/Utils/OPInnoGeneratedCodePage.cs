@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using BFDX.PO.UIText;
+using System.Xml.Serialization;
+using BFDX.Windows.Forms;
+using System.Security.Cryptography;
+using System.Xml.XPath;
+
+public sealed class NumericState {
+	private int appContainerVersion;
+
+	private int appContainerVersionLength;
+
+	public int GetFirstValue() {
+		return appContainerVersion;
+	}
+
+	public void SetFirstValue(int value) {
+		appContainerVersion = value;
+	}
+
+	public int GetSecondValue() {
+		return appContainerVersionLength;
+	}
+
+	public void SetSecondValue(int value) {
+		appContainerVersionLength = value;
+	}
+}
