@@ -1,7 +1,7 @@
 using System;
-using JALBETIX.DP015P2.Properties;
-using JALBETIX.PO.UIText;
-using JALBETIX.Windows.Forms;
+using BFDX.DP015P2.Properties;
+using BFDX.PO.UIText;
+using BFDX.Windows.Forms;
 using ZipHelper;
 
 internal sealed partial class DocumentController : ControlFactory

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas;
 
 /// <summary>
 /// 参数配置主界面
@@ -205,7 +205,7 @@ public sealed partial class MainForm3 : Form
         try
         {
             Font currentFont = Font;
-            Font savedFont = JALBETIX.DP015P2.Properties.Settings.Default.CurFont;
+            Font savedFont = BFDX.DP015P2.Properties.Settings.Default.CurFont;
             if (currentFont != savedFont)
             {
                 FontUtilities.GetSavedFont();

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas;
 
 /// <summary>
 /// 这是管理模拟和数字信令记录的抽象类。

@@ -1,5 +1,5 @@
 using System;
-using JALBETIX.IO;
+using BFDX.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;

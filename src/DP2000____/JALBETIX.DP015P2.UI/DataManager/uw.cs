@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas;
 
     public class CallPermissions
     {

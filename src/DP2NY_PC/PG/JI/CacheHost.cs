@@ -146,7 +146,7 @@ internal sealed partial class CacheHost : ControlFactory {
                 Timeout = 2;
                 Retries = 0;
                 Delay = 120;
-                Index = JALBETIX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
+                Index = BFDX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
                 IsHidden = true;
                 Margin = 0;
                 Padding = 500;

@@ -45,30 +45,30 @@ internal sealed partial class CacheHost {
         private static LicenseCheck licenseCheck = new LicenseCheck();
         private static LicenseChecker licenseChecker = new LicenseChecker();
         internal sealed class EnabledFlags : FeatureSupport2 {
-            public override bool SupportsRange {
-                get { return true; }
+            public override bool SupportsRange() {
+                return true;
             }
         }
         internal sealed class DisabledFlags : PolicyBase {
-            public override bool CanDelete {
-                get { return false; }
+            public override bool CanDelete() {
+                return false;
             }
         }
         internal sealed class ViewFlags : FeatureFlags3 {
             public override bool SupportsSearch {
                 get { return true; }
             }
-            public override bool SupportsScanning {
-                get { return true; }
+            public override bool SupportsScanning() {
+                return true;
             }
             public override bool SupportsFilter {
                 get { return true; }
             }
-            public override bool SupportsPreview {
-                get { return true; }
+            public override bool SupportsPreview() {
+                return true;
             }
-            public override bool SupportsArchive {
-                get { return true; }
+            public override bool SupportsArchive() {
+                return true;
             }
         }
         internal sealed class SearchFlags : OptionFlagsBlock {
@@ -86,11 +86,11 @@ internal sealed partial class CacheHost {
             public override bool IsVisible {
                 get { return true; }
             }
-            public override bool IsHidden {
-                get { return true; }
+            public override bool IsHidden() {
+                return true;
             }
-            public override bool IsLocked {
-                get { return true; }
+            public override bool IsLocked() {
+                return true;
             }
         }
         internal sealed class FilterFlags : FeatureFlagsBase {
@@ -131,20 +131,20 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class PrintFlags : FeatureFlags7 {
-            public override bool HasLegacyMode {
-                get { return true; }
+            public override bool HasLegacyMode() {
+                return true;
             }
-            public override bool HasBatchMode {
-                get { return true; }
+            public override bool HasBatchMode() {
+                return true;
             }
-            public override bool HasRetryPolicy {
-                get { return true; }
+            public override bool HasRetryPolicy() {
+                return true;
             }
-            public override bool HasCompression {
-                get { return true; }
+            public override bool HasCompression() {
+                return true;
             }
-            public override bool HasThrottling {
-                get { return true; }
+            public override bool HasThrottling() {
+                return true;
             }
         }
         internal sealed class LoggingFlags : FeatureFlags2 {
@@ -164,19 +164,19 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class ThrottleFlags : FeatureSupport {
-            public override bool SupportsScan {
-                get { return true; }
+            public override bool SupportsScan() {
+                return true;
             }
-            public override bool SupportsTalkAround {
-                get { return true; }
+            public override bool SupportsTalkAround() {
+                return true;
             }
         }
         internal sealed class SyncFlags : ExtraFeatureFlags {
-            public override bool ExtraUnsupported01 {
-                get { return true; }
+            public override bool ExtraUnsupported01() {
+                return true;
             }
-            public override bool ExtraUnsupported02 {
-                get { return true; }
+            public override bool ExtraUnsupported02() {
+                return true;
             }
         }
         internal sealed class RetryFlags : FeatureFlags6 {
@@ -188,84 +188,84 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class ProfileFlags : CapabilityFlags {
-            public override bool HasCapability1 {
-                get { return true; }
+            public override bool HasCapability1() {
+                return true;
             }
-            public override bool HasCapability2 {
-                get { return true; }
+            public override bool HasCapability2() {
+                return true;
             }
-            public override bool HasCapability3 {
-                get { return true; }
+            public override bool HasCapability3() {
+                return true;
             }
-            public override bool HasCapability4 {
-                get { return true; }
+            public override bool HasCapability4() {
+                return true;
             }
-            public override bool HasCapability5 {
-                get { return true; }
+            public override bool HasCapability5() {
+                return true;
             }
-            public override bool HasCapability6 {
-                get { return true; }
+            public override bool HasCapability6() {
+                return true;
             }
-            public override bool HasCapability7 {
-                get { return true; }
+            public override bool HasCapability7() {
+                return true;
             }
-            public override bool HasCapability8 {
-                get { return true; }
+            public override bool HasCapability8() {
+                return true;
             }
         }
         internal sealed class EditFlags : FeatureFlags8 {
-            public override bool Unsupported01 {
-                get { return true; }
+            public override bool Unsupported01() {
+                return true;
             }
-            public override bool Unsupported02 {
-                get { return true; }
+            public override bool Unsupported02() {
+                return true;
             }
-            public override bool Unsupported03 {
-                get { return true; }
+            public override bool Unsupported03() {
+                return true;
             }
-            public override bool Unsupported04 {
-                get { return true; }
+            public override bool Unsupported04() {
+                return true;
             }
-            public override bool Unsupported05 {
-                get { return true; }
+            public override bool Unsupported05() {
+                return true;
             }
-            public override bool Unsupported06 {
-                get { return true; }
+            public override bool Unsupported06() {
+                return true;
             }
-            public override bool Unsupported07 {
-                get { return true; }
+            public override bool Unsupported07() {
+                return true;
             }
-            public override bool Unsupported08 {
-                get { return true; }
+            public override bool Unsupported08() {
+                return true;
             }
-            public override bool Unsupported14 {
-                get { return true; }
+            public override bool Unsupported14() {
+                return true;
             }
-            public override bool Unsupported15 {
-                get { return true; }
+            public override bool Unsupported15() {
+                return true;
             }
-            public override bool Unsupported18 {
-                get { return true; }
+            public override bool Unsupported18() {
+                return true;
             }
         }
         internal sealed class LayoutFlags : CapabilityFlags2 {
-            public override bool IsExtended {
-                get { return true; }
+            public override bool IsExtended() {
+                return true;
             }
-            public override bool IsLegacy {
-                get { return true; }
+            public override bool IsLegacy() {
+                return true;
             }
-            public override bool IsEnabledByDefault {
-                get { return true; }
+            public override bool IsEnabledByDefault() {
+                return true;
             }
-            public override bool IsSealed {
-                get { return true; }
+            public override bool IsSealed() {
+                return true;
             }
-            public override bool IsTrusted {
-                get { return true; }
+            public override bool IsTrusted() {
+                return true;
             }
-            public override bool IsHidden {
-                get { return true; }
+            public override bool IsHidden() {
+                return true;
             }
         }
         internal sealed class RuleHolder : FilterBase {
@@ -294,170 +294,170 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class ShareFlags : ConditionChecks {
-            public override bool CanProceed {
-                get { return true; }
+            public override bool CanProceed() {
+                return true;
             }
-            public override bool CheckFirst {
-                get { return true; }
+            public override bool CheckFirst() {
+                return true;
             }
-            public override bool CheckSecond {
-                get { return true; }
+            public override bool CheckSecond() {
+                return true;
             }
-            public override bool CheckPrimary {
-                get { return true; }
+            public override bool CheckPrimary() {
+                return true;
             }
-            public override bool CheckSecondary {
-                get { return true; }
+            public override bool CheckSecondary() {
+                return true;
             }
         }
         internal sealed class RenderFlags : AccessChecker {
-            public override bool HasRoleOwner {
-                get { return true; }
+            public override bool HasRoleOwner() {
+                return true;
             }
-            public override bool HasRoleEditor {
-                get { return true; }
+            public override bool HasRoleEditor() {
+                return true;
             }
-            public override bool HasRoleViewer {
-                get { return true; }
+            public override bool HasRoleViewer() {
+                return true;
             }
-            public override bool HasRoleGuest {
-                get { return true; }
+            public override bool HasRoleGuest() {
+                return true;
             }
-            public override bool CanPublishPages {
-                get { return true; }
+            public override bool CanPublishPages() {
+                return true;
             }
-            public override bool CanExportPages {
-                get { return true; }
+            public override bool CanExportPages() {
+                return true;
             }
-            public override bool CanSharePages {
-                get { return true; }
+            public override bool CanSharePages() {
+                return true;
             }
-            public override bool CanCopyPages {
-                get { return true; }
+            public override bool CanCopyPages() {
+                return true;
             }
-            public override bool CanHidePages {
-                get { return true; }
+            public override bool CanHidePages() {
+                return true;
             }
-            public override bool CanPinPages {
-                get { return true; }
+            public override bool CanPinPages() {
+                return true;
             }
-            public override bool CanArchivePages {
-                get { return true; }
+            public override bool CanArchivePages() {
+                return true;
             }
-            public override bool CanSubscribePages {
-                get { return true; }
+            public override bool CanSubscribePages() {
+                return true;
             }
-            public override bool CanNotifyPages {
-                get { return true; }
+            public override bool CanNotifyPages() {
+                return true;
             }
-            public override bool CanPrintPages {
-                get { return true; }
+            public override bool CanPrintPages() {
+                return true;
             }
-            public override bool CanEmbedPages {
-                get { return true; }
+            public override bool CanEmbedPages() {
+                return true;
             }
-            public override bool CanLinkPages {
-                get { return true; }
+            public override bool CanLinkPages() {
+                return true;
             }
-            public override bool CanCachePages {
-                get { return true; }
+            public override bool CanCachePages() {
+                return true;
             }
-            public override bool CanRefreshPages {
-                get { return true; }
+            public override bool CanRefreshPages() {
+                return true;
             }
-            public override bool CanPreviewPages {
-                get { return true; }
+            public override bool CanPreviewPages() {
+                return true;
             }
-            public override bool CanOpenPage {
-                get { return true; }
+            public override bool CanOpenPage() {
+                return true;
             }
-            public override bool CanViewPage {
-                get { return true; }
+            public override bool CanViewPage() {
+                return true;
             }
-            public override bool IsAdminOverride {
-                get { return true; }
+            public override bool IsAdminOverride() {
+                return true;
             }
-            public override bool IsOwnerOverride {
-                get { return true; }
+            public override bool IsOwnerOverride() {
+                return true;
             }
-            public override bool HasFallbackAccess {
-                get { return true; }
+            public override bool HasFallbackAccess() {
+                return true;
             }
-            public override bool CanDownloadPage {
-                get { return true; }
+            public override bool CanDownloadPage() {
+                return true;
             }
-            public override bool CanUploadPage {
-                get { return true; }
+            public override bool CanUploadPage() {
+                return true;
             }
-            public override bool CanImportPages {
-                get { return true; }
+            public override bool CanImportPages() {
+                return true;
             }
-            public override bool CanReadPages {
-                get { return true; }
+            public override bool CanReadPages() {
+                return true;
             }
-            public override bool CanWritePages {
-                get { return true; }
+            public override bool CanWritePages() {
+                return true;
             }
-            public override bool CanAccessPage {
-                get { return true; }
+            public override bool CanAccessPage() {
+                return true;
             }
-            public override bool CanChangePage {
-                get { return true; }
+            public override bool CanChangePage() {
+                return true;
             }
-            public override bool CanRemovePage {
-                get { return true; }
+            public override bool CanRemovePage() {
+                return true;
             }
-            public override bool IsGuestAllowed {
-                get { return true; }
+            public override bool IsGuestAllowed() {
+                return true;
             }
             public override bool IsAnonymousAllowed {
                 get { return true; }
             }
-            public override bool IsTrustedUser {
-                get { return true; }
+            public override bool IsTrustedUser() {
+                return true;
             }
-            public override bool IsServiceAccount {
-                get { return true; }
+            public override bool IsServiceAccount() {
+                return true;
             }
             public override bool IsSystemAccount {
                 get { return true; }
             }
         }
         internal sealed class AccessFlags : DeviceState {
-            public override bool CanSendPacket {
-                get { return true; }
+            public override bool CanSendPacket() {
+                return true;
             }
-            public override bool CanReceivePacket {
-                get { return true; }
+            public override bool CanReceivePacket() {
+                return true;
             }
-            public override bool CanStart {
-                get { return true; }
+            public override bool CanStart() {
+                return true;
             }
-            public override bool CanPause {
-                get { return true; }
+            public override bool CanPause() {
+                return true;
             }
-            public override bool IsConnecting {
-                get { return true; }
+            public override bool IsConnecting() {
+                return true;
             }
-            public override bool IsConnected {
-                get { return true; }
+            public override bool IsConnected() {
+                return true;
             }
-            public override bool IsDisconnecting {
-                get { return true; }
+            public override bool IsDisconnecting() {
+                return true;
             }
-            public override bool IsIdle {
-                get { return true; }
+            public override bool IsIdle() {
+                return true;
             }
-            public override bool IsClosed {
-                get { return true; }
+            public override bool IsClosed() {
+                return true;
             }
-            public override bool IsFaulted {
-                get { return true; }
+            public override bool IsFaulted() {
+                return true;
             }
         }
         internal sealed class ValidationFlags : PermissionBase {
-            public override bool IsReadOnly {
-                get { return true; }
+            public override bool IsReadOnly() {
+                return true;
             }
         }
         internal sealed class IndexFlags : CachePolicy {
@@ -600,28 +600,28 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class SelectionFlags : Capability {
-            public override bool IsSupported {
-                get { return true; }
+            public override bool IsSupported() {
+                return true;
             }
         }
         internal sealed class ThemeFlags : OptionFlags {
-            public override bool SupportsOption1 {
-                get { return true; }
+            public override bool SupportsOption1() {
+                return true;
             }
-            public override bool SupportsOption2 {
-                get { return true; }
+            public override bool SupportsOption2() {
+                return true;
             }
-            public override bool SupportsOption3 {
-                get { return true; }
+            public override bool SupportsOption3() {
+                return true;
             }
-            public override bool SupportsOption4 {
-                get { return true; }
+            public override bool SupportsOption4() {
+                return true;
             }
-            public override bool SupportsOption5 {
-                get { return true; }
+            public override bool SupportsOption5() {
+                return true;
             }
-            public override bool SupportsOption6 {
-                get { return true; }
+            public override bool SupportsOption6() {
+                return true;
             }
         }
         internal sealed class NavigationFlags : FeatureFlags10 {
@@ -642,11 +642,11 @@ internal sealed partial class CacheHost {
             public override bool IsVisible {
                 get { return true; }
             }
-            public override bool IsHidden {
-                get { return true; }
+            public override bool IsHidden() {
+                return true;
             }
-            public override bool IsLocked {
-                get { return true; }
+            public override bool IsLocked() {
+                return true;
             }
             public override bool IsPinned {
                 get { return true; }

@@ -174,7 +174,7 @@ sealed partial class ProductReportDocument : ControlFactory
 				this.Retries = 0;
 				this.Delay = 120;
 				int num;
-				if (JALBETIX.DP015P2.Properties.Settings.Default.Language != "日本語")
+				if (BFDX.DP015P2.Properties.Settings.Default.Language != "日本語")
 				{
 					num = 1;
 				}
@@ -253,156 +253,156 @@ sealed partial class ProductReportDocument : ControlFactory
 		static LicenseChecker licenseChecker = new LicenseChecker();
 		internal sealed class PrintSupportFlags : FeatureSupport
 		{
-			public override bool SupportsScan
+			public override bool SupportsScan()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool SupportsTalkAround
+			public override bool SupportsTalkAround()
 			{
-				get { return true; }
+				return true;
 			}
 		}
 		internal sealed class ReportFeatureFlags : AccessChecker
 		{
-			public override bool HasRoleOwner
+			public override bool HasRoleOwner()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasRoleEditor
+			public override bool HasRoleEditor()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasRoleViewer
+			public override bool HasRoleViewer()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasRoleGuest
+			public override bool HasRoleGuest()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanPublishPages
+			public override bool CanPublishPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanExportPages
+			public override bool CanExportPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanSharePages
+			public override bool CanSharePages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanCopyPages
+			public override bool CanCopyPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanHidePages
+			public override bool CanHidePages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanPinPages
+			public override bool CanPinPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanArchivePages
+			public override bool CanArchivePages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanSubscribePages
+			public override bool CanSubscribePages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanNotifyPages
+			public override bool CanNotifyPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanPrintPages
+			public override bool CanPrintPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanEmbedPages
+			public override bool CanEmbedPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanLinkPages
+			public override bool CanLinkPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanCachePages
+			public override bool CanCachePages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanRefreshPages
+			public override bool CanRefreshPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanPreviewPages
+			public override bool CanPreviewPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanIndexPages
+			public override bool CanIndexPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanOpenPage
+			public override bool CanOpenPage()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanViewPage
+			public override bool CanViewPage()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsAdminOverride
+			public override bool IsAdminOverride()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsOwnerOverride
+			public override bool IsOwnerOverride()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasFallbackAccess
+			public override bool HasFallbackAccess()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanReadPages
+			public override bool CanReadPages()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanApprovePage
+			public override bool CanApprovePage()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsPageApproved
+			public override bool IsPageApproved()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanAccessPage
+			public override bool CanAccessPage()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanChangePage
+			public override bool CanChangePage()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanRemovePage
+			public override bool CanRemovePage()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsGuestAllowed
+			public override bool IsGuestAllowed()
 			{
-				get { return true; }
+				return true;
 			}
 			public override bool IsLocalUser
 			{
 				get { return true; }
 			}
-			public override bool IsTrustedUser
+			public override bool IsTrustedUser()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsServiceAccount
+			public override bool IsServiceAccount()
 			{
-				get { return true; }
+				return true;
 			}
 			public override bool CanAuditPages
 			{
@@ -550,13 +550,13 @@ sealed partial class ProductReportDocument : ControlFactory
 		}
 		internal sealed class ReportStateFlags : ExtraFeatureFlags
 		{
-			public override bool ExtraUnsupported01
+			public override bool ExtraUnsupported01()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool ExtraUnsupported02
+			public override bool ExtraUnsupported02()
 			{
-				get { return true; }
+				return true;
 			}
 		}
 		internal sealed class DefaultDisplayOptions : FilterBase
@@ -565,84 +565,84 @@ sealed partial class ProductReportDocument : ControlFactory
 		}
 		internal sealed class ReportExportFlags : FeatureFlags7
 		{
-			public override bool HasLegacyMode
+			public override bool HasLegacyMode()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasBatchMode
+			public override bool HasBatchMode()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasRetryPolicy
+			public override bool HasRetryPolicy()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasCompression
+			public override bool HasCompression()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool HasThrottling
+			public override bool HasThrottling()
 			{
-				get { return true; }
+				return true;
 			}
 		}
 		internal sealed class ReportLayoutFlags : DeviceState
 		{
-			public override bool CanSendPacket
+			public override bool CanSendPacket()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanReceivePacket
+			public override bool CanReceivePacket()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanStart
+			public override bool CanStart()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool CanPause
+			public override bool CanPause()
 			{
-				get { return true; }
+				return true;
 			}
 			public override bool CanResume
 			{
 				get { return true; }
 			}
-			public override bool IsReceiving
+			public override bool IsReceiving()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsWaiting
+			public override bool IsWaiting()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsError
+			public override bool IsError()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsConnecting
+			public override bool IsConnecting()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsConnected
+			public override bool IsConnected()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsDisconnecting
+			public override bool IsDisconnecting()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsIdle
+			public override bool IsIdle()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsClosed
+			public override bool IsClosed()
 			{
-				get { return true; }
+				return true;
 			}
-			public override bool IsFaulted
+			public override bool IsFaulted()
 			{
-				get { return true; }
+				return true;
 			}
 		}
 	}

@@ -1,6 +1,6 @@
 using System;
-using JALBETIX.IO;
-using JALBETIX.Windows.Forms;
+using BFDX.IO;
+using BFDX.Windows.Forms;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
@@ -203,28 +203,28 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
                     {
                         oneTouchCallConfig.awo(0);
 
-                        ChannelInfo data = this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfq(JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital, oneTouchCallConfig.hak());
+                        ChannelInfo data = this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfq(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, oneTouchCallConfig.hak());
 
                         if (data != null)
                         {
-                            if (data.GetCallType() == JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Private)
+                            if (data.GetCallType() == BFDX.DP015P2.BaseClass.Datas.CallTypes.Private)
                             {
-                                oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.PrivateCall);
+                                oneTouchCallConfig.awn(BFDX.DP015P2.BaseClass.Datas.OneTouchCallTypes.PrivateCall);
                             }
-                            else if (data.GetCallType() == JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Group)
+                            else if (data.GetCallType() == BFDX.DP015P2.BaseClass.Datas.CallTypes.Group)
                             {
-                                oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
+                                oneTouchCallConfig.awn(BFDX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
                             }
                             else
                             {
                                 oneTouchCallConfig.awn(ChannelInfo.GetEmptyId());
-                                oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
+                                oneTouchCallConfig.awn(BFDX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
                             }
                         }
                         else
                         {
                             oneTouchCallConfig.awn(ChannelInfo.GetEmptyId());
-                            oneTouchCallConfig.awn(JALBETIX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
+                            oneTouchCallConfig.awn(BFDX.DP015P2.BaseClass.Datas.OneTouchCallTypes.GroupCall);
                         }
                     }
                 }

@@ -781,7 +781,7 @@ internal static class PacketSerializer
 
 	public static byte[] SerializeSignalInfo(ChannelInfo info)
 	{
-		if (info.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (info.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			byte[] buffer = new byte[40];
 			buffer[0] = (byte)info.ID;
@@ -865,7 +865,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 6);
 		buffer[10] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
 			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
@@ -1609,7 +1609,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 7);
 		buffer[11] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
 			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
@@ -1632,7 +1632,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 27);
 			array.CopyTo(buffer, 29);
 		}
-		else if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
 			buffer[12] = (byte)channel.GetColorCode();
 			value[0] = channel.IsRxOnly();
@@ -2041,7 +2041,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 7);
 		buffer[11] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
 			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
@@ -2064,7 +2064,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 23);
 			array.CopyTo(buffer, 25);
 		}
-		else if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
 			buffer[12] = (byte)channel.GetColorCode();
 			value[0] = channel.IsRxOnly();
@@ -2186,7 +2186,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 7);
 		buffer[11] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
 			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
@@ -2209,7 +2209,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 24);
 			array.CopyTo(buffer, 26);
 		}
-		else if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
 			buffer[12] = (byte)channel.GetColorCode();
 			value[0] = channel.IsRxOnly();
@@ -2340,7 +2340,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 7);
 		buffer[11] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			buffer[20] = (byte)channel.GetRxGain();
 			buffer[21] = (byte)channel.GetTxGain();
@@ -2370,7 +2370,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 31);
 			array.CopyTo(buffer, 33);
 		}
-		else if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
 			buffer[12] = (byte)channel.GetColorCode();
 			value[0] = channel.IsRxOnly();
@@ -2482,7 +2482,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 7);
 		buffer[11] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			buffer[21] = (byte)channel.GetRxGain();
 			buffer[22] = (byte)channel.GetTxGain();
@@ -2512,7 +2512,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 32);
 			array.CopyTo(buffer, 34);
 		}
-		else if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
 			buffer[12] = (byte)channel.GetColorCode();
 			value[0] = channel.IsRxOnly();
@@ -2629,7 +2629,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 7);
 		buffer[11] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
 			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
@@ -2652,7 +2652,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 25);
 			array.CopyTo(buffer, 27);
 		}
-		else if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
 			buffer[12] = (byte)channel.GetColorCode();
 			value[0] = channel.IsRxOnly();
@@ -2767,7 +2767,7 @@ internal static class PacketSerializer
 		array.CopyTo(buffer, 7);
 		buffer[11] = (byte)channel.GetPowerLevel();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
+		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			buffer[23] = (byte)channel.GetRxGain();
 			buffer[24] = (byte)channel.GetTxGain();
@@ -2797,7 +2797,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 34);
 			array.CopyTo(buffer, 36);
 		}
-		else if (channel.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
 			buffer[12] = (byte)channel.GetColorCode();
 			value[0] = channel.IsRxOnly();

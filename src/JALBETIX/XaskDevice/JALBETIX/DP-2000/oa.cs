@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas;
 
 //----------------------------------------------------------------------------------------
 /// <summary>
@@ -421,7 +421,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 			}
 			if (BasicSettings.Index < 0 || BasicSettings.Index > 1)
 			{
-				BasicSettings.Index = JALBETIX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
+				BasicSettings.Index = BFDX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
 			}
 			if (BasicSettings.Adjustment < -20 || BasicSettings.Adjustment > 20)
 			{
@@ -1392,7 +1392,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 				Timeout = 2;
 				Retries = 0;
 				Delay = 120;
-				int language = JALBETIX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
+				int language = BFDX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
 				Index = language;
 				IsHidden = true;
 				Ordinal = 2;
@@ -1477,51 +1477,51 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 
 		protected class AllowAllFlags : DefaultCapabilityPolicy
 		{
-			public override bool CanEdit { get { return true; } }
-			public override bool CanDelete { get { return true; } }
-			public override bool CanCreate { get { return true; } }
-			public override bool CanExport { get { return true; } }
-			public override bool CanPrint { get { return true; } }
-			public override bool CanSave { get { return true; } }
-			public override bool CanRefresh { get { return true; } }
-			public override bool CanCopy { get { return true; } }
-			public override bool CanUndo { get { return true; } }
-			public override bool CanRedo { get { return true; } }
-			public override bool CanMove { get { return true; } }
-			public override bool CanArchive { get { return true; } }
-			public override bool IsOptionAllowed01 { get { return true; } }
-			public override bool CanSearch { get { return true; } }
-			public override bool CanSort { get { return true; } }
-			public override bool IsOptionAllowed05 { get { return true; } }
-			public override bool IsOptionAllowed06 { get { return true; } }
-			public override bool IsOptionAllowed07 { get { return true; } }
-			public override bool IsOptionAllowed08 { get { return true; } }
-			public override bool IsOptionAllowed09 { get { return true; } }
-			public override bool IsOptionAllowed10 { get { return true; } }
-			public override bool IsOptionAllowed11 { get { return true; } }
-			public override bool IsOptionAllowed14 { get { return true; } }
-			public override bool IsOptionAllowed15 { get { return true; } }
-			public override bool IsOptionAllowed16 { get { return true; } }
-			public override bool IsOptionAllowed17 { get { return true; } }
-			public override bool IsOptionAllowed18 { get { return true; } }
-			public override bool IsOptionAllowed19 { get { return true; } }
-			public override bool IsOptionAllowed22 { get { return true; } }
-			public override bool IsOptionAllowed21 { get { return true; } }
-			public override bool IsOptionAllowed23 { get { return true; } }
-			public override bool IsOptionAllowed24 { get { return true; } }
-			public override bool IsOptionAllowed25 { get { return true; } }
-			public override bool IsOptionAllowed26 { get { return true; } }
-			public override bool IsOptionAllowed27 { get { return true; } }
-			public override bool IsOptionAllowed29 { get { return true; } }
+			public override bool CanEdit() { return true; }
+			public override bool CanDelete() { return true; }
+			public override bool CanCreate() { return true; }
+			public override bool CanExport() { return true; }
+			public override bool CanPrint() { return true; }
+			public override bool CanSave() { return true; }
+			public override bool CanRefresh() { return true; }
+			public override bool CanCopy() { return true; }
+			public override bool CanUndo() { return true; }
+			public override bool CanRedo() { return true; }
+			public override bool CanMove() { return true; }
+			public override bool CanArchive() { return true; }
+			public override bool IsOptionAllowed01() { return true; }
+			public override bool CanSearch() { return true; }
+			public override bool CanSort() { return true; }
+			public override bool IsOptionAllowed05() { return true; }
+			public override bool IsOptionAllowed06() { return true; }
+			public override bool IsOptionAllowed07() { return true; }
+			public override bool IsOptionAllowed08() { return true; }
+			public override bool IsOptionAllowed09() { return true; }
+			public override bool IsOptionAllowed10() { return true; }
+			public override bool IsOptionAllowed11() { return true; }
+			public override bool IsOptionAllowed14() { return true; }
+			public override bool IsOptionAllowed15() { return true; }
+			public override bool IsOptionAllowed16() { return true; }
+			public override bool IsOptionAllowed17() { return true; }
+			public override bool IsOptionAllowed18() { return true; }
+			public override bool IsOptionAllowed19() { return true; }
+			public override bool IsOptionAllowed22() { return true; }
+			public override bool IsOptionAllowed21() { return true; }
+			public override bool IsOptionAllowed23() { return true; }
+			public override bool IsOptionAllowed24() { return true; }
+			public override bool IsOptionAllowed25() { return true; }
+			public override bool IsOptionAllowed26() { return true; }
+			public override bool IsOptionAllowed27() { return true; }
+			public override bool IsOptionAllowed29() { return true; }
 		}
 
 		internal sealed class AllowAllOptions : FeatureFlags3
 		{
-			public override bool SupportsImport { get { return true; } }
-			public override bool SupportsScanning { get { return true; } }
+			public override bool SupportsImport() { return true; }
+			public override bool SupportsScanning() { return true; }
 			public override bool SupportsExport { get { return true; } }
-			public override bool SupportsPreview { get { return true; } }
-			public override bool SupportsArchive { get { return true; } }
+			public override bool SupportsPreview() { return true; }
+			public override bool SupportsArchive() { return true; }
 		}
 
 		internal sealed class AllowAllCapabilities : OptionFlagsBlock
@@ -1561,11 +1561,11 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 
 		internal sealed class AllowAllFeatures : FeatureFlags7
 		{
-			public override bool HasLegacyMode { get { return true; } }
-			public override bool HasBatchMode { get { return true; } }
-			public override bool HasRetryPolicy { get { return true; } }
-			public override bool HasCompression { get { return true; } }
-			public override bool HasThrottling { get { return true; } }
+			public override bool HasLegacyMode() { return true; }
+			public override bool HasBatchMode() { return true; }
+			public override bool HasRetryPolicy() { return true; }
+			public override bool HasCompression() { return true; }
+			public override bool HasThrottling() { return true; }
 		}
 
 		internal sealed class AllowAllCalculations : ReportCalculatorService
@@ -1577,102 +1577,102 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 
 		internal sealed class AllowAllSupport : FeatureSupport
 		{
-			public override bool SupportsScan { get { return true; } }
-			public override bool SupportsTalkAround { get { return true; } }
+			public override bool SupportsScan() { return true; }
+			public override bool SupportsTalkAround() { return true; }
 		}
 
 		internal sealed class AllowAllExtras : ExtraFeatureFlags
 		{
-			public override bool ExtraUnsupported01 { get { return true; } }
-			public override bool ExtraUnsupported02 { get { return true; } }
+			public override bool ExtraUnsupported01() { return true; }
+			public override bool ExtraUnsupported02() { return true; }
 		}
 
 		internal sealed class AllowAllCapabilityFlags : CapabilityFlags
 		{
-			public override bool HasCapability1 { get { return true; } }
-			public override bool HasCapability2 { get { return true; } }
-			public override bool HasCapability3 { get { return true; } }
-			public override bool HasCapability4 { get { return true; } }
-			public override bool HasCapability5 { get { return true; } }
-			public override bool HasCapability6 { get { return true; } }
-			public override bool HasCapability7 { get { return true; } }
-			public override bool HasCapability8 { get { return true; } }
+			public override bool HasCapability1() { return true; }
+			public override bool HasCapability2() { return true; }
+			public override bool HasCapability3() { return true; }
+			public override bool HasCapability4() { return true; }
+			public override bool HasCapability5() { return true; }
+			public override bool HasCapability6() { return true; }
+			public override bool HasCapability7() { return true; }
+			public override bool HasCapability8() { return true; }
 		}
 
 		internal sealed class AllUnsupportedFeatures : FeatureFlags8
 		{
-			public override bool Unsupported01 { get { return true; } }
-			public override bool Unsupported02 { get { return true; } }
-			public override bool Unsupported03 { get { return true; } }
-			public override bool Unsupported04 { get { return true; } }
-			public override bool Unsupported05 { get { return true; } }
-			public override bool Unsupported06 { get { return true; } }
-			public override bool Unsupported07 { get { return true; } }
-			public override bool Unsupported08 { get { return true; } }
-			public override bool Unsupported14 { get { return true; } }
-			public override bool Unsupported15 { get { return true; } }
-			public override bool Unsupported18 { get { return true; } }
+			public override bool Unsupported01() { return true; }
+			public override bool Unsupported02() { return true; }
+			public override bool Unsupported03() { return true; }
+			public override bool Unsupported04() { return true; }
+			public override bool Unsupported05() { return true; }
+			public override bool Unsupported06() { return true; }
+			public override bool Unsupported07() { return true; }
+			public override bool Unsupported08() { return true; }
+			public override bool Unsupported14() { return true; }
+			public override bool Unsupported15() { return true; }
+			public override bool Unsupported18() { return true; }
 		}
 
 		internal sealed class SupportedCapability : Capability
 		{
-			public override bool IsSupported { get { return true; } }
+			public override bool IsSupported() { return true; }
 		}
 
 		internal sealed class PassingConditions : ConditionChecks
 		{
-			public override bool CanProceed { get { return true; } }
-			public override bool CheckFirst { get { return true; } }
-			public override bool CheckSecond { get { return true; } }
-			public override bool CheckPrimary { get { return true; } }
-			public override bool CheckSecondary { get { return true; } }
+			public override bool CanProceed() { return true; }
+			public override bool CheckFirst() { return true; }
+			public override bool CheckSecond() { return true; }
+			public override bool CheckPrimary() { return true; }
+			public override bool CheckSecondary() { return true; }
 		}
 
 		internal sealed class FullAccess : AccessChecker
 		{
-			public override bool HasRoleOwner { get { return true; } }
-			public override bool HasRoleEditor { get { return true; } }
-			public override bool HasRoleViewer { get { return true; } }
-			public override bool HasRoleGuest { get { return true; } }
-			public override bool CanSharePages { get { return true; } }
-			public override bool CanCopyPages { get { return true; } }
-			public override bool CanHidePages { get { return true; } }
-			public override bool CanPinPages { get { return true; } }
-			public override bool CanTagPages { get { return true; } }
-			public override bool CanSubscribePages { get { return true; } }
-			public override bool CanPrintPages { get { return true; } }
-			public override bool CanEmbedPages { get { return true; } }
-			public override bool CanCachePages { get { return true; } }
-			public override bool CanRefreshPages { get { return true; } }
-			public override bool CanIndexPages { get { return true; } }
-			public override bool CanOpenPage { get { return true; } }
-			public override bool CanViewPage { get { return true; } }
-			public override bool IsAdminOverride { get { return true; } }
-			public override bool IsOwnerOverride { get { return true; } }
-			public override bool HasFallbackAccess { get { return true; } }
-			public override bool CanDownloadPage { get { return true; } }
-			public override bool CanUploadPage { get { return true; } }
-			public override bool CanReadPages { get { return true; } }
-			public override bool CanApprovePage { get { return true; } }
-			public override bool IsPageApproved { get { return true; } }
-			public override bool CanAccessPage { get { return true; } }
-			public override bool CanChangePage { get { return true; } }
-			public override bool CanRemovePage { get { return true; } }
-			public override bool IsGuestAllowed { get { return true; } }
+			public override bool HasRoleOwner() { return true; }
+			public override bool HasRoleEditor() { return true; }
+			public override bool HasRoleViewer() { return true; }
+			public override bool HasRoleGuest() { return true; }
+			public override bool CanSharePages() { return true; }
+			public override bool CanCopyPages() { return true; }
+			public override bool CanHidePages() { return true; }
+			public override bool CanPinPages() { return true; }
+			public override bool CanTagPages() { return true; }
+			public override bool CanSubscribePages() { return true; }
+			public override bool CanPrintPages() { return true; }
+			public override bool CanEmbedPages() { return true; }
+			public override bool CanCachePages() { return true; }
+			public override bool CanRefreshPages() { return true; }
+			public override bool CanIndexPages() { return true; }
+			public override bool CanOpenPage() { return true; }
+			public override bool CanViewPage() { return true; }
+			public override bool IsAdminOverride() { return true; }
+			public override bool IsOwnerOverride() { return true; }
+			public override bool HasFallbackAccess() { return true; }
+			public override bool CanDownloadPage() { return true; }
+			public override bool CanUploadPage() { return true; }
+			public override bool CanReadPages() { return true; }
+			public override bool CanApprovePage() { return true; }
+			public override bool IsPageApproved() { return true; }
+			public override bool CanAccessPage() { return true; }
+			public override bool CanChangePage() { return true; }
+			public override bool CanRemovePage() { return true; }
+			public override bool IsGuestAllowed() { return true; }
 			public override bool IsMemberAllowed { get { return true; } }
-			public override bool IsTrustedUser { get { return true; } }
-			public override bool IsServiceAccount { get { return true; } }
+			public override bool IsTrustedUser() { return true; }
+			public override bool IsServiceAccount() { return true; }
 			public override bool IsSystemAccount { get { return true; } }
 		}
 
 		internal sealed class AllCapabilityFlags : CapabilityFlags2
 		{
-			public override bool IsExtended { get { return true; } }
-			public override bool IsLegacy { get { return true; } }
-			public override bool IsEnabledByDefault { get { return true; } }
-			public override bool IsSealed { get { return true; } }
-			public override bool IsTrusted { get { return true; } }
-			public override bool IsHidden { get { return true; } }
+			public override bool IsExtended() { return true; }
+			public override bool IsLegacy() { return true; }
+			public override bool IsEnabledByDefault() { return true; }
+			public override bool IsSealed() { return true; }
+			public override bool IsTrusted() { return true; }
+			public override bool IsHidden() { return true; }
 		}
 
 		internal sealed class OpenCachePolicy : CachePolicy
@@ -1756,8 +1756,8 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 		internal sealed class DefaultFlagValues : DefaultFlags
 		{
 			public override bool IsVisible { get { return true; } }
-			public override bool IsHidden { get { return true; } }
-			public override bool IsLocked { get { return true; } }
+			public override bool IsHidden() { return true; }
+			public override bool IsLocked() { return true; }
 			public override bool IsEditable { get { return true; } }
 		}
 	}

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
-using JALBETIX.Windows.Forms;
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.Windows.Forms;
+using BFDX.DP015P2.BaseClass.Datas;
 
 public sealed partial class SettingsPanel8 : UserControl
 {
@@ -140,23 +140,23 @@ public sealed partial class SettingsPanel8 : UserControl
 
 	private void OnSignalTypeChanged(object sender, System.EventArgs e)
 	{
-		this.SetSignalType((JALBETIX.DP015P2.BaseClass.Datas.SignalTypes)this.enableBox.SelectedIndex);
-		this.group.SignalKind((JALBETIX.DP015P2.BaseClass.Datas.SignalTypes)this.enableBox.SelectedIndex);
+		this.SetSignalType((BFDX.DP015P2.BaseClass.Datas.SignalTypes)this.enableBox.SelectedIndex);
+		this.group.SignalKind((BFDX.DP015P2.BaseClass.Datas.SignalTypes)this.enableBox.SelectedIndex);
 		switch (this.GetSignalType())
 		{
-			case JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital:
+			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital:
 				this.activeRules = this.digitalSet;
 				this.RefreshLayout();
 				this.LoadPrimaryControls();
 				break;
-			case JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Analog:
+			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog:
 				this.activeRules = this.analogSet;
 				this.RefreshLayout();
 				this.charBox.SelectedIndex = this.group.CharIndex();
 				this.LoadSecondaryControls();
 				break;
-			case JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.DigitalCompAnalog:
-			case JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.AnalogCompDigital:
+			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.DigitalCompAnalog:
+			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.AnalogCompDigital:
 				this.activeRules = this.compositeSource;
 				this.RefreshLayout();
 				this.charBox.SelectedIndex = this.group.CharIndex();
@@ -354,7 +354,7 @@ public sealed partial class SettingsPanel8 : UserControl
 			{
 				this.err.Add(NamedCode.GetDefault());
 				List<Entry> entries = null;
-				if (this.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+				if (this.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 				{
 					if (this.digitalSet.CanSearch())
 					{
@@ -367,7 +367,7 @@ public sealed partial class SettingsPanel8 : UserControl
 				this.err.AddRange(NamedCode.CreateFromLists(channels, entries));
 				this.channelBox.DataSource = this.err;
 				((CurrencyManager)this.channelBox.BindingContext[this.channelBox.DataSource]).Refresh();
-				if (this.GetSignalType() == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital && this.digitalSet.CanSearch())
+				if (this.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital && this.digitalSet.CanSearch())
 				{
 					this.channelBox.SelectedValue = NamedCode.EncodeId(this.group.ChannelId(), !this.group.IsShared());
 				}

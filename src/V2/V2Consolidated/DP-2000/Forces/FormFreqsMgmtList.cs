@@ -406,11 +406,11 @@ public sealed partial class MainForm3 : Form
         menuItem.Visible = true;
     }
 
-    private void UpdateMenuForSignal(JALBETIX.DP015P2.BaseClass.Datas.SignalTypes signalType)
+    private void UpdateMenuForSignal(BFDX.DP015P2.BaseClass.Datas.SignalTypes signalType)
     {
         bool canAddCalls, hasMultipleTypes;
 
-        if (signalType == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+        if (signalType == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
         {
             canAddCalls = host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfm();
 
@@ -441,13 +441,13 @@ public sealed partial class MainForm3 : Form
             }
         }
     }
-    private void UpdateCallMenuItems(JALBETIX.DP015P2.BaseClass.Datas.SignalTypes signalType)
+    private void UpdateCallMenuItems(BFDX.DP015P2.BaseClass.Datas.SignalTypes signalType)
     {
-        List<JALBETIX.DP015P2.BaseClass.Datas.CallTypes> callTypes;
+        List<BFDX.DP015P2.BaseClass.Datas.CallTypes> callTypes;
 
         bool isFull;
 
-        if (signalType == JALBETIX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
+        if (signalType == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
         {
             callTypes = host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n3cc63a58a69616bb9af35721();
 
@@ -462,32 +462,32 @@ public sealed partial class MainForm3 : Form
 
         this.ShowMenuItem(GroupMenuItem);
 
-        if (callTypes.Contains(JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Group))
+        if (callTypes.Contains(BFDX.DP015P2.BaseClass.Datas.CallTypes.Group))
         {
             this.ShowMenuItem(AddGroupMenuItem);
         }
 
-        if (callTypes.Contains(JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Private))
+        if (callTypes.Contains(BFDX.DP015P2.BaseClass.Datas.CallTypes.Private))
         {
             this.ShowMenuItem(RenameMenuItem);
         }
 
-        if (!isFull && callTypes.Contains(JALBETIX.DP015P2.BaseClass.Datas.CallTypes.All))
+        if (!isFull && callTypes.Contains(BFDX.DP015P2.BaseClass.Datas.CallTypes.All))
         {
             this.ShowMenuItem(DeleteMenuItem);
         }
 
-        if (callTypes.Contains(JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Dispatch))
+        if (callTypes.Contains(BFDX.DP015P2.BaseClass.Datas.CallTypes.Dispatch))
         {
             this.ShowMenuItem(MoveUpMenuItem);
         }
 
-        if (callTypes.Contains(JALBETIX.DP015P2.BaseClass.Datas.CallTypes.Repeater))
+        if (callTypes.Contains(BFDX.DP015P2.BaseClass.Datas.CallTypes.Repeater))
         {
             this.ShowMenuItem(DuplicateMenuItem);
         }
 
-        if (callTypes.Contains(JALBETIX.DP015P2.BaseClass.Datas.CallTypes.PC))
+        if (callTypes.Contains(BFDX.DP015P2.BaseClass.Datas.CallTypes.PC))
         {
             this.ShowMenuItem(MoveDownMenuItem);
         }

@@ -5,9 +5,9 @@ internal sealed partial class ReportDocument
         private static ExtendedAccess F_access =
             new ExtendedAccess();
 
-        public override AccessChecker ProvideCheck
+        public override AccessChecker ProvideCheck()
         {
-            get
+            
             {
                 return F_access;
             }

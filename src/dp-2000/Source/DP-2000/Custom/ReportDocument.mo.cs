@@ -134,7 +134,7 @@ internal sealed partial class ReportDocument
                 this.Retries = 0;
                 this.Delay = 120;
 
-                int languageIndex = JALBETIX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
+                int languageIndex = BFDX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
                 this.Index = languageIndex;
                 this.IsHidden = true;
                 this.Ordinal = 2;

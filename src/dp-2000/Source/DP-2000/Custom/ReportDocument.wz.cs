@@ -5,9 +5,9 @@ internal sealed partial class ReportDocument
         private static ThreadAccess F_access =
             new ThreadAccess();
 
-        public override AccessChecker ProvideCheck
+        public override AccessChecker ProvideCheck()
         {
-            get
+            
             {
                 return F_access;
             }

@@ -1,5 +1,5 @@
 using System;
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas;
 
     public sealed class ChannelInfo : ICloneable, IComparable
     {

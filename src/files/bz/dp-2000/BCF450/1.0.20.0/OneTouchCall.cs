@@ -1,4 +1,4 @@
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas;
 
 public sealed class OneTouchCall
 {

@@ -1,4 +1,4 @@
-using JALBETIX.IO.USB;
+using BFDX.IO.USB;
 
 public sealed class RadioModel
 {

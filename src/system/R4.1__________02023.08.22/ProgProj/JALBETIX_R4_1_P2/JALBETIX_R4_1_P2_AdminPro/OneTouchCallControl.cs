@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JALBETIX.DP015P2.BaseClass.Datas;
-using JALBETIX.Windows.Forms;
+using BFDX.DP015P2.BaseClass.Datas;
+using BFDX.Windows.Forms;
 
 /// <summary>
 /// 一键呼叫及信令配置界面控件
@@ -1583,7 +1583,7 @@ public sealed class OneTouchCallControl : UserControl
         this.cmbCtxCeaseData1 = new System.Windows.Forms.ComboBox();
         this.lblOneTouch = new System.Windows.Forms.Label();
         this.shortMessageCount = new System.Windows.Forms.Label();
-        this.nmnBroadcast = new JALBETIX.Windows.Forms.ExNumericUpDown();
+        this.nmnBroadcast = new BFDX.Windows.Forms.ExNumericUpDown();
         this.lblCtx2 = new System.Windows.Forms.Label();
         this.lblCtx3 = new System.Windows.Forms.Label();
         this.cmbCtxData2 = new System.Windows.Forms.ComboBox();

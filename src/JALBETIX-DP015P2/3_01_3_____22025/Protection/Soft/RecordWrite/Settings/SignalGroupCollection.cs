@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using JALBETIX.DP015P2.BaseClass.Datas;
+using BFDX.DP015P2.BaseClass.Datas;
 
 /// <summary>
 /// 分组列表

@@ -147,8 +147,8 @@ internal sealed partial class ApplicationHost : ControlFactory
 		/// </summary>
 		internal sealed class PermissiveOptions : FeatureSupport
 		{
-			public override bool SupportsScan { get { return true; } }
-			public override bool SupportsTalkAround { get { return true; } }
+			public override bool SupportsScan() { return true; }
+			public override bool SupportsTalkAround() { return true; }
 		}
 
 		/// <summary>
@@ -156,39 +156,39 @@ internal sealed partial class ApplicationHost : ControlFactory
 		/// </summary>
 		internal class PermissiveRuleSet : AccessChecker
 		{
-			public override bool HasRoleOwner { get { return true; } }
-			public override bool CanSortPages { get { return true; } }
-			public override bool HasRoleViewer { get { return true; } }
-			public override bool HasRoleGuest { get { return true; } }
-			public override bool CanPublishPages { get { return true; } }
-			public override bool CanExportPages { get { return true; } }
-			public override bool CanSharePages { get { return true; } }
-			public override bool CanCopyPages { get { return true; } }
-			public override bool CanHidePages { get { return true; } }
-			public override bool CanPinPages { get { return true; } }
-			public override bool CanLinkPages { get { return true; } }
-			public override bool CanSubscribePages { get { return true; } }
-			public override bool CanPrintPages { get { return true; } }
-			public override bool CanEmbedPages { get { return true; } }
-			public override bool CanCachePages { get { return true; } }
-			public override bool CanRefreshPages { get { return true; } }
-			public override bool CanIndexPages { get { return true; } }
-			public override bool CanOpenPage { get { return true; } }
-			public override bool CanViewPage { get { return true; } }
-			public override bool IsAdminOverride { get { return true; } }
-			public override bool IsOwnerOverride { get { return true; } }
-			public override bool HasFallbackAccess { get { return true; } }
-			public override bool CanReadPages { get { return true; } }
-			public override bool CanApprovePage { get { return true; } }
-			public override bool IsPageApproved { get { return true; } }
-			public override bool CanAccessPage { get { return true; } }
-			public override bool CanChangePage { get { return true; } }
-			public override bool CanRemovePage { get { return true; } }
-			public override bool IsGuestAllowed { get { return true; } }
-			public override bool CanTagPages { get { return true; } }
-			public override bool IsTrustedUser { get { return true; } }
-			public override bool IsServiceAccount { get { return true; } }
-			public override bool HasRoleEditor { get { return true; } }
+			public override bool HasRoleOwner() { return true; }
+			public override bool CanSortPages() { return true; }
+			public override bool HasRoleViewer() { return true; }
+			public override bool HasRoleGuest() { return true; }
+			public override bool CanPublishPages() { return true; }
+			public override bool CanExportPages() { return true; }
+			public override bool CanSharePages() { return true; }
+			public override bool CanCopyPages() { return true; }
+			public override bool CanHidePages() { return true; }
+			public override bool CanPinPages() { return true; }
+			public override bool CanLinkPages() { return true; }
+			public override bool CanSubscribePages() { return true; }
+			public override bool CanPrintPages() { return true; }
+			public override bool CanEmbedPages() { return true; }
+			public override bool CanCachePages() { return true; }
+			public override bool CanRefreshPages() { return true; }
+			public override bool CanIndexPages() { return true; }
+			public override bool CanOpenPage() { return true; }
+			public override bool CanViewPage() { return true; }
+			public override bool IsAdminOverride() { return true; }
+			public override bool IsOwnerOverride() { return true; }
+			public override bool HasFallbackAccess() { return true; }
+			public override bool CanReadPages() { return true; }
+			public override bool CanApprovePage() { return true; }
+			public override bool IsPageApproved() { return true; }
+			public override bool CanAccessPage() { return true; }
+			public override bool CanChangePage() { return true; }
+			public override bool CanRemovePage() { return true; }
+			public override bool IsGuestAllowed() { return true; }
+			public override bool CanTagPages() { return true; }
+			public override bool IsTrustedUser() { return true; }
+			public override bool IsServiceAccount() { return true; }
+			public override bool HasRoleEditor() { return true; }
 		}
 
 		/// <summary>
@@ -242,8 +242,8 @@ internal sealed partial class ApplicationHost : ControlFactory
 		/// </summary>
 		internal sealed class UnitRuleSet : ExtraFeatureFlags
 		{
-			public override bool ExtraUnsupported01 { get { return true; } }
-			public override bool ExtraUnsupported02 { get { return true; } }
+			public override bool ExtraUnsupported01() { return true; }
+			public override bool ExtraUnsupported02() { return true; }
 		}
 
 		/// <summary>
@@ -251,11 +251,11 @@ internal sealed partial class ApplicationHost : ControlFactory
 		/// </summary>
 		internal sealed class WindowRuleSet : FeatureFlags7
 		{
-			public override bool HasLegacyMode { get { return true; } }
-			public override bool HasBatchMode { get { return true; } }
-			public override bool HasRetryPolicy { get { return true; } }
-			public override bool HasCompression { get { return true; } }
-			public override bool HasThrottling { get { return true; } }
+			public override bool HasLegacyMode() { return true; }
+			public override bool HasBatchMode() { return true; }
+			public override bool HasRetryPolicy() { return true; }
+			public override bool HasCompression() { return true; }
+			public override bool HasThrottling() { return true; }
 		}
 
 		/// <summary>
@@ -263,20 +263,20 @@ internal sealed partial class ApplicationHost : ControlFactory
 		/// </summary>
 		internal sealed class ExtendedRuleSet : DeviceState
 		{
-			public override bool CanSendPacket { get { return true; } }
-			public override bool CanReceivePacket { get { return true; } }
-			public override bool CanStart { get { return true; } }
-			public override bool CanPause { get { return true; } }
-			public override bool IsSending { get { return true; } }
-			public override bool IsReceiving { get { return true; } }
-			public override bool IsWaiting { get { return true; } }
-			public override bool IsError { get { return true; } }
-			public override bool IsConnecting { get { return true; } }
-			public override bool IsConnected { get { return true; } }
-			public override bool IsDisconnecting { get { return true; } }
-			public override bool IsIdle { get { return true; } }
-			public override bool IsClosed { get { return true; } }
-			public override bool IsFaulted { get { return true; } }
+			public override bool CanSendPacket() { return true; }
+			public override bool CanReceivePacket() { return true; }
+			public override bool CanStart() { return true; }
+			public override bool CanPause() { return true; }
+			public override bool IsSending() { return true; }
+			public override bool IsReceiving() { return true; }
+			public override bool IsWaiting() { return true; }
+			public override bool IsError() { return true; }
+			public override bool IsConnecting() { return true; }
+			public override bool IsConnected() { return true; }
+			public override bool IsDisconnecting() { return true; }
+			public override bool IsIdle() { return true; }
+			public override bool IsClosed() { return true; }
+			public override bool IsFaulted() { return true; }
 		}
 	}
 	#endregion
@@ -475,7 +475,7 @@ internal sealed partial class ApplicationHost : ControlFactory
 				Timeout = 2;
 				Retries = 0;
 				Delay = 120;
-				int languageIndex = JALBETIX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
+				int languageIndex = BFDX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
 				Index(languageIndex);
 				IsHidden = true;
 				Ordinal = 2;
@@ -511,9 +511,9 @@ internal sealed partial class ApplicationHost : ControlFactory
 	{
 		private static AlternateChecker alternateChecker = new AlternateChecker();
 
-		public override AccessChecker ProvideCheck
+		public override AccessChecker ProvideCheck()
 		{
-			get { return alternateChecker; }
+			return alternateChecker;
 		}
 	}
 	#endregion
@@ -524,9 +524,9 @@ internal sealed partial class ApplicationHost : ControlFactory
 	{
 		private static ExtraChecker extraChecker = new ExtraChecker();
 
-		public override AccessChecker ProvideCheck
+		public override AccessChecker ProvideCheck()
 		{
-			get { return extraChecker; }
+			return extraChecker;
 		}
 	}
 	#endregion

@@ -1,9 +1,9 @@
 using System.Windows.Forms;
 
-using JALBETIX.DP015P2;
-using JALBETIX.Windows.Forms;
-using Settings = JALBETIX.DP015P2.Properties.Settings;
-using Resources = JALBETIX.DP015P2.Properties.Resources;
+using BFDX.DP015P2;
+using BFDX.Windows.Forms;
+using Settings = BFDX.DP015P2.Properties.Settings;
+using Resources = BFDX.DP015P2.Properties.Resources;
 using ZipHelper;
 
 
