@@ -1468,7 +1468,7 @@ internal sealed partial class DocumentController : ControlFactory
         private static CacheFeatureGate featureGate = new CacheFeatureGate();
 
         [System.Runtime.CompilerServices.SpecialName]
-        public override FeatureGate ProvideCheck()
+        public override FeatureGate ProvideGate()
         {
             return DefaultCacheProvider.featureGate;
         }
@@ -1489,7 +1489,7 @@ internal sealed partial class DocumentController : ControlFactory
     {
         private static SettingsFeatureGate featureGate = new SettingsFeatureGate();
         [System.Runtime.CompilerServices.SpecialName]
-        public override FeatureGate ProvideCheck()
+        public override FeatureGate ProvideGate()
         {
             return SettingsComponentSet.featureGate;
         }
@@ -1529,6 +1529,8 @@ internal sealed partial class DocumentController : ControlFactory
         private ReportTitleSetting titleSetting;
         private PageLayout pageLayout;
         private JobHeader jobHeader;
+        public override Descriptor KeySettings { get { return pageLayout; } set { pageLayout = value as PageLayout; } }
+        public override SignalCatalog Signals { get { return jobHeader; } set { jobHeader = value as JobHeader; } }
 
         public PrintJobBuilder(ControlFactory owner, RadioModel radioModel, IntRange range, FunctionDefinition function)
         {
@@ -1704,7 +1706,7 @@ internal sealed partial class DocumentController : ControlFactory
         private static ServiceFilter filter = new ServiceFilter();
 
         [System.Runtime.CompilerServices.SpecialName]
-        public override FeatureGate ProvideCheck()
+        public override FeatureGate ProvideGate()
         {
             return ServiceComponentSet.featureGate;
         }
@@ -1738,7 +1740,7 @@ internal sealed partial class DocumentController : ControlFactory
     {
         private static ClipboardFeatureGate featureGate = new ClipboardFeatureGate();
         [System.Runtime.CompilerServices.SpecialName]
-        public override FeatureGate ProvideCheck()
+        public override FeatureGate ProvideGate()
         {
             return ClipboardComponentSet.featureGate;
         }

@@ -74,9 +74,9 @@ public sealed class EntryList2 : CollectionBase
 
 	public bool IsIdTaken(int n)
 	{
-		foreach (SortableItem3 entry in InnerList)
+		foreach (FormatOptions entry in InnerList)
 		{
-			if (entry.GetRank().Equals(n))
+			if (entry.GetLevel().Equals(n))
 			{
 				return true;
 			}

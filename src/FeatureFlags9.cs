@@ -2,7 +2,7 @@ public class FeatureFlags9
 {
     public virtual bool IsReadOnly()
     {
-        return false;
+        return IsVisible;
     }
 
     public virtual bool IsHidden()
@@ -13,5 +13,11 @@ public class FeatureFlags9
     public virtual bool IsLocked()
     {
         return false;
+    }
+
+    // The first flag under the name another model uses.
+    public virtual bool IsVisible
+    {
+        get { return false; }
     }
 }

@@ -25,6 +25,11 @@ public sealed class NamedEntryCollection : CollectionBase
         return false;
     }
 
+    public int GetMaxCount()
+    {
+        return this.maxCount;
+    }
+
     internal int GetBaseValue()
     {
         return this.baseValue;

@@ -409,4 +409,207 @@ public class PropertyBag
         get { return gain; }
         set { gain = value; }
     }
+
+    // The same values under the names the radio families, the reader and the writer use.
+
+    public string Title
+    {
+        get { return Text; }
+        set { Text = value; }
+    }
+
+    public string Name
+    {
+        get { return Text; }
+        set { Text = value; }
+    }
+
+    public string ModelName
+    {
+        get { return Text; }
+        set { Text = value; }
+    }
+
+    public string DisplayName
+    {
+        get { return Text; }
+        set { Text = value; }
+    }
+
+    public string DeviceName
+    {
+        get { return Text; }
+        set { Text = value; }
+    }
+
+    public int Kind
+    {
+        get { return Count; }
+        set { Count = value; }
+    }
+
+    public int Revision
+    {
+        get { return Count; }
+        set { Count = value; }
+    }
+
+    public int RadioId
+    {
+        get { return Count; }
+        set { Count = value; }
+    }
+
+    public int Number
+    {
+        get { return Count; }
+        set { Count = value; }
+    }
+
+    public int SerialNumber
+    {
+        get { return Count; }
+        set { Count = value; }
+    }
+
+    public int Interval
+    {
+        get { return Height; }
+        set { Height = value; }
+    }
+
+    public int Size
+    {
+        get { return Height; }
+        set { Height = value; }
+    }
+
+    public int Brightness
+    {
+        get { return Height; }
+        set { Height = value; }
+    }
+
+    public int Adjustment
+    {
+        get { return Height; }
+        set { Height = value; }
+    }
+
+    public bool IsShared
+    {
+        get { return IsReadOnly; }
+        set { IsReadOnly = value; }
+    }
+
+    public bool IsAuxEnabled
+    {
+        get { return IsReadOnly; }
+        set { IsReadOnly = value; }
+    }
+
+    public bool IsBacklit
+    {
+        get { return IsReadOnly; }
+        set { IsReadOnly = value; }
+    }
+
+    public bool IsQuiet
+    {
+        get { return IsReadOnly; }
+        set { IsReadOnly = value; }
+    }
+
+    public bool IsDefault
+    {
+        get { return IsEnabled; }
+        set { IsEnabled = value; }
+    }
+
+    public bool IsFactoryReset
+    {
+        get { return IsEnabled; }
+        set { IsEnabled = value; }
+    }
+
+    public short Year
+    {
+        get { return Scale; }
+        set { Scale = value; }
+    }
+
+    public short YearValue
+    {
+        get { return Scale; }
+        set { Scale = value; }
+    }
+
+    public short TitleLength
+    {
+        get { return Scale; }
+        set { Scale = value; }
+    }
+
+    public short Minute
+    {
+        get { return Level; }
+        set { Level = value; }
+    }
+
+    public short MinuteValue
+    {
+        get { return Level; }
+        set { Level = value; }
+    }
+
+    public short AuxLength
+    {
+        get { return Level; }
+        set { Level = value; }
+    }
+
+    public string Note
+    {
+        get { return Code; }
+        set { Code = value; }
+    }
+
+    public string Remark
+    {
+        get { return Code; }
+        set { Code = value; }
+    }
+
+    public string Comment
+    {
+        get { return Code; }
+        set { Code = value; }
+    }
+
+    public string Alias
+    {
+        get { return Code; }
+        set { Code = value; }
+    }
+
+    public string AuxCode
+    {
+        get { return Code; }
+        set { Code = value; }
+    }
+
+    public int GetWidth()
+    {
+        return Width;
+    }
+
+    public int GetMargin()
+    {
+        return Margin;
+    }
+
+    public string GetLabel()
+    {
+        return Label;
+    }
 }

@@ -44,8 +44,8 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
         {
             if (HasCapacity())
             {
-                int id = criterion.Priority;
-                string strId = criterion.Label;
+                int id = criterion.Priority();
+                string strId = criterion.Label();
                 if (ContainsNumber(id))
                 {
                     for (id = 0; id < maxMachineIdValue; id++)
@@ -69,8 +69,8 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
                     }
                 }
 
-                criterion.Priority = id;
-                criterion.Label = strId;
+                criterion.Priority(id);
+                criterion.Label(strId);
                 InnerList.Add(criterion);
                 return true;
             }
@@ -84,7 +84,7 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
     public bool ContainsName(String _str)
     {
         foreach (Ticket item in InnerList)
-            if (item.Label.Equals(_str))
+            if (item.Label().Equals(_str))
                 return true;
         return false;
     }
@@ -92,7 +92,7 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
     public bool ContainsNumberText(String _str)
     {
         foreach (Ticket item in InnerList)
-            if (item.Priority.ToString().Equals(_str))
+            if (item.Priority().ToString().Equals(_str))
                 return true;
         return false;
     }
@@ -100,14 +100,14 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
     public bool ContainsNumber(int _bin)
     {
         foreach (Ticket item in InnerList)
-            if (item.Priority.Equals(_bin))
+            if (item.Priority().Equals(_bin))
                 return true;
         return false;
     }
     public Ticket FindByName(String _str)
     {
         foreach (Ticket item in InnerList)
-            if (item.Label.Equals(_str))
+            if (item.Label().Equals(_str))
                 return item;
         return null;
     }
@@ -115,7 +115,7 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
     public Ticket FindByNumber(int _bin)
     {
         foreach (Ticket item in InnerList)
-            if (item.Priority.Equals(_bin))
+            if (item.Priority().Equals(_bin))
                 return item;
         return null;
     }
@@ -135,7 +135,7 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
         ids.Add(new KeyValuePair<int ,string>(255,Localizer.GetTextByCode(1824)));
         foreach (Ticket i in InnerList)
         {
-            ids.Add(new KeyValuePair<int ,string>(i.Priority,i.Label));
+            ids.Add(new KeyValuePair<int ,string>(i.Priority(),i.Label()));
         }
         return ids;
 

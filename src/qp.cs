@@ -93,7 +93,7 @@ internal sealed class Bounds : HeaderInfo
         this._upperBound = value;
     }
 
-    public override ItemKind Kind()
+    public override ItemKind GetKind()
     {
         return ItemKind.Range;
     }

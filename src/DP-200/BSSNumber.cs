@@ -321,6 +321,66 @@ public sealed class ItemCollection2 : System.Collections.CollectionBase {
     }
   }
 
+  #region Other names
+
+  /// <summary>生成一个新的项（CreateNextItem）。</summary>
+  public SignalItem CreateItem() {
+    return this.CreateNextItem();
+  }
+
+  public SignalItem NewParameter() {
+    return this.CreateNextItem();
+  }
+
+  public SignalItem __nc7a7a4dd96e2911fa9867bb6() {
+    return this.CreateNextItem();
+  }
+
+  /// <summary>将项加入列表（AddItem / AddObject）。</summary>
+  public bool Add(SignalItem value) {
+    return this.AddItem(value);
+  }
+
+  public bool cbh(object value) {
+    return this.AddObject(value);
+  }
+
+  /// <summary>判断某个 ID 是否存在（ContainsId）。</summary>
+  public bool Contains(int ID) {
+    return this.ContainsId(ID);
+  }
+
+  public bool hcu(int ID) {
+    return this.ContainsId(ID);
+  }
+
+  /// <summary>判断 名称 是否存在（ContainsName）。</summary>
+  public bool hcx(string aliasName) {
+    return this.ContainsName(aliasName);
+  }
+
+  /// <summary>次序号 未被占用则为 True。</summary>
+  public bool IsUnused(int value) {
+    return !this.ContainsOrder(value);
+  }
+
+  /// <summary>返回对应 次序号 的项（FindByOrder）。</summary>
+  public SignalItem GetChannel(int value) {
+    return this.FindByOrder(value);
+  }
+
+  /// <summary>返回对应 名称 的项（GetByName）。</summary>
+  public SignalItem GetParameterByName(string name) {
+    return this.GetByName(name);
+  }
+
+  /// <summary>替换列表中的某个元素（ReplaceItem）。</summary>
+  public void Replace(SignalItem present, SignalItem replce) {
+    this.ReplaceItem(present, replce);
+  }
+
+  #endregion
+
   /// <summary>
   /// 内部类：SignalItem 排序-名称
   /// </summary>

@@ -4,4 +4,9 @@ public class FeatureDefaults
 	{
 		return false;
 	}
+
+	public bool IsActive()
+	{
+		return IsSupported();
+	}
 }

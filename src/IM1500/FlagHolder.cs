@@ -2,6 +2,8 @@ public sealed class FlagHolder
 {
 	private bool flag;
 
+	private int level;
+
 	public FlagHolder()
 	{
 		this.SetFlag(false);
@@ -15,5 +17,15 @@ public sealed class FlagHolder
 	public void SetFlag(bool value)
 	{
 		this.flag = value;
+	}
+
+	public int GetLevel()
+	{
+		return this.level;
+	}
+
+	public void SetLevel(int value)
+	{
+		this.level = value;
 	}
 }

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 internal abstract partial class ControlFactory
 {
-	public abstract void ApplyFilter(DataFilter filter);
+	public virtual void ApplyFilter(DataFilter filter) { SetDataFilter(filter); }
 
 	internal static ControlFactory CreateControl(RadioModel model, IntRange range, FunctionDefinition function, bool option, Version version)
 	{
@@ -253,4 +253,44 @@ internal abstract partial class ControlFactory
 	{
 		return DialogResult.Cancel;
 	}
+
+	// Each family overrides one name of each of its four parts; the last name of each chain reaches it.
+
+	public virtual ComponentFactory Services { get { return null; } }
+
+	public virtual ComponentFactory Components { get { return Services; } }
+
+	public virtual ComponentFactory Property2 { get { return Components; } }
+
+	public virtual ComponentFactory GetComponentFactory() { return Property2; }
+
+	public virtual MetricSource Limits { get { return null; } }
+
+	public virtual MetricSource Metrics { get { return Limits; } }
+
+	public virtual MetricSource DisplayStyle2 { get { return Metrics; } }
+
+	public virtual MetricSource GetMetricSource() { return DisplayStyle2; }
+
+	public virtual DataFilter Settings { get { return null; } set { } }
+
+	public virtual DataFilter Session { get { return Settings; } set { Settings = value; } }
+
+	public virtual DataFilter Content2 { get { return Session; } set { Session = value; } }
+
+	public virtual DataFilter Filter { get { return Content2; } set { Content2 = value; } }
+
+	public virtual DataFilter GetDataFilter() { return Filter; }
+
+	public virtual void SetDataFilter(DataFilter filter) { Filter = filter; }
+
+	public DataFilter GetData() { return GetDataFilter(); }
+
+	public DataFilter GetConfiguration() { return GetDataFilter(); }
+
+	public virtual ByteDefaults Defaults { get { return null; } }
+
+	public virtual ByteDefaults Path2 { get { return Defaults; } }
+
+	public virtual ByteDefaults GetByteDefaults() { return Path2; }
 }

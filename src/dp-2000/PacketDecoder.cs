@@ -693,7 +693,7 @@ internal static class PacketDecoder
             target.GetExtras()[i].SetMessageIndex(data[i * 4 + 3]);
         }
 
-        target.Level(data[24] * 250);
+        target.Level = data[24] * 250;
 
         for (int i = 0; i < 2; i++)
         {
@@ -1755,7 +1755,7 @@ internal static class PacketDecoder
             target.GetExtras()[i].SetMessageIndex(data[i * 4 + 3]);
         }
 
-        target.Level(data[24] * 250);
+        target.Level = data[24] * 250;
 
         target.GetPrimary().SetFirstValue(data[25]);
         target.GetPrimary().SetSecondValue(data[26]);
@@ -2247,7 +2247,7 @@ internal static class PacketDecoder
             target.GetExtras()[i].SetMessageIndex(data[i * 6 + 5]);
         }
 
-        target.Level(data[36] * 250);
+        target.Level = data[36] * 250;
 
         target.GetPrimary().SetFirstValue(data[37]);
         target.GetPrimary().SetSecondValue(data[38]);
@@ -2670,7 +2670,7 @@ internal static class PacketDecoder
             target.GetExtras()[i].SetMessageIndex(data[i * 6 + 5]);
         }
 
-        target.Level(data[36] * 250);
+        target.Level = data[36] * 250;
 
         target.GetPrimary().SetFirstValue(data[37]);
         target.GetPrimary().SetSecondValue(data[38]);

@@ -36,7 +36,13 @@ public class DeviceState
 
 	public virtual bool IsSending()
 	{
-		return false;
+		return CanResume;
+	}
+
+	// The same flag under the name another model uses.
+	public virtual bool CanResume
+	{
+		get { return false; }
 	}
 
 	public virtual bool IsReceiving()

@@ -17,6 +17,9 @@ public sealed class NumberedItemCollection3 : System.Collections.CollectionBase 
     internal int GetStartIndex() {
         return startIndex;
     }
+    internal int MaxMembers() {
+        return GetStartIndex();
+    }
     public bool TryAdd(ChannelItem item) {
         try {
             if (HasCapacity()) {

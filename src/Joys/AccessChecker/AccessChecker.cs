@@ -270,7 +270,7 @@ public class AccessChecker
     }
     public virtual bool IsKnownUser()
     {
-        return false;
+        return IsAnonymousAllowed();
     }
     public virtual bool IsTrustedUser()
     {
@@ -282,6 +282,32 @@ public class AccessChecker
     }
     public virtual bool HasDefaultAccess()
     {
-        return false;
+        return IsSystemAccount();
+    }
+
+    // 以下为各机型对同一项检查所用的其他名称。
+    public virtual bool IsAnonymousAllowed()
+    {
+        return IsLocalUser;
+    }
+    public virtual bool IsLocalUser
+    {
+        get { return IsMemberAllowed; }
+    }
+    public virtual bool IsMemberAllowed
+    {
+        get { return IsUserAllowed; }
+    }
+    public virtual bool IsUserAllowed
+    {
+        get { return false; }
+    }
+    public virtual bool IsSystemAccount()
+    {
+        return CanAuditPages;
+    }
+    public virtual bool CanAuditPages
+    {
+        get { return false; }
     }
 }

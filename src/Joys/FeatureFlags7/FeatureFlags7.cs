@@ -43,4 +43,20 @@ public class FeatureFlags7
     {
         return false;
     }
+    public virtual bool HasPriorityOne()
+    {
+        return false;
+    }
+    public virtual bool HasPriorityTwo()
+    {
+        return false;
+    }
+    public virtual bool HasPrimaryOption()
+    {
+        return false;
+    }
+    public virtual bool HasModeOption()
+    {
+        return false;
+    }
 }

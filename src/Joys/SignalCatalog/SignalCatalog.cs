@@ -31,7 +31,10 @@ public abstract class SignalCatalog
     /// <summary>
     /// 生成信令记录列表。
     /// </summary>
-    public abstract List<ChannelInfo> BuildSignalList(bool flag);
+    public virtual List<ChannelInfo> BuildSignalList(bool flag)
+    {
+        return flag ? CopyDigitalSignals() : GetGroupSignals();
+    }
 
     /// <summary>
     /// 获取生成单位名称时使用的格式。

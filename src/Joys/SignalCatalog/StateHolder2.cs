@@ -20,6 +20,10 @@ internal sealed class StateHolder2
     {
         return target;
     }
+    internal ClipboardMode cxi()
+    {
+        return GetTarget();
+    }
     /// <summary>
     /// 获取自定义的对象，用于临时记录某种值。
     /// </summary>
@@ -27,6 +31,10 @@ internal sealed class StateHolder2
     public object GetState()
     {
         return state;
+    }
+    public object hfh()
+    {
+        return GetState();
     }
 
     /// <summary>
@@ -45,5 +53,9 @@ internal sealed class StateHolder2
     {
         target = a;
         state = tag;
+    }
+    public void cxi(ClipboardMode a, object tag)
+    {
+        SetTargetAndState(a, tag);
     }
 }

@@ -48,6 +48,142 @@ public abstract class ComponentFactory
     {
         return new FeatureDefaults();
     }
+
+    /// <summary>
+    /// 機能ゲートを生成する
+    /// </summary>
+    public virtual FeatureGate ProvideGate()
+    {
+        return new FeatureGate();
+    }
+
+    /// <summary>
+    /// アクセス権限チェッカーを生成する
+    /// </summary>
+    public virtual AccessChecker ProvideAccessChecker()
+    {
+        return new AccessChecker();
+    }
+
+    /// <summary>
+    /// フィルターを生成する
+    /// </summary>
+    public virtual FilterBase ProvideFilter()
+    {
+        return null;
+    }
+
+    /// <summary>
+    /// フラグチェッカーを生成する
+    /// </summary>
+    public virtual FlagChecker ProvideFlagChecker()
+    {
+        return new FlagChecker();
+    }
+
+    /// <summary>
+    /// 機能ポリシーを生成する
+    /// </summary>
+    public virtual DefaultCapabilityPolicy ProvideCapabilityPolicy()
+    {
+        return new DefaultCapabilityPolicy();
+    }
+
+    /// <summary>
+    /// 機能を生成する
+    /// </summary>
+    public virtual CapabilityBase ProvideCapability()
+    {
+        return new CapabilityBase();
+    }
+
+    /// <summary>
+    /// 拡張機能フラグを生成する
+    /// </summary>
+    public virtual ExtendedFeatureFlags ProvideExtendedFlags()
+    {
+        return new ExtendedFeatureFlags();
+    }
+
+    /// <summary>
+    /// オプションフラグを生成する
+    /// </summary>
+    public virtual OptionFlagsBlock ProvideOptionFlags()
+    {
+        return new OptionFlagsBlock();
+    }
+
+    /// <summary>
+    /// 既定フラグを生成する
+    /// </summary>
+    public virtual DefaultFlags ProvideDefaultFlags()
+    {
+        return new DefaultFlags();
+    }
+
+    /// <summary>
+    /// ポリシーを生成する
+    /// </summary>
+    public virtual PolicyBase ProvidePolicy()
+    {
+        return new PolicyBase();
+    }
+
+    /// <summary>
+    /// ロックフラグを生成する
+    /// </summary>
+    public virtual FeatureFlags9 ProvideLockFlags()
+    {
+        return new FeatureFlags9();
+    }
+
+    /// <summary>
+    /// 機能フラグを生成する
+    /// </summary>
+    public virtual FeatureFlags6 ProvideFeatureFlags()
+    {
+        return new FeatureFlags6();
+    }
+
+    /// <summary>
+    /// オプションサポートを生成する
+    /// </summary>
+    public virtual OptionFlags ProvideOptionSupport()
+    {
+        return new OptionFlags();
+    }
+
+    /// <summary>
+    /// 機能サポートを生成する
+    /// </summary>
+    public virtual FeatureSupport2 ProvideFeatureSupport()
+    {
+        return new FeatureSupport2();
+    }
+
+    /// <summary>
+    /// 機能スイッチを生成する
+    /// </summary>
+    public virtual FeatureFlags2 ProvideFeatureSwitches()
+    {
+        return new FeatureFlags2();
+    }
+
+    /// <summary>
+    /// 機能セットを生成する
+    /// </summary>
+    public virtual CapabilityBase2 ProvideCapabilitySet()
+    {
+        return new CapabilityBase2();
+    }
+
+    /// <summary>
+    /// 権限を生成する
+    /// </summary>
+    public virtual PermissionBase ProvidePermissions()
+    {
+        return new PermissionBase();
+    }
 }
 
 /// <summary>

@@ -21,12 +21,18 @@ public abstract class FilterBase
     /// <summary>
     /// 項目のリストを取得する
     /// </summary>
-    public abstract List<ItemInfo2> GetItems(CallTypeListKind kind, bool option1, bool option2, bool option3);
+    public virtual List<ItemInfo2> GetItems(CallTypeListKind kind, bool option1, bool option2, bool option3)
+    {
+        return new List<ItemInfo2>();
+    }
 
     /// <summary>
     /// 呼出項目のリストを取得する
     /// </summary>
-    public abstract List<OneTouchCall> GetCallEntries(CallTypes callType, bool option);
+    public virtual List<OneTouchCall> GetCallEntries(CallTypes callType, bool option)
+    {
+        return new List<OneTouchCall>();
+    }
 
     /// <summary>初期化</summary>
     protected FilterBase()
@@ -155,4 +161,18 @@ public abstract class FilterBase
     {
         return this.m_state;
     }
+
+    // 呼出画面での別名（主・副・追加の条件、起動・連動・復帰の値）
+    public ToggleState GetMainCriteria() { return this.GetPrimaryCriteria(); }
+    public ToggleState GetSubCriteria() { return this.GetSecondaryCriteria(); }
+    public ToggleState GetExtraCriteria() { return this.GetTertiaryCriteria(); }
+    public ToggleState GetStartCriteria() { return this.GetPrimaryCriteria(); }
+    public ToggleState GetTalkGroupCriteria() { return this.GetSecondaryCriteria(); }
+    public ToggleState GetRepeaterCriteria() { return this.GetTertiaryCriteria(); }
+    public int GetTriggerCode() { return this.GetPrimaryIndex(); }
+    public int GetLinkedCode() { return this.GetSecondaryIndex(); }
+    public int GetFallbackCode() { return this.GetTertiaryIndex(); }
+    public int GetTriggerValue() { return this.GetPrimaryIndex(); }
+    public int GetLinkedValue() { return this.GetSecondaryIndex(); }
+    public int GetResetValue() { return this.GetTertiaryIndex(); }
 }

@@ -312,6 +312,51 @@ public sealed class RecordStore
         this._label = value;
     }
 
+    public void SetAutoSave(bool value)
+    {
+        this.SetEnabled(value);
+    }
+
+    public bool IsSecondaryEnabled()
+    {
+        return this.IsLocked();
+    }
+
+    public void SetArchiveDays(int value)
+    {
+        this.SetTimeoutSeconds(value);
+    }
+
+    public int GetRepeatCount()
+    {
+        return this.GetRetryCount();
+    }
+
+    public bool IsRepeatEnabled()
+    {
+        return this.IsReadOnly();
+    }
+
+    public void SetSyncInterval(int value)
+    {
+        this.SetCacheLimit(value);
+    }
+
+    public bool IsPaged()
+    {
+        return this.IsCompressed();
+    }
+
+    public bool IsCacheEnabled()
+    {
+        return this.IsSynchronized();
+    }
+
+    public void SetSynced(bool value)
+    {
+        this.SetSynchronized(value);
+    }
+
     /// <summary>
     /// 添加记录. 序号或名称已被占用时自动分配空闲值.
     /// </summary>

@@ -4,7 +4,7 @@ public class DefaultFlags
 
 	public virtual bool IsReadOnly()
 	{
-		return false;
+		return IsVisible();
 	}
 
 	public virtual bool IsHidden()
@@ -18,6 +18,37 @@ public class DefaultFlags
 	}
 
 	public virtual bool IsExperimental()
+	{
+		return IsEnabled();
+	}
+
+	// The same flags under the names other models use.
+	public virtual bool IsVisible()
+	{
+		return false;
+	}
+
+	public virtual bool IsEnabled()
+	{
+		return IsEditable;
+	}
+
+	public virtual bool IsEditable
+	{
+		get { return IsPinned; }
+	}
+
+	public virtual bool IsPinned
+	{
+		get { return false; }
+	}
+
+	public virtual bool HasPriority()
+	{
+		return false;
+	}
+
+	public virtual bool HasSignalLevel()
 	{
 		return false;
 	}

@@ -17,7 +17,7 @@ public class FeatureFlags3
 
 	public virtual bool SupportsImport()
 	{
-		return false;
+		return SupportsSearch;
 	}
 
 	public virtual bool SupportsPreview()
@@ -28,5 +28,26 @@ public class FeatureFlags3
 	public virtual bool SupportsArchive()
 	{
 		return false;
+	}
+
+	// The same flags under the names other models use.
+	public virtual bool SupportsSearch
+	{
+		get { return false; }
+	}
+
+	public virtual bool SupportsExport()
+	{
+		return SupportsFilter;
+	}
+
+	public virtual bool SupportsFilter
+	{
+		get { return false; }
+	}
+
+	public virtual bool __nb42c955dec9eb4176a1e0261()
+	{
+		return SupportsExport();
 	}
 }

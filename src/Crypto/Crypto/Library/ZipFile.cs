@@ -14,7 +14,7 @@ internal abstract class ObjectPropertyBase : ValueBase
         }
     }
 
-    public override bool GetKind
+    public override bool IsReference
     {
         get
         {

@@ -14,111 +14,81 @@ public class Descriptor
 
     #region 메서드
     /// <summary>
-    /// 레벨 get 메서드
+    /// 레벨 get/set
     /// </summary>
-    /// <returns></returns>
-    public virtual int Level()
+    public virtual int Level
     {
-        return this.level;
+        get { return this.level; }
+        set { this.level = value; }
     }
 
     /// <summary>
-    /// 레벨 set 메서드
+    /// 첫 번째 상태 get/set
     /// </summary>
-    /// <param name="value"></param>
-    public virtual void Level( int value )
+    public virtual NumericState Primary
     {
-        this.level = value;
+        get { return this.primary; }
+        set { this.primary = value; }
     }
 
     /// <summary>
-    /// 첫 번째 상태 get 메서드
+    /// 첫 번째 상태 목록 get/set
     /// </summary>
-    /// <returns></returns>
-    public virtual NumericState Primary()
+    public virtual NumericState[] PrimaryItems
     {
-        return this.primary;
+        get { return this.primary_items; }
+        set { this.primary_items = value; }
     }
 
     /// <summary>
-    /// 첫 번째 상태 set 메서드
+    /// 두 번째 상태 get/set
     /// </summary>
-    /// <param name="value"></param>
-    public virtual void Primary( NumericState value )
+    public virtual NumericState Secondary
     {
-        this.primary = value;
+        get { return this.secondary; }
+        set { this.secondary = value; }
     }
 
     /// <summary>
-    /// 첫 번째 상태 목록 get 메서드
+    /// 두 번째 상태 목록 get/set
     /// </summary>
-    /// <returns></returns>
-    public virtual NumericState[] PrimaryItems()
+    public virtual NumericState[] SecondaryItems
     {
-        return this.primary_items;
+        get { return this.secondary_items; }
+        set { this.secondary_items = value; }
     }
 
     /// <summary>
-    /// 첫 번째 상태 목록 set 메서드
+    /// 추가 슬롯 목록 get/set
     /// </summary>
-    /// <param name="value"></param>
-    public virtual void PrimaryItems( NumericState[] value )
+    public virtual CallSlot[] Extras
     {
-        this.primary_items = value;
+        get { return this.extras; }
+        set { this.extras = value; }
     }
 
     /// <summary>
-    /// 두 번째 상태 get 메서드
+    /// 첫 번째 상태 get 메서드 (GetPrimary)
     /// </summary>
-    /// <returns></returns>
-    public virtual NumericState Secondary()
+    public NumericState GetPrimary()
     {
-        return this.secondary;
+        return this.Primary;
     }
 
     /// <summary>
-    /// 두 번째 상태 set 메서드
+    /// 첫 번째 상태 목록 get 메서드 (GetPrimaryItems)
     /// </summary>
-    /// <param name="value"></param>
-    public virtual void Secondary( NumericState value )
+    public NumericState[] GetPrimaryItems()
     {
-        this.secondary = value;
+        return this.PrimaryItems;
     }
 
     /// <summary>
-    /// 두 번째 상태 목록 get 메서드
+    /// 추가 슬롯 목록 get 메서드 (GetExtras)
     /// </summary>
-    /// <returns></returns>
-    public virtual NumericState[] SecondaryItems()
+    public CallSlot[] GetExtras()
     {
-        return this.secondary_items;
-    }
-
-    /// <summary>
-    /// 두 번째 상태 목록 set 메서드
-    /// </summary>
-    /// <param name="value"></param>
-    public virtual void SecondaryItems( NumericState[] value )
-    {
-        this.secondary_items = value;
-    }
-
-    /// <summary>
-    /// 추가 슬롯 목록 get 메서드
-    /// </summary>
-    /// <returns></returns>
-    public virtual CallSlot[] Extras()
-    {
-        return this.extras;
-    }
-
-    /// <summary>
-    /// 추가 슬롯 목록 set 메서드
-    /// </summary>
-    /// <param name="value"></param>
-    public virtual void Extras( CallSlot[] value )
-    {
-        this.extras = value;
+        return this.Extras;
     }
     #endregion
 }

@@ -52,7 +52,7 @@ using System.Collections.Generic;
             {
                 if (HasCapacity())
                 {
-                    int temp = items.IsEnabled();
+                    int temp = items.GetRank();
                     if (HasNumber(temp))
                         temp = 0;
 
@@ -72,6 +72,11 @@ using System.Collections.Generic;
             }
             catch { }
             return false;
+        }
+
+        public bool TryAdd(LabeledItem items)
+        {
+            return AddItem(items);
         }
 
 		/// <summary>
@@ -97,7 +102,7 @@ using System.Collections.Generic;
             //循环查看信道中的所有数据
             foreach (LabeledItem t in base.InnerList)
             {
-                int tjs = t.IsEnabled();
+                int tjs = t.GetRank();
 
                 //判断是否相同
                 if (tjs.Equals(key))
@@ -146,7 +151,7 @@ using System.Collections.Generic;
             foreach (LabeledItem t in base.InnerList)
             {
                 p = t;
-                int tjs = p.IsEnabled();
+                int tjs = p.GetRank();
 
                 //判断是否相同
                 if (tjs.Equals(key))
@@ -194,7 +199,7 @@ using System.Collections.Generic;
                 database = t;
 
                 //把CallFrame成员增加到泛型集合类中
-                allCallFrame.Add(new KeyValuePair<int, string>(database.IsEnabled(), database.Label()));
+                allCallFrame.Add(new KeyValuePair<int, string>(database.GetRank(), database.Label()));
             }
 
             return allCallFrame;

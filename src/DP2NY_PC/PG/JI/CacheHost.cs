@@ -38,6 +38,8 @@ internal sealed partial class CacheHost : ControlFactory {
         private CacheHost.EntryBuilder.HeaderInfo header;
         private CacheHost.EntryBuilder.GridTable gridTable;
         private CacheHost.EntryBuilder.SlotSpec slotSpec;
+        public override Descriptor KeySettings { get { return gridTable; } set { gridTable = value as CacheHost.EntryBuilder.GridTable; } }
+        public override SignalCatalog Signals { get { return slotSpec; } set { slotSpec = value as CacheHost.EntryBuilder.SlotSpec; } }
         public EntryBuilder(ControlFactory owner, RadioModel model, IntRange range, FunctionDefinition function) {
             Owner = owner;
             Profile = new DeviceProfile(model);

@@ -76,6 +76,8 @@ sealed partial class ProductReportDocument : ControlFactory
 	{
 		ReportTableLayout tableLayout;
 		ReportParameter parameter;
+		public override Descriptor KeySettings { get { return tableLayout; } set { tableLayout = value as ReportTableLayout; } }
+		public override SignalCatalog Signals { get { return parameter; } set { parameter = value as ReportParameter; } }
 
 		public ReportDataSource(ControlFactory owner, RadioModel product, IntRange userSettingsWin, FunctionDefinition utility) : base()
 		{
@@ -90,7 +92,7 @@ sealed partial class ProductReportDocument : ControlFactory
 			this.Add(new RecordStore(Localizer.GetTextByCode(1317), owner.Metrics.GetMetricFive(), owner.Metrics.GetMetricSix()));
 			this.parameter = new ReportParameter(Localizer.GetTextByCode(1287), owner.Metrics.GetMetricSeven(), owner.Metrics.GetMetricEight());
 			this.Add(new NamedEntryCollection(Localizer.GetTextByCode(1289), owner.Metrics.GetMetricNine(), owner.Metrics.GetMetricTen()));
-			this.Add(new SignalGroupCollection(this.Signals, Localizer.GetTextByCode(1291), Localizer.GetTextByCode(1292)));
+			this.Add(new SignalGroupCollection(this.Owner, Localizer.GetTextByCode(1291), Localizer.GetTextByCode(1292)));
 			this.Add(new GaugeInfo());
 			this.Add(new NumberedItemCollection3(Localizer.GetTextByCode(1294), owner.Metrics.GetMetricThirteen(), owner.Metrics.GetMetricFourteen()));
 			this.Add(new ClockPreferences());

@@ -14,6 +14,10 @@ public sealed partial class SortableItem3 : ICloneable, IComparable
 
 	private string key;
 
+	public SortableItem3()
+	{
+	}
+
 	public SortableItem3(bool enabled, bool visible)
 	{
 		SetEnabled(enabled);

@@ -79,7 +79,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 	{
 		private static DefaultFeatures defaultFeatures = new DefaultFeatures();
 
-		public override FeatureDefaults ProvideCheck()
+		public override FeatureDefaults ProvideFeatureDefaults()
 		{
 			return defaultFeatures;
 		}
@@ -1766,7 +1766,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 	{
 		private static LimitFeatures limitFeatures = new LimitFeatures();
 
-		public override FeatureGate ProvideCheck()
+		public override FeatureGate ProvideGate()
 		{
 			return limitFeatures;
 		}

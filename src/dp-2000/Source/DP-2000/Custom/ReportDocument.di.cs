@@ -5,9 +5,8 @@ internal sealed partial class ReportDocument
         private static SharedGate F_gate =
             new SharedGate();
 
-        public override FeatureGate ProvideGate
+        public override FeatureGate ProvideGate()
         {
-            get
             {
                 return F_gate;
             }

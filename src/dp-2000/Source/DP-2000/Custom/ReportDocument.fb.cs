@@ -11,25 +11,22 @@ internal sealed partial class ReportDocument
         private static FormatFlags F_flags =
             new FormatFlags();
 
-        public override DefaultCapabilityPolicy ProvidePolicy
+        public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
         {
-            get
             {
                 return F_policy;
             }
         }
 
-        public override CapabilityBase ProvideCapability
+        public override CapabilityBase ProvideCapability()
         {
-            get
             {
                 return F_capability;
             }
         }
 
-        public override ExtendedFeatureFlags ProvideFeatureFlags
+        public override ExtendedFeatureFlags ProvideExtendedFlags()
         {
-            get
             {
                 return F_flags;
             }

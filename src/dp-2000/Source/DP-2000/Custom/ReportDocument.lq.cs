@@ -5,7 +5,7 @@ internal sealed partial class ReportDocument
         private static ExtendedAccess F_access =
             new ExtendedAccess();
 
-        public override AccessChecker ProvideCheck()
+        public override AccessChecker ProvideAccessChecker()
         {
             
             {

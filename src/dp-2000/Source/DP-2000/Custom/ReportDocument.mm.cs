@@ -5,9 +5,8 @@ internal sealed partial class ReportDocument
         private static CultureGate F_gate =
             new CultureGate();
 
-        public override FeatureGate ProvideGate
+        public override FeatureGate ProvideGate()
         {
-            get
             {
                 return F_gate;
             }

@@ -7,6 +7,8 @@ internal sealed partial class ReportDocument
         private GridLayout layout;
 
         private StringField field;
+        public override Descriptor KeySettings { get { return layout; } set { layout = value as GridLayout; } }
+        public override SignalCatalog Signals { get { return field; } set { field = value as StringField; } }
 
         public ElementBuilder(ControlFactory Setting, RadioModel Model, IntRange Main, FunctionDefinition Info)
         {

@@ -5,7 +5,7 @@ internal sealed partial class ReportDocument
         private static ThreadAccess F_access =
             new ThreadAccess();
 
-        public override AccessChecker ProvideCheck()
+        public override AccessChecker ProvideAccessChecker()
         {
             
             {

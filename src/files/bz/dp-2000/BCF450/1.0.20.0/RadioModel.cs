@@ -83,6 +83,16 @@ public sealed class RadioModel
         this.primaryCode = text1;
     }
 
+    internal string bzt()
+    {
+        return this.GetPrimaryCode();
+    }
+
+    internal string GetModelName()
+    {
+        return this.GetPrimaryCode();
+    }
+
     internal string GetSecondaryCode()
     {
         return this.secondaryCode;
@@ -123,6 +133,16 @@ public sealed class RadioModel
         this.supported = flag1;
     }
 
+    internal bool hci()
+    {
+        return this.IsSupported();
+    }
+
+    internal bool IsModelSuffixed()
+    {
+        return this.IsSupported();
+    }
+
     internal bool HasAlternate()
     {
         return this.alternate;
@@ -133,6 +153,11 @@ public sealed class RadioModel
         this.alternate = flag1;
     }
 
+    internal bool hck()
+    {
+        return this.HasAlternate();
+    }
+
     internal bool IsMuteAllowed()
     {
         return this.muteAllowed;
@@ -141,6 +166,11 @@ public sealed class RadioModel
     private void SetMuteAllowed(bool flag1)
     {
         this.muteAllowed = flag1;
+    }
+
+    internal bool bzv()
+    {
+        return this.IsMuteAllowed();
     }
 
     internal bool IsPowerSaveAllowed()

@@ -4,6 +4,13 @@ public sealed class ToneCapabilities : CapabilityHandler
     private static string[] ctcsList;
     private static string[] dcsList;
 
+    static ToneCapabilities()
+    {
+        ctcsFrequencies = CapabilityHandler.CtcssFrequencies;
+        ctcsList = System.Array.ConvertAll(ctcsFrequencies, f => f.ToString("0.0", System.Globalization.CultureInfo.InvariantCulture));
+        dcsList = CapabilityHandler.DcsCodes;
+    }
+
     public override abq SubAudioChip
     {
         get

@@ -126,6 +126,15 @@ public sealed class SignalGroupCollection : CollectionBase
     }
 
     /// <summary>
+    /// 成员名称格式（GetGroupCode）
+    /// </summary>
+    /// <returns></returns>
+    public string GetNameFormat()
+    {
+        return this.GetGroupCode();
+    }
+
+    /// <summary>
     /// 获取数据来源范围
     /// </summary>
     /// <returns></returns>
@@ -184,6 +193,15 @@ public sealed class SignalGroupCollection : CollectionBase
             count += item.GetItems().Count;
         }
         return count < this.GetMaxSignals();
+    }
+
+    /// <summary>
+    /// 是否可以增加信号（CanAddSignals）
+    /// </summary>
+    /// <returns></returns>
+    public bool gzj()
+    {
+        return this.CanAddSignals();
     }
 
     /// <summary>

@@ -287,9 +287,9 @@ internal sealed partial class ApplicationHost : ControlFactory
 	{
 		private static HandlerGate handlerGate = new HandlerGate();
 
-		public override FeatureGate ProvideGate
+		public override FeatureGate ProvideGate()
 		{
-			get { return handlerGate; }
+			return handlerGate;
 		}
 	}
 	#endregion
@@ -310,9 +310,9 @@ internal sealed partial class ApplicationHost : ControlFactory
 	{
 		private static ItemGate itemGate = new ItemGate();
 
-		public override FeatureGate ProvideGate
+		public override FeatureGate ProvideGate()
 		{
-			get { return itemGate; }
+			return itemGate;
 		}
 	}
 	#endregion
@@ -334,24 +334,24 @@ internal sealed partial class ApplicationHost : ControlFactory
 		private static ProcessCapabilities processCapabilities = new ProcessCapabilities();
 		private static ProcessFlags processFlags = new ProcessFlags();
 
-		public override FilterBase ProvideFilter
+		public override FilterBase ProvideFilter()
 		{
-			get { return processOptions; }
+			return processOptions;
 		}
 
-		public override DefaultCapabilityPolicy ProvidePolicy
+		public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
 		{
-			get { return processPolicy; }
+			return processPolicy;
 		}
 
-		public override CapabilityBase ProvideCapabilities
+		public override CapabilityBase ProvideCapability()
 		{
-			get { return processCapabilities; }
+			return processCapabilities;
 		}
 
-		public override ExtendedFeatureFlags ProvideExtendedFlags
+		public override ExtendedFeatureFlags ProvideExtendedFlags()
 		{
-			get { return processFlags; }
+			return processFlags;
 		}
 	}
 	#endregion
@@ -365,6 +365,8 @@ internal sealed partial class ApplicationHost : ControlFactory
 	{
 		private GridBuffer gridBuffer;
 		private TextFieldSpec textFieldSpec;
+		public override Descriptor KeySettings { get { return gridBuffer; } set { gridBuffer = value as GridBuffer; } }
+		public override SignalCatalog Signals { get { return textFieldSpec; } set { textFieldSpec = value as TextFieldSpec; } }
 
 		/// <summary>
 		/// Initializes a new instance of the SessionInitializer class.
@@ -511,7 +513,7 @@ internal sealed partial class ApplicationHost : ControlFactory
 	{
 		private static AlternateChecker alternateChecker = new AlternateChecker();
 
-		public override AccessChecker ProvideCheck()
+		public override AccessChecker ProvideAccessChecker()
 		{
 			return alternateChecker;
 		}
@@ -524,7 +526,7 @@ internal sealed partial class ApplicationHost : ControlFactory
 	{
 		private static ExtraChecker extraChecker = new ExtraChecker();
 
-		public override AccessChecker ProvideCheck()
+		public override AccessChecker ProvideAccessChecker()
 		{
 			return extraChecker;
 		}

@@ -1,0 +1,346 @@
+using System;
+using System.Collections.Generic;
+using BFDX.DP015P2.BaseClass.Datas;
+
+/// <summary>
+/// The data of one radio document: its profile, header, settings blocks and lists.
+/// Each family names the same parts differently (properties, Add/SetComponent by type, Get/Set pairs): one storage each.
+/// </summary>
+internal abstract class DataFilter
+{
+	private PropertyBag header;
+	private Descriptor keySettings;
+	private SignalCatalog signals;
+
+	public delegate void RefreshHandler(object sender, EventArgs e);
+
+	#region Parts
+
+	public ControlFactory Owner { get; set; }
+	public DeviceProfile Profile { get; set; }
+	public global::SlotTable ShortMessages { get; set; }
+	public FlagHolder Flags { get; set; }
+	public ItemList FirstList { get; set; }
+	public ItemList SecondList { get; set; }
+	public ItemList ThirdList { get; set; }
+	public PageBreak Breaks { get; set; }
+	public RecordStore Records { get; set; }
+	public NamedEntryCollection Columns { get; set; }
+	public SignalGroupCollection SignalGroups { get; set; }
+	public GaugeInfo Gauge { get; set; }
+	public NumberedItemCollection3 ChannelItems { get; set; }
+	public ClockPreferences Clock { get; set; }
+	public ItemInfo Details { get; set; }
+	public StateHolder States { get; set; }
+	public RangeEntryCollection NamedGroups { get; set; }
+	public IdAllocator Ids { get; set; }
+	public NamedItemCollection Orders { get; set; }
+	public EntryList PriceTiers { get; set; }
+	public NumberedRecordList RecordGroups { get; set; }
+	public RetryPolicy Retry { get; set; }
+	public BoundedItemList PageRecords { get; set; }
+	public NumberedItemList Pages { get; set; }
+	public NumberedItemCollection2 CodedRecords { get; set; }
+	public RecordCollection RankedEntries { get; set; }
+	public ItemSequence Products { get; set; }
+	public NamedItemList SortableItems { get; set; }
+	public NumberedItemList2 SortedItems { get; set; }
+	public CacheSettings CacheSettings { get; set; }
+	public NumberedCollection WindowLayouts { get; set; }
+	public RecordList RecordEntries { get; set; }
+	public NumberedItemList3 LabeledItems { get; set; }
+	public RecordList2 LimitSettingsItems { get; set; }
+	public NumberedItemCollection Tickets { get; set; }
+	public BoundedCollection SortableRecords { get; set; }
+
+	public virtual PropertyBag BasicSettings
+	{
+		get { return header; }
+		set { header = value; }
+	}
+
+	public virtual Descriptor KeySettings
+	{
+		get { return keySettings; }
+		set { keySettings = value; }
+	}
+
+	public virtual SignalCatalog Signals
+	{
+		get { return signals; }
+		set { signals = value; }
+	}
+
+	#endregion
+
+	#region Other names of the parts
+
+	public ControlFactory Factory { get { return Owner; } set { Owner = value; } }
+	public ControlFactory SignalSource { get { return Owner; } }
+	public ControlFactory Catalog { get { return Owner; } }
+	public ControlFactory GetSource() { return Owner; }
+	public ControlFactory GetSignalSource() { return Owner; }
+	public DeviceProfile GetProfile() { return Profile; }
+	public void SetProfile(DeviceProfile profile) { Profile = profile; }
+	public DeviceProfile GetDeviceProfile() { return Profile; }
+	public void SetDeviceProfile(DeviceProfile profile) { Profile = profile; }
+	public PropertyBag Header { get { return BasicSettings; } set { BasicSettings = value; } }
+	public global::SlotTable Slots { get { return ShortMessages; } set { ShortMessages = value; } }
+	public global::SlotTable SlotTable { get { return ShortMessages; } set { ShortMessages = value; } }
+	public PageBreak PageBreak { get { return Breaks; } set { Breaks = value; } }
+	public RecordStore RecordStore { get { return Records; } set { Records = value; } }
+	public NamedEntryCollection Entries { get { return Columns; } set { Columns = value; } }
+	public NamedEntryCollection NamedEntryCollection { get { return Columns; } set { Columns = value; } }
+	public SignalGroupCollection SignalGroupCollection { get { return SignalGroups; } set { SignalGroups = value; } }
+	public SignalGroupCollection GetSlots() { return SignalGroups; }
+	public GaugeInfo GaugeInfo { get { return Gauge; } set { Gauge = value; } }
+	public NumberedItemCollection3 NumberedItems { get { return ChannelItems; } set { ChannelItems = value; } }
+	public NumberedItemCollection3 NumberedItemCollection3 { get { return ChannelItems; } set { ChannelItems = value; } }
+	public ClockPreferences ClockPreferences { get { return Clock; } set { Clock = value; } }
+	public ItemInfo Item { get { return Details; } set { Details = value; } }
+	public ItemInfo ItemInfo { get { return Details; } set { Details = value; } }
+	public StateHolder StateHolder { get { return States; } set { States = value; } }
+	public RangeEntryCollection RangeEntryCollection { get { return NamedGroups; } set { NamedGroups = value; } }
+	public NamedItemCollection NamedItemCollection { get { return Orders; } set { Orders = value; } }
+	public EntryList EntryList { get { return PriceTiers; } set { PriceTiers = value; } }
+	public NumberedRecordList NumberedRecordList { get { return RecordGroups; } set { RecordGroups = value; } }
+	public RetryPolicy RetryPolicy { get { return Retry; } set { Retry = value; } }
+	public BoundedItemList BoundedItemList { get { return PageRecords; } set { PageRecords = value; } }
+	public NumberedItemList NumberedItemList { get { return Pages; } set { Pages = value; } }
+	public NumberedItemCollection2 NumberedItemCollection2 { get { return CodedRecords; } set { CodedRecords = value; } }
+	public RecordCollection RecordCollection { get { return RankedEntries; } set { RankedEntries = value; } }
+	public ItemSequence ItemSequence { get { return Products; } set { Products = value; } }
+	public NamedItemList NamedItemList { get { return SortableItems; } set { SortableItems = value; } }
+	public NumberedItemList2 NumberedItemList2 { get { return SortedItems; } set { SortedItems = value; } }
+	public NumberedCollection NumberedCollection { get { return WindowLayouts; } set { WindowLayouts = value; } }
+	public RecordList RecordList { get { return RecordEntries; } set { RecordEntries = value; } }
+	public NumberedItemList3 NumberedItemList3 { get { return LabeledItems; } set { LabeledItems = value; } }
+	public RecordList2 RecordList2 { get { return LimitSettingsItems; } set { LimitSettingsItems = value; } }
+	public NumberedItemCollection NumberedItemCollection { get { return Tickets; } set { Tickets = value; } }
+	public BoundedCollection BoundedCollection { get { return SortableRecords; } set { SortableRecords = value; } }
+	public FeatureDefaults ProvideCheck() { return Owner.GetComponentFactory().ProvideFeatureDefaults(); }
+	public void SetMaxRateList(ItemList list) { SecondList = list; }
+	public void SetMinRateList(ItemList list) { ThirdList = list; }
+
+	public void Add(ControlFactory owner) { Owner = owner; }
+	public void Add(DeviceProfile profile) { Profile = profile; }
+	public void Add(PropertyBag header) { BasicSettings = header; }
+	public void Add(global::SlotTable slots) { ShortMessages = slots; }
+	public void Add(PageBreak breaks) { Breaks = breaks; }
+	public void Add(RecordStore records) { Records = records; }
+	public void Add(NamedEntryCollection columns) { Columns = columns; }
+	public void Add(SignalGroupCollection groups) { SignalGroups = groups; }
+	public void Add(GaugeInfo gauge) { Gauge = gauge; }
+	public void Add(NumberedItemCollection3 items) { ChannelItems = items; }
+	public void Add(ClockPreferences clock) { Clock = clock; }
+	public void Add(ItemInfo details) { Details = details; }
+
+	public void SetComponent(ControlFactory owner) { Owner = owner; }
+	public void SetComponent(DeviceProfile profile) { Profile = profile; }
+	public void SetComponent(PropertyBag header) { BasicSettings = header; }
+	public void SetComponent(global::SlotTable slots) { ShortMessages = slots; }
+	public void SetComponent(PageBreak breaks) { Breaks = breaks; }
+	public void SetComponent(RecordStore records) { Records = records; }
+	public void SetComponent(NamedEntryCollection columns) { Columns = columns; }
+	public void SetComponent(SignalGroupCollection groups) { SignalGroups = groups; }
+	public void SetComponent(FlagHolder flags) { Flags = flags; }
+	public void SetComponent(ItemList list) { FirstList = list; }
+	public void SetComponent(GaugeInfo gauge) { Gauge = gauge; }
+	public void SetComponent(NumberedItemCollection3 items) { ChannelItems = items; }
+	public void SetComponent(ClockPreferences clock) { Clock = clock; }
+	public void SetComponent(ItemInfo details) { Details = details; }
+	public void SetComponent(StateHolder states) { States = states; }
+	public void SetComponent(RangeEntryCollection groups) { NamedGroups = groups; }
+	public void SetComponent(NamedItemCollection orders) { Orders = orders; }
+	public void SetComponent(EntryList priceTiers) { PriceTiers = priceTiers; }
+	public void SetComponent(NumberedRecordList recordGroups) { RecordGroups = recordGroups; }
+	public void SetComponent(RetryPolicy retry) { Retry = retry; }
+	public void SetComponent(BoundedItemList pageRecords) { PageRecords = pageRecords; }
+	public void SetComponent(NumberedItemList pages) { Pages = pages; }
+	public void SetComponent(NumberedItemCollection2 codedRecords) { CodedRecords = codedRecords; }
+	public void SetComponent(RecordCollection rankedEntries) { RankedEntries = rankedEntries; }
+	public void SetComponent(ItemSequence products) { Products = products; }
+	public void SetComponent(NamedItemList sortableItems) { SortableItems = sortableItems; }
+	public void SetComponent(NumberedItemList2 sortedItems) { SortedItems = sortedItems; }
+	public void SetComponent(CacheSettings cacheSettings) { CacheSettings = cacheSettings; }
+	public void SetComponent(NumberedCollection windowLayouts) { WindowLayouts = windowLayouts; }
+	public void SetComponent(RecordList recordEntries) { RecordEntries = recordEntries; }
+	public void SetComponent(NumberedItemList3 labeledItems) { LabeledItems = labeledItems; }
+	public void SetComponent(RecordList2 limitSettingsItems) { LimitSettingsItems = limitSettingsItems; }
+	public void SetComponent(NumberedItemCollection tickets) { Tickets = tickets; }
+	public void SetComponent(BoundedCollection sortableRecords) { SortableRecords = sortableRecords; }
+
+	#endregion
+
+	#region Defaults, copy and load
+
+	/// <summary>
+	/// A new, empty data object of the same family for another model.
+	/// </summary>
+	public virtual DataFilter Create(RadioModel model, IntRange range, FunctionDefinition function)
+	{
+		return (DataFilter)Activator.CreateInstance(GetType(), Owner, model, range, function);
+	}
+
+	public DataFilter CreateFilter(RadioModel model, IntRange range, FunctionDefinition function)
+	{
+		return Create(model, range, function);
+	}
+
+	/// <summary>
+	/// Fills every list with its first default item.
+	/// </summary>
+	public virtual void ApplyDefaults()
+	{
+		if (Owner == null)
+		{
+			return;
+		}
+		if (Records != null)
+		{
+			Records.TryAddRecord(new RecordItem());
+			Records.TryAddEntry(new Record2());
+		}
+		if (Signals != null)
+		{
+			Signals.TryAddSignal(Signals.CreateSignal(SignalTypes.Analog, CallTypes.Group));
+			Signals.TryAddSignal(Signals.CreateSignal(SignalTypes.Digital, CallTypes.Group));
+		}
+		foreach (ItemList list in new ItemList[] { FirstList, SecondList, ThirdList })
+		{
+			if (list != null)
+			{
+				list.Add(new KeyedItem(list.GetMaxLength()));
+			}
+		}
+		if (Columns != null)
+		{
+			Column column = new Column();
+			column.AddValue(0);
+			Columns.TryAdd(column);
+		}
+		if (ChannelItems != null)
+		{
+			ChannelItems.TryAdd(new ChannelItem());
+		}
+		if (SignalGroups != null)
+		{
+			Slot slot = SignalGroups.CreateNewGroup();
+			SignalGroups.Add(slot);
+			SignalItem item = slot.GetItems().CreateItem();
+			item.ColumnId = 0;
+			item.SignalId = 0;
+			item.ChannelId = 0;
+			item.IsReceiveLocked = false;
+			slot.GetItems().Add(item);
+		}
+		if (States != null) States.TryAdd(new Entry());
+		if (Orders != null) Orders.TryAdd(new Order());
+		if (PriceTiers != null) PriceTiers.TryAdd(new PriceTier());
+		if (RecordGroups != null) RecordGroups.AddItem(new ItemGroup());
+		if (PageRecords != null) PageRecords.TryAdd(new PageRecord());
+		if (Pages != null) Pages.AddNumbered(new PageSettings());
+		if (CodedRecords != null) CodedRecords.TryAdd(new CodedRecord());
+		if (RankedEntries != null) RankedEntries.TryAdd(new RankedEntry());
+		if (Products != null) Products.AddNumbered(new Product());
+		if (SortableItems != null) SortableItems.TryAdd(new SortableItem());
+		if (SortedItems != null) SortedItems.TryAdd(new SortableItem2());
+		if (WindowLayouts != null) WindowLayouts.TryAdd(new WindowLayout());
+		if (RecordEntries != null) RecordEntries.TryAdd(new Record());
+		if (LabeledItems != null) LabeledItems.TryAdd(new LabeledItem());
+		if (LimitSettingsItems != null) LimitSettingsItems.TryAdd(new LimitSettings());
+		if (Tickets != null) Tickets.TryAdd(new Ticket());
+		if (SortableRecords != null) SortableRecords.TryAdd(new SortableRecord());
+	}
+
+	public void Initialize() { ApplyDefaults(); }
+	public void Reset() { ApplyDefaults(); }
+	public void LoadDefaults() { ApplyDefaults(); }
+	public void ApplyCurrentTime() { ApplyDefaults(); }
+
+	/// <summary>
+	/// Takes every part of another data object.
+	/// </summary>
+	public void CopyFrom(DataFilter source)
+	{
+		Profile = source.Profile;
+		BasicSettings = source.BasicSettings;
+		KeySettings = source.KeySettings;
+		Signals = source.Signals;
+		ShortMessages = source.ShortMessages;
+		Flags = source.Flags;
+		FirstList = source.FirstList;
+		SecondList = source.SecondList;
+		ThirdList = source.ThirdList;
+		Breaks = source.Breaks;
+		Records = source.Records;
+		Columns = source.Columns;
+		SignalGroups = source.SignalGroups;
+		Gauge = source.Gauge;
+		ChannelItems = source.ChannelItems;
+		Clock = source.Clock;
+		Details = source.Details;
+		States = source.States;
+		NamedGroups = source.NamedGroups;
+		Ids = source.Ids;
+		Orders = source.Orders;
+		PriceTiers = source.PriceTiers;
+		RecordGroups = source.RecordGroups;
+		Retry = source.Retry;
+		PageRecords = source.PageRecords;
+		Pages = source.Pages;
+		CodedRecords = source.CodedRecords;
+		RankedEntries = source.RankedEntries;
+		Products = source.Products;
+		SortableItems = source.SortableItems;
+		SortedItems = source.SortedItems;
+		CacheSettings = source.CacheSettings;
+		WindowLayouts = source.WindowLayouts;
+		RecordEntries = source.RecordEntries;
+		LabeledItems = source.LabeledItems;
+		LimitSettingsItems = source.LimitSettingsItems;
+		Tickets = source.Tickets;
+		SortableRecords = source.SortableRecords;
+	}
+
+	/// <summary>
+	/// Loads another data object (or keeps its own, given null), then checks every value.
+	/// </summary>
+	public virtual bool Load(DataFilter source)
+	{
+		try
+		{
+			if (source != null)
+			{
+				CopyFrom(source);
+			}
+			ValidateAll();
+			AcceptChanges();
+			return true;
+		}
+		catch
+		{
+			return false;
+		}
+	}
+
+	public bool LoadFrom(DataFilter source) { return Load(source); }
+
+	/// <summary>
+	/// Puts every value back inside its range.
+	/// </summary>
+	public virtual void ValidateAll()
+	{
+	}
+
+	public void Refresh() { ValidateAll(); }
+
+	/// <summary>
+	/// The loaded parts now belong to this document.
+	/// </summary>
+	public virtual void AcceptChanges()
+	{
+	}
+
+	#endregion
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Payload that a packet header carries.
+/// </summary>
+internal sealed class PacketPayload
+{
+}

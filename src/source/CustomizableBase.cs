@@ -1,0 +1,5 @@
+public abstract class CustomizableBase {
+    public abstract bool CustomizeEnable {
+        get;
+    }
+}
