@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using BFDX.DP015P2.BaseClass.Datas;
 
 /// <summary>
@@ -13,6 +14,9 @@ internal abstract class DataFilter
 	private SignalCatalog signals;
 
 	public delegate void RefreshHandler(object sender, EventArgs e);
+
+	private MethodInvoker redrawed;
+	private MethodInvoker displayUpdated;
 
 	#region Parts
 
@@ -118,7 +122,16 @@ internal abstract class DataFilter
 	public RecordList2 RecordList2 { get { return LimitSettingsItems; } set { LimitSettingsItems = value; } }
 	public NumberedItemCollection NumberedItemCollection { get { return Tickets; } set { Tickets = value; } }
 	public BoundedCollection BoundedCollection { get { return SortableRecords; } set { SortableRecords = value; } }
-	public FeatureDefaults ProvideCheck() { return Owner.GetComponentFactory().ProvideFeatureDefaults(); }
+	public AlternateFlags ProvideCheck() { return Owner.GetComponentFactory().ProvideCheck(); }
+	public FlagHolder GetUpdatedModel() { return Flags; }
+	public DeviceProfile __n54cbbcabea2305efbee6b956() { return Profile; }
+
+	// The limits of the zones (signal groups), from the owner's metrics.
+	public int __n8a821a7d86e5efc1fb928007() { return Owner.GetMetricSource().GetLimit(); }
+	public int __n0e89816ec197487734f3945e() { return Owner.GetMetricSource().GetCurrentValue(); }
+	public int __n2acbf53cf975793149ddda3e() { return Owner.GetMetricSource().GetMetricEleven(); }
+	public int __n1dbddc01b4450adc1c1df98b() { return Owner.GetMetricSource().GetMetricTwelve(); }
+	public bool gws() { return Owner.GetMetricSource().IsBelowLimit(); }
 	public void SetMaxRateList(ItemList list) { SecondList = list; }
 	public void SetMinRateList(ItemList list) { ThirdList = list; }
 
@@ -234,7 +247,7 @@ internal abstract class DataFilter
 			item.IsReceiveLocked = false;
 			slot.GetItems().Add(item);
 		}
-		if (States != null) States.TryAdd(new Entry());
+		if (NamedGroups != null) NamedGroups.TryAdd(new Entry());
 		if (Orders != null) Orders.TryAdd(new Order());
 		if (PriceTiers != null) PriceTiers.TryAdd(new PriceTier());
 		if (RecordGroups != null) RecordGroups.AddItem(new ItemGroup());
@@ -333,13 +346,31 @@ internal abstract class DataFilter
 	{
 	}
 
-	public void Refresh() { ValidateAll(); }
+	public void RegisterRedrawed(MethodInvoker handler) { redrawed += handler; }
+
+	public void RegisterDisplayUpdated(MethodInvoker handler) { displayUpdated += handler; }
 
 	/// <summary>
-	/// The loaded parts now belong to this document.
+	/// The open views put their pending edits into the data, which is then checked.
+	/// </summary>
+	public void Refresh()
+	{
+		if (displayUpdated != null)
+		{
+			displayUpdated();
+		}
+		ValidateAll();
+	}
+
+	/// <summary>
+	/// The data was loaded anew: the open views show it again.
 	/// </summary>
 	public virtual void AcceptChanges()
 	{
+		if (redrawed != null)
+		{
+			redrawed();
+		}
 	}
 
 	#endregion

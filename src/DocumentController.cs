@@ -1655,7 +1655,7 @@ internal sealed partial class DocumentController : ControlFactory
                 this.Timeout = 2;
                 this.Retries = 0;
                 this.Delay = 120;
-                int language = (Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933)) ? 0 : 1;
+                int language = (BFDX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933)) ? 0 : 1;
                 this.Index = language;
                 this.IsHidden = true;
                 this.Ordinal = 2;

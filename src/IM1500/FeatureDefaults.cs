@@ -4,9 +4,4 @@ public class FeatureDefaults
 	{
 		return false;
 	}
-
-	public bool IsActive()
-	{
-		return IsSupported();
-	}
 }

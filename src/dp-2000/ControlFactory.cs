@@ -288,6 +288,10 @@ internal abstract partial class ControlFactory
 
 	public DataFilter GetConfiguration() { return GetDataFilter(); }
 
+	public DataFilter GetService() { return GetDataFilter(); }
+
+	public DataFilter __n2cdb5cbe2bacb0d3d6617115() { return GetDataFilter(); }
+
 	public virtual ByteDefaults Defaults { get { return null; } }
 
 	public virtual ByteDefaults Path2 { get { return Defaults; } }

@@ -18,4 +18,12 @@ public class AlternateFlags
     {
         return false;
     }
+
+    /// <summary>
+    /// 切換が有効か（切換1）
+    /// </summary>
+    public bool IsActive()
+    {
+        return this.IsAlternateOne();
+    }
 }

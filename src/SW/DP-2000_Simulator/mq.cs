@@ -184,6 +184,14 @@ public abstract class ComponentFactory
     {
         return new PermissionBase();
     }
+
+    /// <summary>
+    /// 呼出種別の許可を生成する
+    /// </summary>
+    public virtual CallPermissions ProvideCallPermissions()
+    {
+        return new CallPermissions();
+    }
 }
 
 /// <summary>

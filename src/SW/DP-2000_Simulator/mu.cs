@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using BFDX.Windows.Forms;
 
 using BFDX.IO;
-using BFDX.IO.Controls;
 
 using BFDX.DP015P2.BaseClass.DataConstants;
 using BFDX.DP015P2.BaseClass.DataConstants.ControlItems;

@@ -79,4 +79,10 @@ public abstract class MetricSource
 	{
 		return 32;
 	}
+
+	// The key lists hold at most as many entries as the channels.
+	public int GetItemListLimit()
+	{
+		return GetMetricEleven();
+	}
 }

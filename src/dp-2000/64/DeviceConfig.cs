@@ -50,6 +50,11 @@ internal sealed class DeviceProfile
         return transport;
     }
 
+    public IntRange hdn()
+    {
+        return GetTransport();
+    }
+
     public void SetTransport(IntRange i)
     {
         transport = i;

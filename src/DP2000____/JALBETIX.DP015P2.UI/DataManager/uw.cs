@@ -68,4 +68,15 @@ using BFDX.DP015P2.BaseClass.Datas;
 
             return callTypes;
         }
+
+        // the call types of analog and of digital channels
+        public List<CallTypes> GetAnalogCallTypes()
+        {
+            return this.GetCallTypes();
+        }
+
+        public List<CallTypes> GetDigitalCallTypes()
+        {
+            return this.GetAllCallTypes();
+        }
     }

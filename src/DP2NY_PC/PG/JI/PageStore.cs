@@ -72,14 +72,14 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class SearchFlags : OptionFlagsBlock {
-            public override bool HasOptionA {
-                get { return true; }
+            public override bool HasOptionA() {
+                return true;
             }
-            public override bool HasOptionB {
-                get { return true; }
+            public override bool HasOptionB() {
+                return true;
             }
-            public override bool HasOptionC {
-                get { return true; }
+            public override bool HasOptionC() {
+                return true;
             }
         }
         internal sealed class SortFlags : FeatureFlags9 {
@@ -94,17 +94,17 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class FilterFlags : FeatureFlagsBase {
-            public override bool SupportsZoom {
-                get { return true; }
+            public override bool SupportsZoom() {
+                return true;
             }
-            public override bool SupportsRotate {
-                get { return true; }
+            public override bool SupportsRotate() {
+                return true;
             }
             public override bool SupportsPan {
                 get { return true; }
             }
-            public override bool SupportsOverlay {
-                get { return true; }
+            public override bool SupportsOverlay() {
+                return true;
             }
         }
         internal sealed class ExportFlags : FieldPermissions {
@@ -274,23 +274,23 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class PreviewFlags : CapabilityBase2 {
-            public override bool SupportsCopy {
-                get { return true; }
+            public override bool SupportsCopy() {
+                return true;
             }
-            public override bool SupportsPaste {
-                get { return true; }
+            public override bool SupportsPaste() {
+                return true;
             }
-            public override bool SupportsUndo {
-                get { return true; }
+            public override bool SupportsUndo() {
+                return true;
             }
-            public override bool SupportsRedo {
-                get { return true; }
+            public override bool SupportsRedo() {
+                return true;
             }
-            public override bool SupportsExport {
-                get { return true; }
+            public override bool SupportsExport() {
+                return true;
             }
-            public override bool SupportsPrint {
-                get { return true; }
+            public override bool SupportsPrint() {
+                return true;
             }
         }
         internal sealed class ShareFlags : ConditionChecks {
@@ -410,8 +410,8 @@ internal sealed partial class CacheHost {
             public override bool IsGuestAllowed() {
                 return true;
             }
-            public override bool IsAnonymousAllowed {
-                get { return true; }
+            public override bool IsAnonymousAllowed() {
+                return true;
             }
             public override bool IsTrustedUser() {
                 return true;
@@ -419,8 +419,8 @@ internal sealed partial class CacheHost {
             public override bool IsServiceAccount() {
                 return true;
             }
-            public override bool IsSystemAccount {
-                get { return true; }
+            public override bool IsSystemAccount() {
+                return true;
             }
         }
         internal sealed class AccessFlags : DeviceState {
@@ -461,17 +461,17 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class IndexFlags : CachePolicy {
-            public override bool AllowsCaching {
-                get { return true; }
+            public override bool AllowsCaching() {
+                return true;
             }
-            public override bool AllowsEviction {
-                get { return true; }
+            public override bool AllowsEviction() {
+                return true;
             }
-            public override bool AllowsRefresh {
-                get { return true; }
+            public override bool AllowsRefresh() {
+                return true;
             }
-            public override bool AllowsPrefetch {
-                get { return true; }
+            public override bool AllowsPrefetch() {
+                return true;
             }
         }
         internal sealed class FormatFlags : FlagChecker {
@@ -625,22 +625,22 @@ internal sealed partial class CacheHost {
             }
         }
         internal sealed class NavigationFlags : FeatureFlags10 {
-            public override bool IsPlatformSupported {
-                get { return true; }
+            public override bool IsPlatformSupported() {
+                return true;
             }
-            public override bool IsCancellable {
-                get { return true; }
+            public override bool IsCancellable() {
+                return true;
             }
-            public override bool IsPersistent {
-                get { return true; }
+            public override bool IsPersistent() {
+                return true;
             }
-            public override bool IsReadOnly {
-                get { return true; }
+            public override bool IsReadOnly() {
+                return true;
             }
         }
         internal sealed class BackupFlags : DefaultFlags {
-            public override bool IsVisible {
-                get { return true; }
+            public override bool IsVisible() {
+                return true;
             }
             public override bool IsHidden() {
                 return true;
@@ -680,20 +680,20 @@ internal sealed partial class CacheHost {
             public override bool SupportsFormat9 {
                 get { return true; }
             }
-            public override bool SupportsFormat10 {
-                get { return true; }
+            public override bool SupportsFormat10() {
+                return true;
             }
-            public override bool SupportsFormat11 {
-                get { return true; }
+            public override bool SupportsFormat11() {
+                return true;
             }
-            public override bool SupportsFormat12 {
-                get { return true; }
+            public override bool SupportsFormat12() {
+                return true;
             }
-            public override bool SupportsFormat13 {
-                get { return true; }
+            public override bool SupportsFormat13() {
+                return true;
             }
-            public override bool SupportsFormat14 {
-                get { return true; }
+            public override bool SupportsFormat14() {
+                return true;
             }
         }
     }

@@ -239,9 +239,9 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 					item.IsReceiveLocked = false;
 					slot.GetItems().Add(item);
 				}
-				if (States != null)
+				if (NamedGroups != null)
 				{
-					States.TryAdd(new Entry());
+					NamedGroups.TryAdd(new Entry());
 				}
 				if (Orders != null)
 				{
@@ -553,7 +553,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 			}
 			bool firstBit = ProfileRegistry.TestBit1(code);
 			bool secondBit = ProfileRegistry.TestBit2(code) && !Profile.GetConfig().HasAlternate();
-			entries = Owner.Services.ProvideCheck().GetItems(kind, firstBit, secondBit, false);
+			entries = Owner.Services.ProvideFilter().GetItems(kind, firstBit, secondBit, false);
 			if (entries != null && entries.Count > 0)
 			{
 				foreach (ItemInfo2 entry in entries)
@@ -747,7 +747,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 			int min = 1;
 			int max = 1;
 			List<ChannelInfo> signalList = Signals.CopyAnalogSignals();
-			List<CallTypes> allowedTypes = Owner.Services.ProvideCheck().GetAnalogCallTypes();
+			List<CallTypes> allowedTypes = Owner.Services.ProvideCallPermissions().GetAnalogCallTypes();
 			foreach (ChannelInfo signal in signalList)
 			{
 				if (!allowedTypes.Contains(signal.GetCallType()))
@@ -782,7 +782,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 				}
 			}
 			signalList = Signals.CopyDigitalSignals();
-			allowedTypes = Owner.Services.ProvideCheck().GetDigitalCallTypes();
+			allowedTypes = Owner.Services.ProvideCallPermissions().GetDigitalCallTypes();
 			foreach (ChannelInfo signal in signalList)
 			{
 				if (!allowedTypes.Contains(signal.GetCallType()))
@@ -839,7 +839,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 				item = SignalGroups.GetSignalAt(i);
 				if (item != null)
 				{
-					if (!ChannelItems.ContainsId(item.ChannelId) && !States.ContainsId(item.ChannelId))
+					if (!ChannelItems.ContainsId(item.ChannelId) && !NamedGroups.ContainsId(item.ChannelId))
 					{
 						item.ChannelId = ChannelItem.GetEmptyId();
 					}
@@ -903,7 +903,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 					{
 						item.AdmitMode = 0;
 					}
-					if (Owner.Services.ProvideCheck().CanZoom || Owner.Services.ProvideCheck().CanZoom)
+					if (Owner.Services.ProvideCapabilityPolicy().CanZoom() || Owner.Services.ProvideExtendedFlags().CanZoom())
 					{
 						if (item.ScanMode < 0 || item.ScanMode > 2)
 						{
@@ -1018,55 +1018,55 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 				order = Orders.FindById(i);
 				if (order != null)
 				{
-					if (order.UnitPrice < 0.5m || order.UnitPrice > 10.0m)
+					if (order.UnitPrice() < 0.5m || order.UnitPrice() > 10.0m)
 					{
-						order.UnitPrice = 0.5m;
+						order.UnitPrice(0.5m);
 					}
-					if (order.TaxRate < 0.5m || order.TaxRate > 10.0m)
+					if (order.TaxRate() < 0.5m || order.TaxRate() > 10.0m)
 					{
-						order.TaxRate = 1.0m;
+						order.TaxRate(1.0m);
 					}
-					if (order.DiscountRate < 0.5m || order.DiscountRate > 10.0m)
+					if (order.DiscountRate() < 0.5m || order.DiscountRate() > 10.0m)
 					{
-						order.DiscountRate = 3.0m;
+						order.DiscountRate(3.0m);
 					}
-					if (order.ShippingFee < 0.5m || order.ShippingFee > 10.0m)
+					if (order.ShippingFee() < 0.5m || order.ShippingFee() > 10.0m)
 					{
-						order.ShippingFee = 5.0m;
+						order.ShippingFee(5.0m);
 					}
-					if (order.Retries < 40 || order.Retries > 2000)
+					if (order.Retries() < 40 || order.Retries() > 2000)
 					{
-						order.Retries = 40;
+						order.Retries(40);
 					}
-					if (order.MinimumCharge < 0m || order.MinimumCharge > 5.0m)
+					if (order.MinimumCharge() < 0m || order.MinimumCharge() > 5.0m)
 					{
-						order.MinimumCharge = 0m;
+						order.MinimumCharge(0m);
 					}
-					if (order.MaxLoad < 288.0m || order.MaxLoad > 3000.0m)
+					if (order.MaxLoad() < 288.0m || order.MaxLoad() > 3000.0m)
 					{
-						order.MaxLoad = 321.7m;
+						order.MaxLoad(321.7m);
 					}
-					if (order.Threshold < 288.0m || order.Threshold > 3000.0m)
+					if (order.Threshold() < 288.0m || order.Threshold() > 3000.0m)
 					{
-						order.Threshold = 928.1m;
+						order.Threshold(928.1m);
 					}
-					if (order.Ceiling < 288.0m || order.Ceiling > 3000.0m)
+					if (order.Ceiling() < 288.0m || order.Ceiling() > 3000.0m)
 					{
-						order.Ceiling = 609m;
+						order.Ceiling(609m);
 					}
-					if (order.Floor < 288.0m || order.Floor > 3000.0m)
+					if (order.Floor() < 288.0m || order.Floor() > 3000.0m)
 					{
-						order.Floor = 2043.8m;
+						order.Floor(2043.8m);
 					}
 					for (int j = 0; j < 4; j++)
 					{
-						if (order.Items[j].ChannelIndex < 0 || order.Items[j].ChannelIndex > 14)
+						if (order.Items()[j].ChannelIndex < 0 || order.Items()[j].ChannelIndex > 14)
 						{
-							order.Items[j].ChannelIndex = 255;
+							order.Items()[j].ChannelIndex = 255;
 						}
-						if (order.Items[j].ActionMode < 0 || order.Items[j].ActionMode > 3)
+						if (order.Items()[j].ActionMode < 0 || order.Items()[j].ActionMode > 3)
 						{
-							order.Items[j].ActionMode = 0;
+							order.Items()[j].ActionMode = 0;
 						}
 					}
 				}
@@ -1124,25 +1124,25 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 		{
 			if (Retry != null)
 			{
-				if (Retry.Retries < 1 || Retry.Retries > 255)
+				if (Retry.Retries() < 1 || Retry.Retries() > 255)
 				{
-					Retry.Retries = 5;
+					Retry.Retries(5);
 				}
-				if (Retry.Level < 1 || Retry.Level > 255)
+				if (Retry.Level() < 1 || Retry.Level() > 255)
 				{
-					Retry.Level = 5;
+					Retry.Level(5);
 				}
-				if (Retry.Priority < 1 || Retry.Priority > 255)
+				if (Retry.Priority() < 1 || Retry.Priority() > 255)
 				{
-					Retry.Priority = 5;
+					Retry.Priority(5);
 				}
-				if (Retry.IntervalMs < 20 || Retry.IntervalMs > 5100)
+				if (Retry.IntervalMs() < 20 || Retry.IntervalMs() > 5100)
 				{
-					Retry.IntervalMs = 500;
+					Retry.IntervalMs(500);
 				}
-				if (Retry.TimeoutSeconds < 0 || Retry.TimeoutSeconds > 5100)
+				if (Retry.TimeoutSeconds() < 0 || Retry.TimeoutSeconds() > 5100)
 				{
-					Retry.TimeoutSeconds = 60;
+					Retry.TimeoutSeconds(60);
 				}
 			}
 		}
@@ -1155,13 +1155,13 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 				record = PageRecords.FindByNumber(i);
 				if (record != null)
 				{
-					if (record.Capacity < 0 || record.Capacity > 2550)
+					if (record.Capacity() < 0 || record.Capacity() > 2550)
 					{
-						record.Capacity = 1000;
+						record.Capacity(1000);
 					}
-					if (record.Offset < 0 || record.Offset > 2550)
+					if (record.Offset() < 0 || record.Offset() > 2550)
 					{
-						record.Offset = 0;
+						record.Offset(0);
 					}
 				}
 			}
@@ -1282,27 +1282,27 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 				item = SortedItems.FindByNumber(i);
 				if (item != null)
 				{
-					if (item.Detail.GetCategory() < 0 || item.Detail.GetCategory() > 2)
+					if (item.Detail().GetCategory() < 0 || item.Detail().GetCategory() > 2)
 					{
-						item.Detail.SetCategory(0);
+						item.Detail().SetCategory(0);
 					}
-					if (item.Detail.GetFirstIndex() < 0 || item.Detail.GetFirstIndex() > 31)
+					if (item.Detail().GetFirstIndex() < 0 || item.Detail().GetFirstIndex() > 31)
 					{
-						item.Detail.SetFirstIndex(0);
+						item.Detail().SetFirstIndex(0);
 					}
-					if (item.Detail.GetSecondIndex() < 0 || item.Detail.GetSecondIndex() > 31)
+					if (item.Detail().GetSecondIndex() < 0 || item.Detail().GetSecondIndex() > 31)
 					{
-						item.Detail.SetSecondIndex(255);
+						item.Detail().SetSecondIndex(255);
 					}
 					for (int j = 0; j < 5; j++)
 					{
-						if (item.Slots[j].GetKind() != 1)
+						if (item.Slots()[j].GetKind() != 1)
 						{
-							item.Slots[j].SetKind(255);
+							item.Slots()[j].SetKind(255);
 						}
-						if (item.Slots[j].GetIndex() < 0 || item.Slots[j].GetIndex() > 31)
+						if (item.Slots()[j].GetIndex() < 0 || item.Slots()[j].GetIndex() > 31)
 						{
-							item.Slots[j].SetIndex(0);
+							item.Slots()[j].SetIndex(0);
 						}
 					}
 				}
@@ -1519,7 +1519,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 		{
 			public override bool SupportsImport() { return true; }
 			public override bool SupportsScanning() { return true; }
-			public override bool SupportsExport { get { return true; } }
+			public override bool SupportsExport() { return true; }
 			public override bool SupportsPreview() { return true; }
 			public override bool SupportsArchive() { return true; }
 		}
@@ -1542,10 +1542,10 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 
 		internal sealed class PermissionSet : FeatureFlagsBase
 		{
-			public override bool SupportsZoom { get { return true; } }
-			public override bool SupportsRotate { get { return true; } }
-			public override bool SupportsFlip { get { return true; } }
-			public override bool SupportsOverlay { get { return true; } }
+			public override bool SupportsZoom() { return true; }
+			public override bool SupportsRotate() { return true; }
+			public override bool SupportsFlip() { return true; }
+			public override bool SupportsOverlay() { return true; }
 		}
 
 		internal sealed class AllowAllFields : FieldPermissions
@@ -1662,7 +1662,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 			public override bool IsMemberAllowed { get { return true; } }
 			public override bool IsTrustedUser() { return true; }
 			public override bool IsServiceAccount() { return true; }
-			public override bool IsSystemAccount { get { return true; } }
+			public override bool IsSystemAccount() { return true; }
 		}
 
 		internal sealed class AllCapabilityFlags : CapabilityFlags2
@@ -1677,10 +1677,10 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 
 		internal sealed class OpenCachePolicy : CachePolicy
 		{
-			public override bool AllowsCaching { get { return true; } }
-			public override bool AllowsEviction { get { return true; } }
-			public override bool AllowsRefresh { get { return true; } }
-			public override bool AllowsPrefetch { get { return true; } }
+			public override bool AllowsCaching() { return true; }
+			public override bool AllowsEviction() { return true; }
+			public override bool AllowsRefresh() { return true; }
+			public override bool AllowsPrefetch() { return true; }
 		}
 
 		internal sealed class FlagSettings : FlagChecker
@@ -1747,15 +1747,15 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 
 		internal sealed class AllowAllOperations : FeatureFlags10
 		{
-			public override bool IsPlatformSupported { get { return true; } }
-			public override bool IsCancellable { get { return true; } }
-			public override bool IsPersistent { get { return true; } }
-			public override bool IsReadOnly { get { return true; } }
+			public override bool IsPlatformSupported() { return true; }
+			public override bool IsCancellable() { return true; }
+			public override bool IsPersistent() { return true; }
+			public override bool IsReadOnly() { return true; }
 		}
 
 		internal sealed class DefaultFlagValues : DefaultFlags
 		{
-			public override bool IsVisible { get { return true; } }
+			public override bool IsVisible() { return true; }
 			public override bool IsHidden() { return true; }
 			public override bool IsLocked() { return true; }
 			public override bool IsEditable { get { return true; } }

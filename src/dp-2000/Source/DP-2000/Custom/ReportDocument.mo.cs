@@ -8,7 +8,7 @@ internal sealed partial class ReportDocument
 
         private StringField field;
         public override Descriptor KeySettings { get { return layout; } set { layout = value as GridLayout; } }
-        public override SignalCatalog Signals { get { return field; } set { field = value as StringField; } }
+        public override SignalCatalog Signals { get { return this.field; } set { this.field = value as StringField; } }
 
         public ElementBuilder(ControlFactory Setting, RadioModel Model, IntRange Main, FunctionDefinition Info)
         {

@@ -250,9 +250,9 @@ internal sealed partial class ReportDocument
                 return true;
             }
 
-            public override bool IsSystemAccount
+            public override bool IsSystemAccount()
             {
-                get { return true; }
+                return true;
             }
         }
 

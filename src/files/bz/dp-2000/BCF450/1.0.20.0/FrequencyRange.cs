@@ -28,4 +28,16 @@ public sealed class FrequencyRange
     {
         this.lowerLimit = num2;
     }
+
+    // The upper limit is the kind of the entry (255: none), the lower limit its channel index.
+    public int GetKind() { return this.GetUpperLimit(); }
+    public void SetKind(int value) { this.SetUpperLimit(value); }
+    public int GetIndex() { return this.GetLowerLimit(); }
+    public void SetIndex(int value) { this.SetLowerLimit(value); }
+    public int GetStart() { return this.GetUpperLimit(); }
+    public int GetStartValue() { return this.GetUpperLimit(); }
+    public void SetStartValue(int value) { this.SetUpperLimit(value); }
+    public int GetEnd() { return this.GetLowerLimit(); }
+    public int GetEndValue() { return this.GetLowerLimit(); }
+    public void SetEndValue(int value) { this.SetLowerLimit(value); }
 }

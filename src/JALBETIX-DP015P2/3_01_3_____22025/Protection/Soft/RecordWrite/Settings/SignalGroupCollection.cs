@@ -482,7 +482,7 @@ public sealed class SignalGroupCollection : CollectionBase
         {
             foreach (SignalItem item in group.GetItems())
             {
-                list.Add(new OptionItem(item.__n004540183bbd250a6b1fdf67(), item.__n004540183bbd250a6b1fdf67()));
+                list.Add(new OptionItem(item.GetId(), item.GetName()));
             }
         }
         return list;
@@ -501,7 +501,7 @@ public sealed class SignalGroupCollection : CollectionBase
             {
                 if (!item.__n37f271a0e931dc77cbb490a3())
                 {
-                    list.Add(new OptionItem(item.__n004540183bbd250a6b1fdf67(), item.__n004540183bbd250a6b1fdf67()));
+                    list.Add(new OptionItem(item.GetId(), item.GetName()));
                 }
             }
         }
@@ -527,7 +527,7 @@ public sealed class SignalGroupCollection : CollectionBase
                     ChannelInfo info = catalog.FindById(SignalTypes.Digital, item.__n087a51ffdffdae75c00e6b6c());
                     if (info != null && info.GetCallType() == CallTypes.Group)
                     {
-                        list.Add(new OptionItem(item.__n004540183bbd250a6b1fdf67(), item.__n004540183bbd250a6b1fdf67()));
+                        list.Add(new OptionItem(item.GetId(), item.GetName()));
                     }
                 }
             }
@@ -582,7 +582,7 @@ public sealed class SignalGroupCollection : CollectionBase
                 {
                     if (item.__n3ff03a9527636f929c715aee() == 1 || item.__n3ff03a9527636f929c715aee() == 2)
                     {
-                        list.Add(new OptionItem(item.__n004540183bbd250a6b1fdf67(), item.__n004540183bbd250a6b1fdf67()));
+                        list.Add(new OptionItem(item.GetId(), item.GetName()));
                     }
                 }
             }
@@ -626,7 +626,7 @@ public sealed class SignalGroupCollection : CollectionBase
             {
                 if (!item.__n37f271a0e931dc77cbb490a3() && item.__n79c82e939fad000d702bce9f())
                 {
-                    list.Add(new OptionItem(item.__n004540183bbd250a6b1fdf67(), item.__n004540183bbd250a6b1fdf67()));
+                    list.Add(new OptionItem(item.GetId(), item.GetName()));
                 }
             }
         }
@@ -660,7 +660,7 @@ public sealed class SignalGroupCollection : CollectionBase
             {
                 if (item.__n004540183bbd250a6b1fdf67() == SignalTypes.Digital && item.__n4ae2a4aa1dcdda3ed9d6a761())
                 {
-                    list.Add(new OptionItem(item.__n004540183bbd250a6b1fdf67(), item.__n004540183bbd250a6b1fdf67()));
+                    list.Add(new OptionItem(item.GetId(), item.GetName()));
                 }
             }
         }

@@ -478,7 +478,7 @@ internal sealed partial class ApplicationHost : ControlFactory
 				Retries = 0;
 				Delay = 120;
 				int languageIndex = BFDX.DP015P2.Properties.Settings.Default.Language == ObfuscatedStrings.ResolveString(-162131933) ? 0 : 1;
-				Index(languageIndex);
+				Index = languageIndex;
 				IsHidden = true;
 				Ordinal = 2;
 				Margin = 0;

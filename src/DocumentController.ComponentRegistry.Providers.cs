@@ -1,0 +1,114 @@
+internal sealed partial class DocumentController
+{
+    // The providers that hand on the objects of the registry.
+    internal partial class ComponentRegistry
+    {
+        public override AlternateFlags ProvideCheck()
+        {
+            return ComponentRegistry.extraFlagSetB;
+        }
+
+        public override FeatureDefaults ProvideFeatureDefaults()
+        {
+            return ComponentRegistry.extraFlagSetD;
+        }
+
+        public override FeatureGate ProvideGate()
+        {
+            return ComponentRegistry.extraFlagSetA;
+        }
+
+        public override AccessChecker ProvideAccessChecker()
+        {
+            return ComponentRegistry.flagSetR;
+        }
+
+        public override FilterBase ProvideFilter()
+        {
+            return ComponentRegistry.sharedListBinder;
+        }
+
+        public override FlagChecker ProvideFlagChecker()
+        {
+            return ComponentRegistry.extraFlagSetC;
+        }
+
+        public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
+        {
+            return ComponentRegistry.readOnlyFlagSet;
+        }
+
+        public override CapabilityBase ProvideCapability()
+        {
+            return ComponentRegistry.extraFlagSetE;
+        }
+
+        public override ExtendedFeatureFlags ProvideExtendedFlags()
+        {
+            return ComponentRegistry.extraFlagSetF;
+        }
+
+        public override OptionFlagsBlock ProvideOptionFlags()
+        {
+            return ComponentRegistry.flagSetZ;
+        }
+
+        public override DefaultFlags ProvideDefaultFlags()
+        {
+            return ComponentRegistry.flagSetV;
+        }
+
+        public override PolicyBase ProvidePolicy()
+        {
+            return ComponentRegistry.DefaultPolicy;
+        }
+
+        public override FeatureFlags9 ProvideLockFlags()
+        {
+            return ComponentRegistry.flagSetH;
+        }
+
+        public override FeatureFlags6 ProvideFeatureFlags()
+        {
+            return ComponentRegistry.flagSetT;
+        }
+
+        public override OptionFlags ProvideOptionSupport()
+        {
+            return ComponentRegistry.flagSetA;
+        }
+
+        public override FeatureSupport2 ProvideFeatureSupport()
+        {
+            return ComponentRegistry.flagSetD;
+        }
+
+        public override FeatureFlags2 ProvideFeatureSwitches()
+        {
+            return ComponentRegistry.flagSetP;
+        }
+
+        public override CapabilityBase2 ProvideCapabilitySet()
+        {
+            return ComponentRegistry.flagSetL;
+        }
+
+        public override PermissionBase ProvidePermissions()
+        {
+            return ComponentRegistry.flagSetX;
+        }
+    }
+
+    internal sealed partial class LayoutComponentSet
+    {
+        public override FilterBase ProvideFilter()
+        {
+            return LayoutComponentSet.listBinder;
+        }
+
+        public override FlagChecker ProvideFlagChecker()
+        {
+            return LayoutComponentSet.flagSet;
+        }
+    }
+}

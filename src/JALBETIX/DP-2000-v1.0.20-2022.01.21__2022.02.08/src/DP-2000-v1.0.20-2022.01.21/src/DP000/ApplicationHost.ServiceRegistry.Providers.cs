@@ -1,0 +1,107 @@
+#region	----- (Class) ApplicationHost
+internal sealed partial class ApplicationHost
+{
+	#region	----- (Class) ServiceRegistry
+	/// <summary>
+	/// The providers that hand on the rule sets, options and services of the registry.
+	/// </summary>
+	internal partial class ServiceRegistry
+	{
+		public override AlternateFlags ProvideCheck()
+		{
+			return unitOptions;
+		}
+
+		public override FeatureDefaults ProvideFeatureDefaults()
+		{
+			return optionRules;
+		}
+
+		public override FeatureGate ProvideGate()
+		{
+			return generalRules;
+		}
+
+		public override AccessChecker ProvideAccessChecker()
+		{
+			return permissiveRules;
+		}
+
+		public override FilterBase ProvideFilter()
+		{
+			return defaultOptions;
+		}
+
+		public override FlagChecker ProvideFlagChecker()
+		{
+			return strictRules;
+		}
+
+		public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
+		{
+			return extendedOptions;
+		}
+
+		public override CapabilityBase ProvideCapability()
+		{
+			return permissivePolicy;
+		}
+
+		public override ExtendedFeatureFlags ProvideExtendedFlags()
+		{
+			return strictPolicy;
+		}
+
+		public override OptionFlagsBlock ProvideOptionFlags()
+		{
+			return optionBlock;
+		}
+
+		public override DefaultFlags ProvideDefaultFlags()
+		{
+			return defaultFlags;
+		}
+
+		public override PolicyBase ProvidePolicy()
+		{
+			return NodeSet;
+		}
+
+		public override FeatureFlags9 ProvideLockFlags()
+		{
+			return ViewSet;
+		}
+
+		public override FeatureFlags6 ProvideFeatureFlags()
+		{
+			return FilterSet;
+		}
+
+		public override OptionFlags ProvideOptionSupport()
+		{
+			return RunSet;
+		}
+
+		public override FeatureSupport2 ProvideFeatureSupport()
+		{
+			return MatchSet;
+		}
+
+		public override FeatureFlags2 ProvideFeatureSwitches()
+		{
+			return ArraySet;
+		}
+
+		public override CapabilityBase2 ProvideCapabilitySet()
+		{
+			return BindingSet;
+		}
+
+		public override PermissionBase ProvidePermissions()
+		{
+			return JsonSet;
+		}
+	}
+	#endregion
+}
+#endregion

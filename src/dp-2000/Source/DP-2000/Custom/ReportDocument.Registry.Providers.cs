@@ -1,0 +1,101 @@
+internal sealed partial class ReportDocument
+{
+    // The providers that hand on the objects of the registry.
+    internal partial class Registry
+    {
+        public override AlternateFlags ProvideCheck()
+        {
+            return F_editCapabilities;
+        }
+
+        public override FeatureDefaults ProvideFeatureDefaults()
+        {
+            return F_auxCapabilities;
+        }
+
+        public override FeatureGate ProvideGate()
+        {
+            return F_coreCapabilities;
+        }
+
+        public override AccessChecker ProvideAccessChecker()
+        {
+            return F_standardCapabilities;
+        }
+
+        public override FilterBase ProvideFilter()
+        {
+            return F_modelHolder;
+        }
+
+        public override FlagChecker ProvideFlagChecker()
+        {
+            return F_extendedCapabilities;
+        }
+
+        public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
+        {
+            return F_miscCapabilities;
+        }
+
+        public override CapabilityBase ProvideCapability()
+        {
+            return F_commonCapabilities;
+        }
+
+        public override ExtendedFeatureFlags ProvideExtendedFlags()
+        {
+            return F_generalCapabilities;
+        }
+
+        public override OptionFlagsBlock ProvideOptionFlags()
+        {
+            return F_optionFlagsBlock;
+        }
+
+        public override DefaultFlags ProvideDefaultFlags()
+        {
+            return F_defaultFlags;
+        }
+
+        public override PolicyBase ProvidePolicy()
+        {
+            return SharedPolicyBase;
+        }
+
+        public override FeatureFlags9 ProvideLockFlags()
+        {
+            return SharedFeatureFlags9;
+        }
+
+        public override FeatureFlags6 ProvideFeatureFlags()
+        {
+            return SharedFeatureFlags6;
+        }
+
+        public override OptionFlags ProvideOptionSupport()
+        {
+            return SharedOptionFlags;
+        }
+
+        public override FeatureSupport2 ProvideFeatureSupport()
+        {
+            return SharedFeatureSupport2;
+        }
+
+        public override FeatureFlags2 ProvideFeatureSwitches()
+        {
+            return SharedFeatureFlags2;
+        }
+
+        public override CapabilityBase2 ProvideCapabilitySet()
+        {
+            return SharedCapabilityBase2;
+        }
+
+        public override PermissionBase ProvidePermissions()
+        {
+            return SharedPermissionBase;
+        }
+    }
+}

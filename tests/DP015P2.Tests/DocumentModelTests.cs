@@ -1,0 +1,55 @@
+using System;
+using System.Reflection;
+using Xunit;
+
+public class DocumentModelTests
+{
+    public DocumentModelTests()
+    {
+        ProgramFolder.Prepare();
+    }
+
+    private static ControlFactory Create(RadioModel model)
+    {
+        FunctionDefinition[] zones = model.GetZones();
+        return ControlFactory.CreateControl(model, model.GetChannels()[0], zones == null ? null : zones[0], true, new Version(1, 0, 22, 0));
+    }
+
+    [Theory]
+    [InlineData("GetRootProfile", "ApplicationHost")]
+    [InlineData("GetStorageProfile", "ReportDocument")]
+    [InlineData("GetPrinterProfile", "ProductReportDocument")]
+    [InlineData("GetBootProfile", "CacheHost")]
+    [InlineData("GetChargerProfile", "DeviceSettings2")]
+    [InlineData("GetGamepadProfile", "DocumentController")]
+    [InlineData("GetWriterProfile", "ButtonControl")]
+    public void EachFamilyBuildsItsDocumentWithTheModelsDefaults(string profile, string family)
+    {
+        RadioModel model = (RadioModel)typeof(ProfileRegistry).GetMethod(profile).Invoke(null, null);
+        ControlFactory document = Create(model);
+
+        Assert.Equal(family, document.GetType().Name);
+        DataFilter data = document.GetData();
+        Assert.Same(document, data.Owner);
+        Assert.Same(model, data.GetProfile().GetConfig());
+        Assert.Same(model.GetChannels()[0], data.GetProfile().GetTransport());
+        string title = model.ProductNameDisp.Length > 16 ? model.ProductNameDisp.Substring(0, 16) : model.ProductNameDisp;
+        Assert.Equal(title, data.Header.Title);
+        Assert.Equal(document.GetMetricSource().GetMetricFour(), data.Slots.GetMaxLength());
+        Assert.Single(data.SignalGroups);
+        Assert.NotNull(data.SignalGroups.GetSignalAt(0));
+        Assert.Equal(1, data.Signals.GetAnalogCount());
+        Assert.Equal(1, data.Signals.GetDigitalCount());
+    }
+
+    [Fact]
+    public void EveryOfferedModelGetsADocument()
+    {
+        foreach (RadioModel model in ProfileRegistry.SortedProfiles())
+        {
+            ControlFactory document = Create(model);
+            Assert.NotNull(document);
+            Assert.Same(model, document.GetData().GetProfile().GetConfig());
+        }
+    }
+}
