@@ -32,6 +32,14 @@ public sealed class ChannelItem : IComparable
 
     private int mode;
 
+    /// <summary>
+    /// A new scan list holds only its first member, the place of the selected channel.
+    /// </summary>
+    public ChannelItem()
+    {
+        this.members.Add(SignalItem.GetEmptyIndex());
+    }
+
     #region Numbers that stand for "no scan list"
 
     public static int GetNoneValue()
@@ -114,9 +122,15 @@ public sealed class ChannelItem : IComparable
         return this.GetCount();
     }
 
+    /// <summary>
+    /// Adds a channel that the list does not hold yet.
+    /// </summary>
     public void AddMember(int channel)
     {
-        this.members.Add(channel);
+        if (!this.members.Contains(channel))
+        {
+            this.members.Add(channel);
+        }
     }
 
     public void AddChannel(int channel)

@@ -53,3 +53,61 @@ public class DocumentModelTests
         }
     }
 }
+
+public class DocumentRulesTests
+{
+    public DocumentRulesTests()
+    {
+        ProgramFolder.Prepare();
+    }
+
+    private static DataFilter NewData()
+    {
+        RadioModel model = ProfileRegistry.GetChargerProfile();
+        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null).GetData();
+    }
+
+    [Fact]
+    public void AListTakesItemsUpToItsLimitAndFindsThemByNameAndId()
+    {
+        NamedEntryCollection columns = NewData().Columns;
+        while (columns.Count < columns.GetMaxCount())
+        {
+            Assert.True(columns.TryAdd(new Column()));
+        }
+        Assert.False(columns.TryAdd(new Column()));
+
+        Column second = columns.FindById(1);
+        Assert.Equal("RX Group List2", second.Name);
+        Assert.Same(second, columns.FindByName("RX Group List2"));
+        Assert.Null(columns.FindById(columns.GetMaxCount()));
+    }
+
+    [Fact]
+    public void LoadFromTakesTheOtherDataAndPutsItsValuesBackInRange()
+    {
+        DataFilter source = NewData();
+        DataFilter target = NewData();
+        source.BasicSettings.RadioId = 0;
+        source.BasicSettings.Adjustment = 99;
+
+        Assert.True(target.LoadFrom(source));
+
+        Assert.Same(source.Columns, target.Columns);
+        Assert.Same(source.SignalGroups, target.SignalGroups);
+        Assert.Equal(1, target.BasicSettings.RadioId);
+        Assert.Equal(-20, target.BasicSettings.Adjustment);
+    }
+
+    [Fact]
+    public void AnOlderFirmwareGetsTheFamilysPlainServices()
+    {
+        RadioModel model = ProfileRegistry.GetRootProfile();
+        ControlFactory older = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, new Version(1, 0, 0, 0));
+        ControlFactory newer = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, new Version(1, 0, 22, 0));
+
+        Assert.Equal("ServiceRegistry", older.GetComponentFactory().GetType().Name);
+        Assert.Equal("BaseSet", newer.GetComponentFactory().GetType().Name);
+        Assert.Null(ControlFactory.CreateControl(null, model.GetChannels()[0], null, true, null));
+    }
+}
