@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using ButtonControl = DeviceSettings2;
 
 internal abstract partial class ControlFactory
 {

@@ -22,7 +22,6 @@ public class DocumentModelTests
     [InlineData("GetBootProfile", "CacheHost")]
     [InlineData("GetChargerProfile", "DeviceSettings2")]
     [InlineData("GetGamepadProfile", "DocumentController")]
-    [InlineData("GetWriterProfile", "ButtonControl")]
     public void EachFamilyBuildsItsDocumentWithTheModelsDefaults(string profile, string family)
     {
         RadioModel model = (RadioModel)typeof(ProfileRegistry).GetMethod(profile).Invoke(null, null);

@@ -20,5 +20,18 @@ internal sealed partial class DeviceSettings2
 	{
 	}
 
+	// The names ControlFactory gives them for the Writer, Tuner and Loader models (ButtonControl).
+	internal class DefaultConstants : DefaultBytes
+	{
+	}
+
+	internal sealed class StandardConstants : DefaultConstants
+	{
+	}
+
+	internal sealed class BasicConstants : DefaultConstants
+	{
+	}
+
 	#endregion
 }

@@ -86,4 +86,25 @@ internal sealed partial class DeviceSettings2
 	}
 
 	#endregion
+
+	// The names ControlFactory gives the services of the Writer, Tuner and Loader models (ButtonControl).
+	internal class DeviceSettings : ServiceRegistry
+	{
+	}
+
+	internal class ExtendedSettings : DeviceSettings
+	{
+	}
+
+	internal class ExtendedSettingsBase : ExtendedSettings
+	{
+	}
+
+	internal class ProviderBase : ExtendedSettingsBase
+	{
+	}
+
+	internal sealed class DefaultProviderHolder : ProviderBase
+	{
+	}
 }
