@@ -56,6 +56,8 @@ internal abstract class DataFilter
 	public RecordList2 LimitSettingsItems { get; set; }
 	public NumberedItemCollection Tickets { get; set; }
 	public BoundedCollection SortableRecords { get; set; }
+	public ItemCollection PhoneBook { get; set; }
+	public MonitorSettings Monitor { get; set; }
 
 	public virtual PropertyBag BasicSettings
 	{
@@ -133,6 +135,48 @@ internal abstract class DataFilter
 	public int __n1dbddc01b4450adc1c1df98b() { return Owner.GetMetricSource().GetMetricTwelve(); }
 	public bool gws() { return Owner.GetMetricSource().IsBelowLimit(); }
 	public void SetMaxRateList(ItemList list) { SecondList = list; }
+	public PropertyBag GetPropertyBag() { return BasicSettings; }
+	public Descriptor GetDescriptor() { return KeySettings; }
+	public global::SlotTable GetSlotTable() { return ShortMessages; }
+	public FlagHolder GetFlagHolder() { return Flags; }
+	public ItemList GetBaseKeys() { return FirstList; }
+	public ItemList GetArcKeys() { return SecondList; }
+	public ItemList GetAesKeys() { return ThirdList; }
+	public PageBreak GetMenuSettings() { return Breaks; }
+	public ClockPreferences GetGpsSettings() { return Clock; }
+	public RecordStore GetSignalingSystem() { return Records; }
+	public SignalCatalog GetSignalCatalog() { return Signals; }
+	public NamedEntryCollection GetRxGroups() { return Columns; }
+	public SignalGroupCollection GetZones() { return SignalGroups; }
+	public GaugeInfo GetScanSettings() { return Gauge; }
+	public NumberedItemCollection3 GetScanLists() { return ChannelItems; }
+	public StateHolder GetRoamSettings() { return States; }
+	public RangeEntryCollection GetRoamList() { return NamedGroups; }
+	public IdAllocator GetDeviceIdList() { return Ids; }
+	public NamedItemCollection GetTwoToneSystems() { return Orders; }
+	public EntryList GetTwoToneContacts() { return PriceTiers; }
+	public NumberedRecordList GetTwoToneProperties() { return RecordGroups; }
+	public RetryPolicy GetFiveToneSignal() { return Retry; }
+	public BoundedItemList GetFiveToneSequences() { return PageRecords; }
+	public NumberedItemList GetFiveToneEncodes() { return Pages; }
+	public NumberedItemCollection2 GetFiveToneDecodes() { return CodedRecords; }
+	public RecordCollection GetFiveToneAutoReplies() { return RankedEntries; }
+	public ItemSequence GetFiveToneSystems() { return Products; }
+	public NamedItemList GetFiveToneContacts() { return SortableItems; }
+	public NumberedItemList2 GetFiveToneProperties() { return SortedItems; }
+	public CacheSettings GetDtmfSignal() { return CacheSettings; }
+	public NumberedCollection GetDtmfEncodes() { return WindowLayouts; }
+	public RecordList GetDtmfDecodes() { return RecordEntries; }
+	public NumberedItemList3 GetDtmfAutoReplies() { return LabeledItems; }
+	public RecordList2 GetDtmfSystems() { return LimitSettingsItems; }
+	public NumberedItemCollection GetDtmfContacts() { return Tickets; }
+	public BoundedCollection GetDtmfProperties() { return SortableRecords; }
+	public ItemCollection GetPhoneBook() { return PhoneBook; }
+	public MonitorSettings GetMonitorSettings() { return Monitor; }
+	public ItemInfo GetUsbSwitch() { return Details; }
+	public Blocks GetFeatures() { return new Blocks(this, FirstList); }
+	public Blocks GetArcFeatures() { return new Blocks(this, SecondList); }
+	public Blocks GetAesFeatures() { return new Blocks(this, ThirdList); }
 	public void SetMinRateList(ItemList list) { ThirdList = list; }
 
 	public void Add(ControlFactory owner) { Owner = owner; }
@@ -314,6 +358,8 @@ internal abstract class DataFilter
 		LimitSettingsItems = source.LimitSettingsItems;
 		Tickets = source.Tickets;
 		SortableRecords = source.SortableRecords;
+		PhoneBook = source.PhoneBook;
+		Monitor = source.Monitor;
 	}
 
 	/// <summary>
@@ -338,6 +384,8 @@ internal abstract class DataFilter
 	}
 
 	public bool LoadFrom(DataFilter source) { return Load(source); }
+
+	public bool Apply(DataFilter source) { return Load(source); }
 
 	/// <summary>
 	/// Puts every value back inside its range.
@@ -371,6 +419,83 @@ internal abstract class DataFilter
 		{
 			redrawed();
 		}
+	}
+
+	#endregion
+
+	#region Blocks and monitor settings
+
+	/// <summary>
+	/// The monitor blocks of a model that has them.
+	/// </summary>
+	internal sealed class MonitorSettings
+	{
+		public CacheLimits Config;
+		public FeatureState RemoteShut;
+		public LimitSettings2 EmergencyAlert;
+		public ConnectionOptions AutoPosMonitor;
+		public ChannelCollection AreaMonitor;
+		public MeasureRecord SentryMonitor;
+		public DisplayOptions MoveMonitor;
+		public EntryList2 Patrol;
+		public TransmitInfo Rfid;
+	}
+
+	/// <summary>
+	/// Which blocks the data holds: a block is written and read when its part is there.
+	/// </summary>
+	internal sealed class Blocks
+	{
+		private readonly DataFilter data;
+		private readonly ItemList keys;
+
+		public Blocks(DataFilter data, ItemList keys)
+		{
+			this.data = data;
+			this.keys = keys;
+		}
+
+		private MonitorSettings Monitor { get { return data.Monitor ?? new MonitorSettings(); } }
+
+		public bool HasEncryption() { return data.Flags != null; }
+		public bool SupportsKeys() { return keys != null; }
+		public bool HasMenuSettings() { return data.Breaks != null; }
+		public bool HasGps() { return data.Clock != null; }
+		public bool HasMdc() { return data.Records != null; }
+		public bool HasDigitalRedAlert() { return data.Records != null; }
+		public bool HasAnalogAddress() { return data.Signals != null && data.Signals.GetMaxAnalog() > 0; }
+		public bool HasDigitalAddress() { return data.Signals != null && data.Signals.GetMaxDigital() > 0; }
+		public bool HasRoamSettings() { return data.States != null; }
+		public bool HasRoamList() { return data.NamedGroups != null; }
+		public bool HasTwoToneSystem() { return data.Orders != null; }
+		public bool HasTwoToneContact() { return data.PriceTiers != null; }
+		public bool HasTwoToneProperty() { return data.RecordGroups != null; }
+		public bool HasFiveToneSignal() { return data.Retry != null; }
+		public bool HasFiveToneSequence() { return data.PageRecords != null; }
+		public bool HasFiveToneEncode() { return data.Pages != null; }
+		public bool HasFiveToneDecode() { return data.CodedRecords != null; }
+		public bool HasFiveToneAutoReply() { return data.RankedEntries != null; }
+		public bool HasFiveToneSystem() { return data.Products != null; }
+		public bool HasFiveToneContact() { return data.SortableItems != null; }
+		public bool HasFiveToneProperty() { return data.SortedItems != null; }
+		public bool HasDtmfSignal() { return data.CacheSettings != null; }
+		public bool HasDtmfEncode() { return data.WindowLayouts != null; }
+		public bool HasDtmfDecode() { return data.RecordEntries != null; }
+		public bool HasDtmfAutoReply() { return data.LabeledItems != null; }
+		public bool HasDtmfSystem() { return data.LimitSettingsItems != null; }
+		public bool HasDtmfContact() { return data.Tickets != null; }
+		public bool HasDtmfProperty() { return data.SortableRecords != null; }
+		public bool HasPhoneBook() { return data.PhoneBook != null; }
+		public bool HasConfig() { return Monitor.Config != null; }
+		public bool HasRemoteShut() { return Monitor.RemoteShut != null; }
+		public bool HasEmergencyAlert() { return Monitor.EmergencyAlert != null; }
+		public bool HasAutoPosMonitor() { return Monitor.AutoPosMonitor != null; }
+		public bool HasAreaMonitor() { return Monitor.AreaMonitor != null; }
+		public bool HasSentryMonitor() { return Monitor.SentryMonitor != null; }
+		public bool HasMoveMonitor() { return Monitor.MoveMonitor != null; }
+		public bool HasPatrol() { return Monitor.Patrol != null; }
+		public bool HasRfid() { return Monitor.Rfid != null; }
+		public bool HasDeviceIdList() { return data.Ids != null; }
 	}
 
 	#endregion

@@ -273,6 +273,9 @@ internal abstract partial class ControlFactory
 
 	public virtual MetricSource GetMetricSource() { return DisplayStyle2; }
 
+	// The block writer's name of the model's counts (scan pairs of the key settings, channels of a zone).
+	public MetricSource GetCapabilities() { return GetMetricSource(); }
+
 	public virtual DataFilter Settings { get { return null; } set { } }
 
 	public virtual DataFilter Session { get { return Settings; } set { Settings = value; } }

@@ -49,6 +49,17 @@ internal static class PacketDecoder
         }
     }
 
+    // the names the project file (ProgramCodec) and the USB link (UsbSecureChannel) read the 16-byte identity by
+    public static bool ReadSession(byte[] data, out DeviceProfile profile, bool allowLegacy)
+    {
+        return TryReadDeviceProfile(data, out profile, allowLegacy);
+    }
+
+    public static bool TryReadProfile(byte[] data, out DeviceProfile profile, bool allowLegacy)
+    {
+        return TryReadDeviceProfile(data, out profile, allowLegacy);
+    }
+
     public static bool RouteIdentityRecord(byte version, byte[] data, PropertyBag target, bool forceFlags)
     {
         if (version == 0)
@@ -312,7 +323,7 @@ internal static class PacketDecoder
             return false;
         }
     }
-    public static bool RouteZoneRecord(byte version, byte[] data, ZoneList target)
+    public static bool RouteZoneRecord(byte version, byte[] data, RangeEntryCollection target)
     {
         if (version == 0)
         {
@@ -400,7 +411,7 @@ internal static class PacketDecoder
             return false;
         }
     }
-    public static bool RouteSensorRecord(byte version, byte[] data, SensorList target)
+    public static bool RouteSensorRecord(byte version, byte[] data, RecordCollection target)
     {
         if (version == 0)
         {
@@ -640,42 +651,42 @@ internal static class PacketDecoder
     //解析基本设置
     public static bool ReadDeviceIdentity(byte[] data, PropertyBag target)
     {
-        target.DeviceName(ByteConverter.BytesToString(data, 0, 32));
-        target.SerialNumber(ByteConverter.ReadInt32(data, 32));
-        target.Width(ByteConverter.ReadInt32(data, 36));
-        target.Margin(data[40]);
-        target.Padding(data[41] * 500);
-        target.Offset(data[42]);
-        target.Caption(ASCIIEncoding.ASCII.GetString(data, 43, 10));
-        target.Rank(data[53] * 240);
-        target.Score(data[54] * 500);
-        target.Weight(data[55] * 500);
-        target.Limit(data[56]);
+        target.DeviceName = ByteConverter.BytesToString(data, 0, 32);
+        target.SerialNumber = ByteConverter.ReadInt32(data, 32);
+        target.Width = ByteConverter.ReadInt32(data, 36);
+        target.Margin = data[40];
+        target.Padding = data[41] * 500;
+        target.Offset = data[42];
+        target.Caption = ASCIIEncoding.ASCII.GetString(data, 43, 10);
+        target.Rank = data[53] * 240;
+        target.Score = data[54] * 500;
+        target.Weight = data[55] * 500;
+        target.Limit = data[56];
 
         BitArray ba = ByteConverter.ReadBitArray(data, 57, 2);
-        target.Index(ByteConverter.ReadBits(ba, 0, 1));
-        target.IsShared(ba[1]);
-        target.IsHidden(ba[2]);
-        target.IsExpanded(ba[3]);
-        target.IsChecked(ba[4]);
-        target.IsRequired(ba[5]);
-        target.IsSelectable(ba[6]);
-        target.IsPinned(ba[8]);
-        target.IsOpen(ba[9]);
-        target.IsMuted(ba[10]);
-        target.Timeout(ByteConverter.ReadBits(ba, 11, 3));
-        target.Delay(data[59] * 5);
+        target.Index = ByteConverter.ReadBits(ba, 0, 1);
+        target.IsShared = ba[1];
+        target.IsHidden = ba[2];
+        target.IsExpanded = ba[3];
+        target.IsChecked = ba[4];
+        target.IsRequired = ba[5];
+        target.IsSelectable = ba[6];
+        target.IsPinned = ba[8];
+        target.IsOpen = ba[9];
+        target.IsMuted = ba[10];
+        target.Timeout = ByteConverter.ReadBits(ba, 11, 3);
+        target.Delay = data[59] * 5;
         byte[] ccc = new byte[6];
         Buffer.BlockCopy(data, 60, ccc, 0, 6);
         Int32 sum = ccc[0] + ccc[1] + ccc[2] + ccc[3] + ccc[4] + ccc[5];
 
         if (sum == 0)
         {
-            target.Path(null);
+            target.Path = null;
         }
         else
         {
-            target.Path( ASCIIEncoding.ASCII.GetString(ccc));
+            target.Path = ASCIIEncoding.ASCII.GetString(ccc);
         }
 
         return true;
@@ -1140,7 +1151,7 @@ internal static class PacketDecoder
 
         return true;
     }
-    public static bool ReadZoneEntry(byte[] data, ZoneList target)
+    public static bool ReadZoneEntry(byte[] data, RangeEntryCollection target)
     {
         Int32 id = data[0];
         Entry item = target.FindById(id);
@@ -1149,7 +1160,7 @@ internal static class PacketDecoder
         {
             item = new Entry();
             item.ID = id;
-            target.Add(item);
+            target.TryAdd(item);
         }
 
         item.Name = ByteConverter.BytesToString(data, 35, 32);
@@ -1349,7 +1360,7 @@ internal static class PacketDecoder
         
         return true;
     }
-    public static bool ReadSensorEntry(byte[] data, SensorList target)
+    public static bool ReadSensorEntry(byte[] data, RecordCollection target)
     {
         Int32 id = data[0];
         RankedEntry item = target.FindById(id);
@@ -1673,8 +1684,10 @@ internal static class PacketDecoder
 
         target.SetEnabled(ba[0]);
         target.SetCount(data[1]);
-        target.SetTotal(ByteConverter.ReadInt32(data, 2));
-        target.SetOffset(ByteConverter.ReadInt32(data, 6));
+        target.SetTotal(ByteConverter.ReadInt32(data, 2) / 1000000);
+        target.SetWeight((ByteConverter.ReadInt32(data, 2) % 1000000) / 10000m);
+        target.SetOffset(ByteConverter.ReadInt32(data, 6) / 1000000);
+        target.SetRatio((ByteConverter.ReadInt32(data, 6) % 1000000) / 10000m);
         target.SetSize(data[10]);
         target.SetPriority(data[11]);
 
@@ -1684,10 +1697,10 @@ internal static class PacketDecoder
     {
         BitArray ba = ByteConverter.ReadBitArray(data, 0, 1);
 
-        target.Enabled(ba[0]);
-        target.Level(data[1]);
-        target.Minimum(data[2]);
-        target.Maximum(data[3]);
+        target.Enabled = ba[0];
+        target.Level = data[1];
+        target.Minimum = data[2];
+        target.Maximum = data[3];
 
         return true;
     }   
@@ -1708,6 +1721,10 @@ internal static class PacketDecoder
         item.SetOffset(ByteConverter.ReadBits(ba, 1, 1));
 
         item.SetLimit(ByteConverter.ReadInt64(data, 2));
+        item.SetWidth(ByteConverter.ReadInt32(data, 10) / 1000000);
+        item.SetRatio((ByteConverter.ReadInt32(data, 10) % 1000000) / 10000m);
+        item.SetDepth(ByteConverter.ReadInt32(data, 14) / 1000000);
+        item.SetScale((ByteConverter.ReadInt32(data, 14) % 1000000) / 10000m);
         item.SetStart(data[18]);
         item.SetEnd(data[19]);
 
@@ -1715,12 +1732,12 @@ internal static class PacketDecoder
     }   
     public static bool ReadCameraEntry(byte[] data, TransmitInfo target)
     {
-        BitArray ba = ByteConverter.ReadBitArray(data, 1, 1);
+        BitArray ba = ByteConverter.ReadBitArray(data, 0, 1);
 
         target.SetEnabled(ba[0]);
         target.SetMode(ByteConverter.ReadBits(ba,1,1));
         target.SetBand(ByteConverter.ReadBits(ba,2,2));
-        target.SetRepeat(ByteConverter.ReadBits(ba,5,1));
+        target.SetRepeat(ByteConverter.ReadBits(ba,4,1));
         target.SetCount(data[1]);
 
         for(Int32 i=0;i<8;i++)
@@ -2132,90 +2149,90 @@ internal static class PacketDecoder
     //解析基本设置
     public static bool ReadDeviceIdentityFlagged(byte[] data, PropertyBag target, bool forceFlags)
     {
-        target.DeviceName(ByteConverter.BytesToString(data, 0, 32));
-        target.SerialNumber(ByteConverter.ReadInt32(data, 32));
-        target.Width(ByteConverter.ReadInt32(data, 36));
-        target.Margin(data[40]);
-        target.Padding(data[41] * 500);
-        target.Offset(data[42]);
-        target.Caption(ASCIIEncoding.ASCII.GetString(data, 43, 10));
-        target.Rank(data[53] * 240);
-        target.Score(data[54] * 500);
-        target.Weight(data[55] * 500);
-        target.Limit(data[56]);
+        target.DeviceName = ByteConverter.BytesToString(data, 0, 32);
+        target.SerialNumber = ByteConverter.ReadInt32(data, 32);
+        target.Width = ByteConverter.ReadInt32(data, 36);
+        target.Margin = data[40];
+        target.Padding = data[41] * 500;
+        target.Offset = data[42];
+        target.Caption = ASCIIEncoding.ASCII.GetString(data, 43, 10);
+        target.Rank = data[53] * 240;
+        target.Score = data[54] * 500;
+        target.Weight = data[55] * 500;
+        target.Limit = data[56];
 
         BitArray ba = ByteConverter.ReadBitArray(data, 57, 2);
-        target.Index(ByteConverter.ReadBits(ba, 0, 1));
-        target.IsShared(ba[1]);
-        target.Ordinal(ByteConverter.ReadBits(ba, 2, 2));
-        target.IsExpanded(ba[4]);
-        target.IsChecked(ba[5]);
-        target.IsRequired(ba[6]);
-        target.IsSelectable(ba[7]);
-        target.IsPinned(ba[8]);
-        target.IsOpen(ba[9]);
-        target.IsMuted(ba[10]);
-        target.Timeout(ByteConverter.ReadBits(ba, 11, 3));
-        target.IsEditable(ba[14]);
-        target.IsLoading(ba[15]);
-        target.Delay(data[59] * 5);
+        target.Index = ByteConverter.ReadBits(ba, 0, 1);
+        target.IsShared = ba[1];
+        target.Ordinal = ByteConverter.ReadBits(ba, 2, 2);
+        target.IsExpanded = ba[4];
+        target.IsChecked = ba[5];
+        target.IsRequired = ba[6];
+        target.IsSelectable = ba[7];
+        target.IsPinned = ba[8];
+        target.IsOpen = ba[9];
+        target.IsMuted = ba[10];
+        target.Timeout = ByteConverter.ReadBits(ba, 11, 3);
+        target.IsEditable = ba[14];
+        target.IsLoading = ba[15];
+        target.Delay = data[59] * 5;
         byte[] ccc = new byte[6];
         Buffer.BlockCopy(data, 60, ccc, 0, 6);
         Int32 sum = ccc[0] + ccc[1] + ccc[2] + ccc[3] + ccc[4] + ccc[5];
 
         if (sum == 0)
         {
-            target.Path(null);
+            target.Path = null;
         }
         else
         {
-            target.Path(ASCIIEncoding.ASCII.GetString(ccc));
+            target.Path = ASCIIEncoding.ASCII.GetString(ccc);
         }
 
         ba = ByteConverter.ReadBitArray(data, 66, 1);
-        target.IsFocused(ba[0]);
-        target.Step(ByteConverter.ReadBits(ba, 1, 1));
-        target.IsDirty(ba[2]);
+        target.IsFocused = ba[0];
+        target.Step = ByteConverter.ReadBits(ba, 1, 1);
+        target.IsDirty = ba[2];
         if (forceFlags)
         {
-            target.IsVisible(true);
-            target.IsLocked(true);
+            target.IsVisible = true;
+            target.IsLocked = true;
         }
         else
         {
-            target.IsVisible(ba[3]);
-            target.IsLocked(ba[5]);
+            target.IsVisible = ba[3];
+            target.IsLocked = ba[5];
         }
 
-        target.Sequence(data[67]);
-        target.Capacity(data[68]);
+        target.Sequence = data[67];
+        target.Capacity = data[68];
 
-        if (target.Sequence() > 14)
+        if (target.Sequence > 14)
         {
-            target.Sequence(target.Sequence() - 256);
+            target.Sequence = target.Sequence - 256;
         }
 
         DateTimeOffset now = DateTimeOffset.UtcNow;
 
-        DateTimeOffset time = new DateTimeOffset(now.Ticks, new TimeSpan(-target.Sequence(), target.Capacity(), 0));
+        DateTimeOffset time = new DateTimeOffset(now.Ticks, new TimeSpan(-target.Sequence, target.Capacity, 0));
 
-        target.Year(Convert.ToInt16(time.UtcDateTime.Year));
-        target.Factor(Convert.ToInt16(time.UtcDateTime.Month));
-        target.Mode(Convert.ToInt16(time.UtcDateTime.Day));
-        target.Stride(Convert.ToInt16(time.UtcDateTime.Hour));
-        target.Minute(Convert.ToInt16(time.UtcDateTime.Minute));
-        target.Gain(Convert.ToInt16(time.UtcDateTime.Second));
+        target.Year = Convert.ToInt16(time.UtcDateTime.Year);
+        target.Factor = Convert.ToInt16(time.UtcDateTime.Month);
+        target.Mode = Convert.ToInt16(time.UtcDateTime.Day);
+        target.Stride = Convert.ToInt16(time.UtcDateTime.Hour);
+        target.Minute = Convert.ToInt16(time.UtcDateTime.Minute);
+        target.Gain = Convert.ToInt16(time.UtcDateTime.Second);
 
         Buffer.BlockCopy(data, 81, ccc, 0, 6);
         sum = ccc[0] + ccc[1] + ccc[2] + ccc[3] + ccc[4] + ccc[5];
 
         if (sum == 0)
         {
-            target.Alias(null);
+            target.Alias = null;
         }
         else
         {
-            target.Alias(ASCIIEncoding.ASCII.GetString(ccc));
+            target.Alias = ASCIIEncoding.ASCII.GetString(ccc);
         }
 
         Buffer.BlockCopy(data, 87, ccc, 0, 6);
@@ -2223,11 +2240,11 @@ internal static class PacketDecoder
 
         if (sum == 0)
         {
-            target.Description(null);
+            target.Description = null;
         }
         else
         {
-            target.Description(ASCIIEncoding.ASCII.GetString(ccc));
+            target.Description = ASCIIEncoding.ASCII.GetString(ccc);
         }
 
         return true;
@@ -2604,6 +2621,8 @@ internal static class PacketDecoder
 
             sig.SetRoaming(ba[0]);
             sig.SetMessageEnabled(ba[1]);
+            sig.SetVox(ba[2]);
+            sig.SetDirectMode(ba[3]);
             sig.SetRoamingMode(ByteConverter.ReadBits(ba, 8, 2));
             sig.SetVoxLevel(ByteConverter.ReadBits(ba, 10, 2));
             sig.SetDirectModeSlot(ByteConverter.ReadBits(ba, 12, 2));
@@ -3081,6 +3100,8 @@ internal static class PacketDecoder
 
             sig.SetRoaming(ba[0]);
             sig.SetMessageEnabled(ba[1]);
+            sig.SetVox(ba[2]);
+            sig.SetDirectMode(ba[3]);
             sig.SetRoamingMode(ByteConverter.ReadBits(ba, 8, 2));
             sig.SetVoxLevel(ByteConverter.ReadBits(ba, 10, 2));
             sig.SetDirectModeSlot(ByteConverter.ReadBits(ba, 12, 2));
@@ -3203,6 +3224,8 @@ internal static class PacketDecoder
 
             sig.SetRoaming(ba[0]);
             sig.SetMessageEnabled(ba[1]);
+            sig.SetVox(ba[2]);
+            sig.SetDirectMode(ba[3]);
             sig.SetRoamingMode(ByteConverter.ReadBits(ba, 8, 2));
             sig.SetVoxLevel(ByteConverter.ReadBits(ba, 10, 2));
             sig.SetDirectModeSlot(ByteConverter.ReadBits(ba, 12, 2));

@@ -266,4 +266,14 @@ internal class ByteDefaults
         return 0;
     }
     #endregion
+
+    // The format of a block is its GetByteValueNN, NN being its BlockTypes value.
+    public byte GeneralSettingsCode() { return GetByteValue03(); }
+    public byte ShortMessageCode() { return GetByteValue06(); }
+    public byte MenuSettingsCode() { return GetByteValue07(); }
+    public byte ZoneCode() { return GetByteValue14(); }
+    public byte EncryptBaseCode() { return GetByteValue20(); }
+    public byte EncryptAesCode() { return GetByteValue22(); }
+    public byte DtmfPropertyCode() { return GetByteValue42(); }
+    public byte AreaMonitorCode() { return GetByteValue49(); }
 }

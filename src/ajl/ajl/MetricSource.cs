@@ -85,4 +85,15 @@ public abstract class MetricSource
 	{
 		return GetMetricEleven();
 	}
+
+	// The block writer's names: the key settings' scan pairs (Descriptor.PrimaryItems) and the channels of a zone (SignalGroupCollection.GetMaxRanks).
+	public int GetScanPairCount()
+	{
+		return GetMetricOne();
+	}
+
+	public int GetSlotCount()
+	{
+		return GetMetricTwelve();
+	}
 }

@@ -47,4 +47,8 @@ public sealed class ValueHolder2 {
 	public void SetStartHour(int value) { firstValue = value; }
 	public void SetEndHour(int value) { secondValue = value; }
 	public void SetTarget(int value) { thirdValue = value; }
+	// the block writer's names
+	public int GetLowLimit() { return firstValue; }
+	public int GetHighLimit() { return secondValue; }
+	public int GetAction() { return thirdValue; }
 }

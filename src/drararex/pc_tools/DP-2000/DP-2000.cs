@@ -554,7 +554,7 @@ internal static class UsbSecureChannel
                 if((length - 4) % count != 0){
                     return false;
                 }
-                ByteDefaults codes = filter.GetSource().GetData();
+                ByteDefaults codes = filter.GetSource().GetByteDefaults();
                 BlockTypes type = (BlockTypes)block[4];
                 Logger.WriteLogLine(string.Concat(ObfuscatedStrings.ResolveString(-162102167), type.ToString()));
                 int size = (length - 4) / count;
@@ -866,15 +866,15 @@ internal static class UsbSecureChannel
 
     private static bool WriteGeneralSettings(ControlFactory factory, PropertyBag config, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeDeviceConfigByKind(factory.GetData().GeneralSettingsCode(), config, true, false);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.GeneralSettings, factory.GetData().GeneralSettingsCode(), payload);
+        byte[] payload = PacketSerializer.SerializeDeviceConfigByKind(factory.GetByteDefaults().GeneralSettingsCode(), config, true, false);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.GeneralSettings, factory.GetByteDefaults().GeneralSettingsCode(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteButtonSettings(ControlFactory factory, Descriptor buttons, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeChannelSetByKind(factory.GetData().GetByteValue05(), buttons, factory);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.ButtonSettings, factory.GetData().GetByteValue05(), payload);
+        byte[] payload = PacketSerializer.SerializeChannelSetByKind(factory.GetByteDefaults().GetByteValue05(), buttons, factory);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.ButtonSettings, factory.GetByteDefaults().GetByteValue05(), payload);
         return SendFramed(frame, port);
     }
 
@@ -884,8 +884,8 @@ internal static class UsbSecureChannel
         List<ListEntry> messages = table.GetNonEmptyCells();
         if(messages.Count > 0){
             foreach(ListEntry message in messages){
-                byte[] payload = PacketSerializer.SerializeTextByKind(factory.GetData().ShortMessageCode(), message);
-                frame = PacketBuilder.BuildFramedPacket(BlockTypes.ShortMessage, factory.GetData().ShortMessageCode(), payload);
+                byte[] payload = PacketSerializer.SerializeTextByKind(factory.GetByteDefaults().ShortMessageCode(), message);
+                frame = PacketBuilder.BuildFramedPacket(BlockTypes.ShortMessage, factory.GetByteDefaults().ShortMessageCode(), payload);
                 if(!SendFramed(frame, port)){
                     return false;
                 }
@@ -901,8 +901,8 @@ internal static class UsbSecureChannel
 
     private static bool WriteEncryptSettings(ControlFactory factory, FlagHolder settings, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeStatusFlagByKind(factory.GetData().GetByteValue19(), settings);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.EncryptSettings, factory.GetData().GetByteValue19(), payload);
+        byte[] payload = PacketSerializer.SerializeStatusFlagByKind(factory.GetByteDefaults().GetByteValue19(), settings);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.EncryptSettings, factory.GetByteDefaults().GetByteValue19(), payload);
         return SendFramed(frame, port);
     }
 
@@ -920,15 +920,15 @@ internal static class UsbSecureChannel
 
     private static bool WriteMenuSettings(ControlFactory factory, PageBreak settings, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeStatusFlagsByKind(factory.GetData().MenuSettingsCode(), settings);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.MenuSettings, factory.GetData().MenuSettingsCode(), payload);
+        byte[] payload = PacketSerializer.SerializeStatusFlagsByKind(factory.GetByteDefaults().MenuSettingsCode(), settings);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.MenuSettings, factory.GetByteDefaults().MenuSettingsCode(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteGpsSettings(ControlFactory factory, ClockPreferences settings, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeTimeSettingsByKind(factory.GetData().GetByteValue18(), settings);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.GPSSettings, factory.GetData().GetByteValue18(), payload);
+        byte[] payload = PacketSerializer.SerializeTimeSettingsByKind(factory.GetByteDefaults().GetByteValue18(), settings);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.GPSSettings, factory.GetByteDefaults().GetByteValue18(), payload);
         return SendFramed(frame, port);
     }
 
@@ -940,8 +940,8 @@ internal static class UsbSecureChannel
             if(factory.GetData().GetFeatures().HasMdc()){
                 List<RecordItem> records = store.GetRecords();
                 foreach(RecordItem record in records){
-                    payload = PacketSerializer.SerializeChannelInfoByKind(factory.GetData().GetByteValue10(), record);
-                    frame = PacketBuilder.BuildFramedPacket(BlockTypes.MDC, factory.GetData().GetByteValue10(), payload);
+                    payload = PacketSerializer.SerializeChannelInfoByKind(factory.GetByteDefaults().GetByteValue10(), record);
+                    frame = PacketBuilder.BuildFramedPacket(BlockTypes.MDC, factory.GetByteDefaults().GetByteValue10(), payload);
                     if(!SendFramed(frame, port)){
                         return false;
                     }
@@ -950,8 +950,8 @@ internal static class UsbSecureChannel
             if(factory.GetData().GetFeatures().HasDigitalRedAlert()){
                 List<Record2> entries = store.GetEntries();
                 foreach(Record2 entry in entries){
-                    payload = PacketSerializer.SerializeModuleInfoByKind(factory.GetData().GetByteValue09(), entry);
-                    frame = PacketBuilder.BuildFramedPacket(BlockTypes.DigitalRedAlert, factory.GetData().GetByteValue09(), payload);
+                    payload = PacketSerializer.SerializeModuleInfoByKind(factory.GetByteDefaults().GetByteValue09(), entry);
+                    frame = PacketBuilder.BuildFramedPacket(BlockTypes.DigitalRedAlert, factory.GetByteDefaults().GetByteValue09(), payload);
                     if(!SendFramed(frame, port)){
                         return false;
                     }
@@ -969,8 +969,8 @@ internal static class UsbSecureChannel
         if(factory.GetData().GetFeatures().HasAnalogAddress()){
             signals = catalog.CopyAnalogSignals();
             foreach(ChannelInfo signal in signals){
-                payload = PacketSerializer.SerializeSignalInfoByKind(factory.GetData().GetByteValue12(), signal);
-                frame = PacketBuilder.BuildFramedPacket(BlockTypes.AnalogAddress, factory.GetData().GetByteValue12(), payload);
+                payload = PacketSerializer.SerializeSignalInfoByKind(factory.GetByteDefaults().GetByteValue12(), signal);
+                frame = PacketBuilder.BuildFramedPacket(BlockTypes.AnalogAddress, factory.GetByteDefaults().GetByteValue12(), payload);
                 if(!SendFramed(frame, port)){
                     return false;
                 }
@@ -979,8 +979,8 @@ internal static class UsbSecureChannel
         if(factory.GetData().GetFeatures().HasDigitalAddress()){
             signals = catalog.CopyDigitalSignals();
             foreach(ChannelInfo signal in signals){
-                payload = PacketSerializer.SerializeSignalInfoByKind(factory.GetData().GetByteValue11(), signal);
-                frame = PacketBuilder.BuildFramedPacket(BlockTypes.DigitalAddress, factory.GetData().GetByteValue11(), payload);
+                payload = PacketSerializer.SerializeSignalInfoByKind(factory.GetByteDefaults().GetByteValue11(), signal);
+                frame = PacketBuilder.BuildFramedPacket(BlockTypes.DigitalAddress, factory.GetByteDefaults().GetByteValue11(), payload);
                 if(!SendFramed(frame, port)){
                     return false;
                 }
@@ -1006,8 +1006,8 @@ internal static class UsbSecureChannel
     {
         byte[] payload, frame;
         foreach(Slot zone in zones){
-            payload = PacketSerializer.SerializeChannelMapByKind(factory.GetData().ZoneCode(), zone, factory);
-            frame = PacketBuilder.BuildFramedPacket(BlockTypes.Zone, factory.GetData().ZoneCode(), payload);
+            payload = PacketSerializer.SerializeChannelMapByKind(factory.GetByteDefaults().ZoneCode(), zone, factory);
+            frame = PacketBuilder.BuildFramedPacket(BlockTypes.Zone, factory.GetByteDefaults().ZoneCode(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1030,8 +1030,8 @@ internal static class UsbSecureChannel
 
     private static bool WriteScanSettings(ControlFactory factory, GaugeInfo settings, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeGaugeByKind(factory.GetData().GetByteValue16(), settings);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.ScanSettings, factory.GetData().GetByteValue16(), payload);
+        byte[] payload = PacketSerializer.SerializeGaugeByKind(factory.GetByteDefaults().GetByteValue16(), settings);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.ScanSettings, factory.GetByteDefaults().GetByteValue16(), payload);
         return SendFramed(frame, port);
     }
 
@@ -1045,8 +1045,8 @@ internal static class UsbSecureChannel
     private static bool WriteScanLists(ControlFactory factory, NumberedItemCollection3 scans, ProUSB port)
     {
         foreach(ChannelItem item in scans.ToList()){
-            byte[] payload = PacketSerializer.SerializeRegistryByKind(factory.GetData().GetByteValue17(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Scan, factory.GetData().GetByteValue17(), payload);
+            byte[] payload = PacketSerializer.SerializeRegistryByKind(factory.GetByteDefaults().GetByteValue17(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Scan, factory.GetByteDefaults().GetByteValue17(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1056,16 +1056,16 @@ internal static class UsbSecureChannel
 
     private static bool WriteRoamSettings(ControlFactory factory, StateHolder settings, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeLimitInfoByKind(factory.GetData().GetByteValue23(), settings);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.RoamSettings, factory.GetData().GetByteValue23(), payload);
+        byte[] payload = PacketSerializer.SerializeLimitInfoByKind(factory.GetByteDefaults().GetByteValue23(), settings);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.RoamSettings, factory.GetByteDefaults().GetByteValue23(), payload);
         return SendFramed(frame, port);
     }
 
-    private static bool WriteRoamList(ControlFactory factory, RoamEntryList roams, ProUSB port)
+    private static bool WriteRoamList(ControlFactory factory, RangeEntryCollection roams, ProUSB port)
     {
         foreach(Entry item in roams.ToList()){
-            byte[] payload = PacketSerializer.SerializeValueTableByKind(factory.GetData().GetByteValue24(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Roam, factory.GetData().GetByteValue24(), payload);
+            byte[] payload = PacketSerializer.SerializeValueTableByKind(factory.GetByteDefaults().GetByteValue24(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Roam, factory.GetByteDefaults().GetByteValue24(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1076,8 +1076,8 @@ internal static class UsbSecureChannel
     private static bool WriteTwoToneSystems(ControlFactory factory, NamedItemCollection systems, ProUSB port)
     {
         foreach(Order item in systems.ToList()){
-            byte[] payload = PacketSerializer.SerializeAlarmByKind(factory.GetData().GetByteValue25(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.TwoToneSystem, factory.GetData().GetByteValue25(), payload);
+            byte[] payload = PacketSerializer.SerializeAlarmByKind(factory.GetByteDefaults().GetByteValue25(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.TwoToneSystem, factory.GetByteDefaults().GetByteValue25(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1088,8 +1088,8 @@ internal static class UsbSecureChannel
     private static bool WriteTwoToneContacts(ControlFactory factory, EntryList contacts, ProUSB port)
     {
         foreach(PriceTier item in contacts.GetAll()){
-            byte[] payload = PacketSerializer.SerializeScheduleByKind(factory.GetData().GetByteValue26(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.TwoToneContact, factory.GetData().GetByteValue26(), payload);
+            byte[] payload = PacketSerializer.SerializeScheduleByKind(factory.GetByteDefaults().GetByteValue26(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.TwoToneContact, factory.GetByteDefaults().GetByteValue26(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1100,8 +1100,8 @@ internal static class UsbSecureChannel
     private static bool WriteTwoToneProperties(ControlFactory factory, NumberedRecordList properties, ProUSB port)
     {
         foreach(ItemGroup item in properties.ToList()){
-            byte[] payload = PacketSerializer.SerializeCountersByKind(factory.GetData().GetByteValue27(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.TwoToneProperty, factory.GetData().GetByteValue27(), payload);
+            byte[] payload = PacketSerializer.SerializeCountersByKind(factory.GetByteDefaults().GetByteValue27(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.TwoToneProperty, factory.GetByteDefaults().GetByteValue27(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1111,16 +1111,16 @@ internal static class UsbSecureChannel
 
     private static bool WriteFiveToneSignal(ControlFactory factory, RetryPolicy signal, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeThresholdByKind(factory.GetData().GetByteValue28(), signal);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneSignal, factory.GetData().GetByteValue28(), payload);
+        byte[] payload = PacketSerializer.SerializeThresholdByKind(factory.GetByteDefaults().GetByteValue28(), signal);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneSignal, factory.GetByteDefaults().GetByteValue28(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteFiveToneSequences(ControlFactory factory, BoundedItemList sequences, ProUSB port)
     {
         foreach(PageRecord item in sequences.ToList()){
-            byte[] payload = PacketSerializer.SerializeNoteByKind(factory.GetData().GetByteValue29(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneSequence, factory.GetData().GetByteValue29(), payload);
+            byte[] payload = PacketSerializer.SerializeNoteByKind(factory.GetByteDefaults().GetByteValue29(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneSequence, factory.GetByteDefaults().GetByteValue29(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1131,8 +1131,8 @@ internal static class UsbSecureChannel
     private static bool WriteFiveToneEncodes(ControlFactory factory, NumberedItemList encodes, ProUSB port)
     {
         foreach(PageSettings item in encodes.ToList()){
-            byte[] payload = PacketSerializer.SerializeLimitSetByKind(factory.GetData().GetByteValue30(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneEncode, factory.GetData().GetByteValue30(), payload);
+            byte[] payload = PacketSerializer.SerializeLimitSetByKind(factory.GetByteDefaults().GetByteValue30(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneEncode, factory.GetByteDefaults().GetByteValue30(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1143,8 +1143,8 @@ internal static class UsbSecureChannel
     private static bool WriteFiveToneDecodes(ControlFactory factory, NumberedItemCollection2 decodes, ProUSB port)
     {
         foreach(CodedRecord item in decodes.ToList()){
-            byte[] payload = PacketSerializer.SerializeReportByKind(factory.GetData().GetByteValue31(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneDecode, factory.GetData().GetByteValue31(), payload);
+            byte[] payload = PacketSerializer.SerializeReportByKind(factory.GetByteDefaults().GetByteValue31(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneDecode, factory.GetByteDefaults().GetByteValue31(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1152,11 +1152,11 @@ internal static class UsbSecureChannel
         return true;
     }
 
-    private static bool WriteFiveToneAutoReplies(ControlFactory factory, ReplyRecordList replies, ProUSB port)
+    private static bool WriteFiveToneAutoReplies(ControlFactory factory, RecordCollection replies, ProUSB port)
     {
         foreach(RankedEntry item in replies.ToList()){
-            byte[] payload = PacketSerializer.SerializeCycleByKind(factory.GetData().GetByteValue32(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneAutoReply, factory.GetData().GetByteValue32(), payload);
+            byte[] payload = PacketSerializer.SerializeCycleByKind(factory.GetByteDefaults().GetByteValue32(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneAutoReply, factory.GetByteDefaults().GetByteValue32(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1167,8 +1167,8 @@ internal static class UsbSecureChannel
     private static bool WriteFiveToneSystems(ControlFactory factory, ItemSequence systems, ProUSB port)
     {
         foreach(Product item in systems.GetAllItems()){
-            byte[] payload = PacketSerializer.SerializeCalibrationByKind(factory.GetData().GetByteValue33(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneSystem, factory.GetData().GetByteValue33(), payload);
+            byte[] payload = PacketSerializer.SerializeCalibrationByKind(factory.GetByteDefaults().GetByteValue33(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneSystem, factory.GetByteDefaults().GetByteValue33(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1179,8 +1179,8 @@ internal static class UsbSecureChannel
     private static bool WriteFiveToneContacts(ControlFactory factory, NamedItemList contacts, ProUSB port)
     {
         foreach(SortableItem item in contacts.ToList()){
-            byte[] payload = PacketSerializer.SerializeLabelByKind(factory.GetData().GetByteValue34(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneContact, factory.GetData().GetByteValue34(), payload);
+            byte[] payload = PacketSerializer.SerializeLabelByKind(factory.GetByteDefaults().GetByteValue34(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneContact, factory.GetByteDefaults().GetByteValue34(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1191,8 +1191,8 @@ internal static class UsbSecureChannel
     private static bool WriteFiveToneProperties(ControlFactory factory, NumberedItemList2 properties, ProUSB port)
     {
         foreach(SortableItem2 item in properties.ToList()){
-            byte[] payload = PacketSerializer.SerializeProcessByKind(factory.GetData().GetByteValue35(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneProperty, factory.GetData().GetByteValue35(), payload);
+            byte[] payload = PacketSerializer.SerializeProcessByKind(factory.GetByteDefaults().GetByteValue35(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.FiveToneProperty, factory.GetByteDefaults().GetByteValue35(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1202,16 +1202,16 @@ internal static class UsbSecureChannel
 
     private static bool WriteDtmfSignal(ControlFactory factory, CacheSettings signal, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeIntervalByKind(factory.GetData().GetByteValue36(), signal);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfSignal, factory.GetData().GetByteValue36(), payload);
+        byte[] payload = PacketSerializer.SerializeIntervalByKind(factory.GetByteDefaults().GetByteValue36(), signal);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfSignal, factory.GetByteDefaults().GetByteValue36(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteDtmfEncodes(ControlFactory factory, NumberedCollection encodes, ProUSB port)
     {
         foreach(WindowLayout item in encodes.ToList()){
-            byte[] payload = PacketSerializer.SerializeWindowByKind(factory.GetData().GetByteValue37(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfEncode, factory.GetData().GetByteValue37(), payload);
+            byte[] payload = PacketSerializer.SerializeWindowByKind(factory.GetByteDefaults().GetByteValue37(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfEncode, factory.GetByteDefaults().GetByteValue37(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1222,8 +1222,8 @@ internal static class UsbSecureChannel
     private static bool WriteDtmfDecodes(ControlFactory factory, RecordList decodes, ProUSB port)
     {
         foreach(Record item in decodes.GetAll()){
-            byte[] payload = PacketSerializer.SerializeEventByKind(factory.GetData().GetByteValue38(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfDecode, factory.GetData().GetByteValue38(), payload);
+            byte[] payload = PacketSerializer.SerializeEventByKind(factory.GetByteDefaults().GetByteValue38(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfDecode, factory.GetByteDefaults().GetByteValue38(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1234,8 +1234,8 @@ internal static class UsbSecureChannel
     private static bool WriteDtmfAutoReplies(ControlFactory factory, NumberedItemList3 replies, ProUSB port)
     {
         foreach(LabeledItem item in replies.ToList()){
-            byte[] payload = PacketSerializer.SerializePulseByKind(factory.GetData().GetByteValue39(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfAutoReply, factory.GetData().GetByteValue39(), payload);
+            byte[] payload = PacketSerializer.SerializePulseByKind(factory.GetByteDefaults().GetByteValue39(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfAutoReply, factory.GetByteDefaults().GetByteValue39(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1246,8 +1246,8 @@ internal static class UsbSecureChannel
     private static bool WriteDtmfSystems(ControlFactory factory, RecordList2 systems, ProUSB port)
     {
         foreach(LimitSettings item in systems.ToList()){
-            byte[] payload = PacketSerializer.SerializeRangeByKind(factory.GetData().GetByteValue40(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfSystem, factory.GetData().GetByteValue40(), payload);
+            byte[] payload = PacketSerializer.SerializeRangeByKind(factory.GetByteDefaults().GetByteValue40(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfSystem, factory.GetByteDefaults().GetByteValue40(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1258,8 +1258,8 @@ internal static class UsbSecureChannel
     private static bool WriteDtmfContacts(ControlFactory factory, NumberedItemCollection contacts, ProUSB port)
     {
         foreach(Ticket item in contacts.GetAllItems()){
-            byte[] payload = PacketSerializer.SerializeTextPairByKind(factory.GetData().GetByteValue41(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfContact, factory.GetData().GetByteValue41(), payload);
+            byte[] payload = PacketSerializer.SerializeTextPairByKind(factory.GetByteDefaults().GetByteValue41(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfContact, factory.GetByteDefaults().GetByteValue41(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1270,8 +1270,8 @@ internal static class UsbSecureChannel
     private static bool WriteDtmfProperties(ControlFactory factory, BoundedCollection properties, ProUSB port)
     {
         foreach(SortableRecord item in properties.GetAllItems()){
-            byte[] payload = PacketSerializer.SerializeProfileByKind(factory.GetData().DtmfPropertyCode(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfProperty, factory.GetData().DtmfPropertyCode(), payload);
+            byte[] payload = PacketSerializer.SerializeProfileByKind(factory.GetByteDefaults().DtmfPropertyCode(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.DtmfProperty, factory.GetByteDefaults().DtmfPropertyCode(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1282,8 +1282,8 @@ internal static class UsbSecureChannel
     private static bool WritePhoneBook(ControlFactory factory, ItemCollection phones, ProUSB port)
     {
         foreach(SortableItem3 item in phones){
-            byte[] payload = PacketSerializer.SerializeIdentityByKind(factory.GetData().GetByteValue44(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Phone, factory.GetData().GetByteValue44(), payload);
+            byte[] payload = PacketSerializer.SerializeIdentityByKind(factory.GetByteDefaults().GetByteValue44(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Phone, factory.GetByteDefaults().GetByteValue44(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1293,37 +1293,37 @@ internal static class UsbSecureChannel
 
     private static bool WriteConfig(ControlFactory factory, CacheLimits config, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeStatusCodeByKind(factory.GetData().GetByteValue45(), config);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Config, factory.GetData().GetByteValue45(), payload);
+        byte[] payload = PacketSerializer.SerializeStatusCodeByKind(factory.GetByteDefaults().GetByteValue45(), config);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Config, factory.GetByteDefaults().GetByteValue45(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteRemoteShut(ControlFactory factory, FeatureState remoteShut, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeFlagSetByKind(factory.GetData().GetByteValue46(), remoteShut);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.RemoteShut, factory.GetData().GetByteValue46(), payload);
+        byte[] payload = PacketSerializer.SerializeFlagSetByKind(factory.GetByteDefaults().GetByteValue46(), remoteShut);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.RemoteShut, factory.GetByteDefaults().GetByteValue46(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteEmergencyAlert(ControlFactory factory, LimitSettings2 alert, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeConnectionByKind(factory.GetData().GetByteValue47(), alert);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.EmergencyAlert, factory.GetData().GetByteValue47(), payload);
+        byte[] payload = PacketSerializer.SerializeConnectionByKind(factory.GetByteDefaults().GetByteValue47(), alert);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.EmergencyAlert, factory.GetByteDefaults().GetByteValue47(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteAutoPosMonitor(ControlFactory factory, ConnectionOptions monitor, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeRatingByKind(factory.GetData().GetByteValue48(), monitor);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.AutoPosMonitor, factory.GetData().GetByteValue48(), payload);
+        byte[] payload = PacketSerializer.SerializeRatingByKind(factory.GetByteDefaults().GetByteValue48(), monitor);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.AutoPosMonitor, factory.GetByteDefaults().GetByteValue48(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteAreaMonitor(ControlFactory factory, ChannelCollection areas, ProUSB port)
     {
         foreach(AreaMonitorEntry item in areas){
-            byte[] payload = PacketSerializer.SerializePositionByKind(factory.GetData().AreaMonitorCode(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.AreaMonitor, factory.GetData().AreaMonitorCode(), payload);
+            byte[] payload = PacketSerializer.SerializePositionByKind(factory.GetByteDefaults().AreaMonitorCode(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.AreaMonitor, factory.GetByteDefaults().AreaMonitorCode(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1333,23 +1333,23 @@ internal static class UsbSecureChannel
 
     private static bool WriteSentryMonitor(ControlFactory factory, MeasureRecord monitor, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeCoordinateByKind(factory.GetData().GetByteValue50(), monitor);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.SentryMonitor, factory.GetData().GetByteValue50(), payload);
+        byte[] payload = PacketSerializer.SerializeCoordinateByKind(factory.GetByteDefaults().GetByteValue50(), monitor);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.SentryMonitor, factory.GetByteDefaults().GetByteValue50(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WriteMoveMonitor(ControlFactory factory, DisplayOptions monitor, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeOptionByKind(factory.GetData().GetByteValue51(), monitor);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.MoveMonitor, factory.GetData().GetByteValue51(), payload);
+        byte[] payload = PacketSerializer.SerializeOptionByKind(factory.GetByteDefaults().GetByteValue51(), monitor);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.MoveMonitor, factory.GetByteDefaults().GetByteValue51(), payload);
         return SendFramed(frame, port);
     }
 
     private static bool WritePatrol(ControlFactory factory, EntryList2 patrols, ProUSB port)
     {
         foreach(FormatOptions item in patrols){
-            byte[] payload = PacketSerializer.SerializeCellByKind(factory.GetData().GetByteValue52(), item);
-            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Patrol, factory.GetData().GetByteValue52(), payload);
+            byte[] payload = PacketSerializer.SerializeCellByKind(factory.GetByteDefaults().GetByteValue52(), item);
+            byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.Patrol, factory.GetByteDefaults().GetByteValue52(), payload);
             if(!SendFramed(frame, port)){
                 return false;
             }
@@ -1359,8 +1359,8 @@ internal static class UsbSecureChannel
 
     private static bool WriteRfid(ControlFactory factory, TransmitInfo rfid, ProUSB port)
     {
-        byte[] payload = PacketSerializer.SerializeTransmitByKind(factory.GetData().GetByteValue53(), rfid);
-        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.RFID, factory.GetData().GetByteValue53(), payload);
+        byte[] payload = PacketSerializer.SerializeTransmitByKind(factory.GetByteDefaults().GetByteValue53(), rfid);
+        byte[] frame = PacketBuilder.BuildFramedPacket(BlockTypes.RFID, factory.GetByteDefaults().GetByteValue53(), payload);
         return SendFramed(frame, port);
     }
 
@@ -1430,17 +1430,17 @@ internal static class UsbSecureChannel
                 return false;
             }
             if(features.SupportsKeys()){
-                if(!RunStep(-162101383, dryRun, () => WriteKeyList(factory, data.GetBaseKeys(), BlockTypes.EncryptBase, data.EncryptBaseCode(), port))){
+                if(!RunStep(-162101383, dryRun, () => WriteKeyList(factory, data.GetBaseKeys(), BlockTypes.EncryptBase, factory.GetByteDefaults().EncryptBaseCode(), port))){
                     return false;
                 }
             }
             if(data.GetArcFeatures().SupportsKeys()){
-                if(!RunStep(-162101416, dryRun, () => WriteKeyList(factory, data.GetArcKeys(), BlockTypes.EncryptARC, data.GetByteValue21(), port))){
+                if(!RunStep(-162101416, dryRun, () => WriteKeyList(factory, data.GetArcKeys(), BlockTypes.EncryptARC, factory.GetByteDefaults().GetByteValue21(), port))){
                     return false;
                 }
             }
             if(data.GetAesFeatures().SupportsKeys()){
-                if(!RunStep(-162103108, dryRun, () => WriteKeyList(factory, data.GetAesKeys(), BlockTypes.EncryptAES, data.EncryptAesCode(), port))){
+                if(!RunStep(-162103108, dryRun, () => WriteKeyList(factory, data.GetAesKeys(), BlockTypes.EncryptAES, factory.GetByteDefaults().EncryptAesCode(), port))){
                     return false;
                 }
             }
@@ -1633,7 +1633,7 @@ internal static class UsbSecureChannel
                 return false;
             }
         }
-        if(!RunStep(-162099575, dryRun, () => WritePassword(data.GetPropertyBag().Label(), port))){
+        if(!RunStep(-162099575, dryRun, () => WritePassword(data.GetPropertyBag().Label, port))){
             return false;
         }
 
@@ -1642,6 +1642,12 @@ internal static class UsbSecureChannel
             return true;
         }
         return false;
+    }
+
+    // SendAllSettings with the block codes of the radio's own data (device).
+    public static bool WriteDocumentSettings(Form owner, ControlFactory factory, DataFilter device, ProUSB port, bool dryRun, bool includeDeviceIds)
+    {
+        return SendAllSettings(owner, factory, device.GetSource().GetByteDefaults(), port, dryRun, includeDeviceIds);
     }
 
     public static bool CheckFunctionCompatibility(FunctionDefinition source, FunctionDefinition target, out string message)

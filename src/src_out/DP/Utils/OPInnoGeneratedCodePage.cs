@@ -25,4 +25,13 @@ public sealed class NumericState {
 	public void SetSecondValue(int value) {
 		appContainerVersionLength = value;
 	}
+
+	// the block writer's names of the two values
+	public int GetStart() {
+		return appContainerVersion;
+	}
+
+	public int GetEnd() {
+		return appContainerVersionLength;
+	}
 }

@@ -604,7 +604,7 @@ internal static class PacketSerializer
 		{
 			byte[] array = ByteConverter.Int16ToBytes((short)channelSet.Extras[i].GetValue());
 			array.CopyTo(buffer, i * 4);
-			buffer[i * 4 + 2] = (byte)channelSet.Extras[i].GetMode();
+			buffer[i * 4 + 2] = (byte)channelSet.Extras[i].GetCallType();
 			buffer[i * 4 + 3] = (byte)channelSet.Extras[i].GetLevel();
 		}
 		buffer[24] = (byte)(channelSet.Level / 250);
@@ -722,7 +722,7 @@ internal static class PacketSerializer
 		byte[] array = new byte[4];
 		array[0] = ByteConverter.BoolToByte(store.IsEnabled());
 		array[1] = ByteConverter.BoolToByte(store.IsSecondaryEnabled());
-		array[2] = ByteConverter.BoolToByte(store.IsReadOnly());
+		array[2] = ByteConverter.BoolToByte(store.IsVisible());
 		array[3] = (byte)store.GetBatchSize();
 		return array;
 	}
@@ -868,7 +868,7 @@ internal static class PacketSerializer
 		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -881,7 +881,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 13);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 15);
-			array.CopyTo(buffer, 17);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 17);
 		}
 		else
 		{
@@ -1008,37 +1008,37 @@ internal static class PacketSerializer
 	public static byte[] SerializeAlarmInfo(Order order)
 	{
 		byte[] buffer = new byte[72];
-		buffer[0] = (byte)order.Quantity;
-		buffer[4] = (byte)(order.UnitPrice * 10m);
-		buffer[5] = (byte)(order.TaxRate * 10m);
-		buffer[6] = (byte)(order.DiscountRate * 10m);
-		buffer[7] = (byte)(order.ShippingFee * 10m);
-		int num = order.Retries;
+		buffer[0] = (byte)order.Quantity();
+		buffer[4] = (byte)(order.UnitPrice() * 10m);
+		buffer[5] = (byte)(order.TaxRate() * 10m);
+		buffer[6] = (byte)(order.DiscountRate() * 10m);
+		buffer[7] = (byte)(order.ShippingFee() * 10m);
+		int num = order.Retries();
 		if (num == 40)
 		{
 			num = 0;
 		}
 		buffer[8] = (byte)(num / 10);
-		if (!string.IsNullOrEmpty(order.Code))
+		if (!string.IsNullOrEmpty(order.Code()))
 		{
-			byte[] array = ByteConverter.ToFixedAsciiBytes(order.Code);
+			byte[] array = ByteConverter.ToFixedAsciiBytes(order.Code());
 			array.CopyTo(buffer, 12);
 		}
-		buffer[48] = (byte)(order.MinimumCharge * 10m);
-		buffer[49] = ByteConverter.BoolToByte(order.IsEnabled);
-		byte[] array2 = ByteConverter.Int16ToBytes((short)(order.MaxLoad * 10m));
+		buffer[48] = (byte)(order.MinimumCharge() * 10m);
+		buffer[49] = ByteConverter.BoolToByte(order.IsEnabled());
+		byte[] array2 = ByteConverter.Int16ToBytes((short)(order.MaxLoad() * 10m));
 		array2.CopyTo(buffer, 50);
-		array2 = ByteConverter.Int16ToBytes((short)(order.Threshold * 10m));
+		array2 = ByteConverter.Int16ToBytes((short)(order.Threshold() * 10m));
 		array2.CopyTo(buffer, 52);
-		array2 = ByteConverter.Int16ToBytes((short)(order.Ceiling * 10m));
+		array2 = ByteConverter.Int16ToBytes((short)(order.Ceiling() * 10m));
 		array2.CopyTo(buffer, 54);
-		array2 = ByteConverter.Int16ToBytes((short)(order.Floor * 10m));
+		array2 = ByteConverter.Int16ToBytes((short)(order.Floor() * 10m));
 		array2.CopyTo(buffer, 56);
 		for (int i = 0; i < 4; i++)
 		{
-			buffer[i + 60] = (byte)order.Items[i].GetLowLimit();
-			buffer[i + 64] = (byte)order.Items[i].GetHighLimit();
-			buffer[i + 68] = (byte)order.Items[i].GetAction();
+			buffer[i + 60] = (byte)order.Items()[i].GetLowLimit();
+			buffer[i + 64] = (byte)order.Items()[i].GetHighLimit();
+			buffer[i + 68] = (byte)order.Items()[i].GetAction();
 		}
 		return buffer;
 	}
@@ -1076,12 +1076,12 @@ internal static class PacketSerializer
 	public static byte[] SerializeThreshold(RetryPolicy policy)
 	{
 		byte[] array = new byte[8];
-		array[0] = (byte)policy.Retries;
-		array[1] = (byte)policy.Level;
-		array[2] = (byte)policy.Priority;
-		byte[] array2 = ByteConverter.Int16ToBytes((short)(policy.IntervalMs / 20));
+		array[0] = (byte)policy.Retries();
+		array[1] = (byte)policy.Level();
+		array[2] = (byte)policy.Priority();
+		byte[] array2 = ByteConverter.Int16ToBytes((short)(policy.IntervalMs() / 20));
 		array2.CopyTo(array, 4);
-		array2 = ByteConverter.Int16ToBytes((short)(policy.TimeoutSeconds / 20));
+		array2 = ByteConverter.Int16ToBytes((short)(policy.TimeoutSeconds() / 20));
 		array2.CopyTo(array, 6);
 		return array;
 	}
@@ -1089,12 +1089,12 @@ internal static class PacketSerializer
 	public static byte[] SerializeNoteInfo(PageRecord record)
 	{
 		byte[] buffer = new byte[20];
-		buffer[0] = (byte)record.Priority;
-		buffer[1] = (byte)(record.Capacity / 10);
-		buffer[2] = (byte)(record.Offset / 10);
-		if (!string.IsNullOrEmpty(record.Label))
+		buffer[0] = (byte)record.Priority();
+		buffer[1] = (byte)(record.Capacity() / 10);
+		buffer[2] = (byte)(record.Offset() / 10);
+		if (!string.IsNullOrEmpty(record.Label()))
 		{
-			byte[] array = TextFormatter.EncodeText(record.Label);
+			byte[] array = TextFormatter.EncodeText(record.Label());
 			buffer[3] = (byte)array.Length;
 			array.CopyTo(buffer, 4);
 		}
@@ -1208,10 +1208,10 @@ internal static class PacketSerializer
 	public static byte[] SerializeIntervalInfo(CacheSettings settings)
 	{
 		byte[] array = new byte[4];
-		array[0] = (byte)(settings.Capacity / 20);
-		array[1] = (byte)settings.BatchSize;
-		array[2] = (byte)settings.Concurrency;
-		array[3] = (byte)(settings.Timeout / 20);
+		array[0] = (byte)(settings.Capacity() / 20);
+		array[1] = (byte)settings.BatchSize();
+		array[2] = (byte)settings.Concurrency();
+		array[3] = (byte)(settings.Timeout() / 20);
 		return array;
 	}
 
@@ -1281,15 +1281,15 @@ internal static class PacketSerializer
 	public static byte[] SerializeTextPair(Ticket ticket)
 	{
 		byte[] buffer = new byte[56];
-		buffer[0] = (byte)ticket.Priority;
-		if (!string.IsNullOrEmpty(ticket.Title))
+		buffer[0] = (byte)ticket.Priority();
+		if (!string.IsNullOrEmpty(ticket.Title()))
 		{
-			byte[] array = ByteConverter.ToAsciiBytes(ticket.Title);
+			byte[] array = ByteConverter.ToAsciiBytes(ticket.Title());
 			array.CopyTo(buffer, 4);
 		}
-		if (!string.IsNullOrEmpty(ticket.Label))
+		if (!string.IsNullOrEmpty(ticket.Label()))
 		{
-			byte[] array = ByteConverter.ToFixedAsciiBytes(ticket.Label);
+			byte[] array = ByteConverter.ToFixedAsciiBytes(ticket.Label());
 			array.CopyTo(buffer, 20);
 		}
 		return buffer;
@@ -1334,6 +1334,8 @@ internal static class PacketSerializer
 	{
 		byte[] array = new byte[3];
 		array[0] = (byte)(limits.GetMaxEntries() / 500);
+		array[1] = (byte)limits.GetThreadCount();
+		array[2] = (byte)limits.GetRetryCount();
 		return array;
 	}
 
@@ -1393,7 +1395,7 @@ internal static class PacketSerializer
 		byte[] array = new byte[19];
 		array[0] = (byte)area.GetIndex();
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false);
-		ByteConverter.WriteBits(area.GetShape(), 1, 1, ref value);
+		ByteConverter.WriteBits(area.GetShape(), 0, 2, ref value);
 		byte[] bytes = ByteConverter.BitArrayToBytes(value);
 		bytes.CopyTo(array, 1);
 		array[2] = (byte)area.GetRange();
@@ -1474,7 +1476,7 @@ internal static class PacketSerializer
 
 	public static byte[] SerializeTransmitInfo(TransmitInfo info)
 	{
-		byte[] buffer = new byte[42];
+		byte[] buffer = new byte[66]; // the bits, the count and eight 8-byte identifiers
 		System.Collections.BitArray value = new System.Collections.BitArray(8, defaultValue: false)
 		{
 			[0] = info.IsTransmitEnabled()
@@ -1491,6 +1493,12 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 2 + 8 * i);
 		}
 		return buffer;
+	}
+
+	// the USB link's name of the device ID list block
+	public static byte[] SerializeIndexList(IdAllocator allocator)
+	{
+		return SerializeIdAllocator(allocator);
 	}
 
 	public static byte[] SerializeIdAllocator(IdAllocator allocator)
@@ -1513,7 +1521,7 @@ internal static class PacketSerializer
 		{
 			byte[] array = ByteConverter.Int16ToBytes((short)channelSet.Extras[i].GetValue());
 			array.CopyTo(buffer, i * 4);
-			buffer[i * 4 + 2] = (byte)channelSet.Extras[i].GetMode();
+			buffer[i * 4 + 2] = (byte)channelSet.Extras[i].GetCallType();
 			buffer[i * 4 + 3] = (byte)channelSet.Extras[i].GetLevel();
 		}
 		buffer[24] = (byte)(channelSet.Level / 250);
@@ -1612,7 +1620,7 @@ internal static class PacketSerializer
 		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -1630,7 +1638,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 25);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 27);
-			array.CopyTo(buffer, 29);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 29);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -1692,7 +1700,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 19);
 			value = new System.Collections.BitArray(8, defaultValue: false);
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -1710,7 +1718,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 23);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 25);
-			array.CopyTo(buffer, 27);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 27);
 		}
 		value = new System.Collections.BitArray(8, defaultValue: false);
 		value[0] = channel.IsActive();
@@ -1735,9 +1743,9 @@ internal static class PacketSerializer
 		byte[] array = new byte[12];
 		array[0] = ByteConverter.BoolToByte(store.IsEnabled());
 		array[1] = ByteConverter.BoolToByte(store.IsSecondaryEnabled());
-		array[2] = ByteConverter.BoolToByte(store.IsReadOnly());
+		array[2] = ByteConverter.BoolToByte(store.IsVisible());
 		array[3] = (byte)store.GetBatchSize();
-		array[4] = ByteConverter.BoolToByte(store.IsCompressed());
+		array[4] = ByteConverter.BoolToByte(store.IsArchived());
 		array[5] = (byte)store.GetTimeoutSeconds();
 		array[6] = (byte)store.GetRepeatCount();
 		array[7] = (byte)store.GetPageIndex();
@@ -1929,7 +1937,7 @@ internal static class PacketSerializer
 			buffer[i * 6] = (byte)channelSet.Extras[i].GetKind();
 			byte[] array = ByteConverter.Int16ToBytes((short)channelSet.Extras[i].GetValue());
 			array.CopyTo(buffer, i * 6 + 2);
-			buffer[i * 6 + 4] = (byte)channelSet.Extras[i].GetMode();
+			buffer[i * 6 + 4] = (byte)channelSet.Extras[i].GetCallType();
 			buffer[i * 6 + 5] = (byte)channelSet.Extras[i].GetLevel();
 		}
 		buffer[36] = (byte)(channelSet.Level / 250);
@@ -1999,9 +2007,9 @@ internal static class PacketSerializer
 		byte[] array = new byte[29];
 		array[0] = ByteConverter.BoolToByte(store.IsEnabled());
 		array[1] = ByteConverter.BoolToByte(store.IsSecondaryEnabled());
-		array[2] = ByteConverter.BoolToByte(store.IsReadOnly());
+		array[2] = ByteConverter.BoolToByte(store.IsVisible());
 		array[3] = (byte)store.GetBatchSize();
-		array[4] = ByteConverter.BoolToByte(store.IsCompressed());
+		array[4] = ByteConverter.BoolToByte(store.IsArchived());
 		array[5] = (byte)store.GetTimeoutSeconds();
 		array[6] = (byte)store.GetRepeatCount();
 		array[7] = (byte)store.GetPageIndex();
@@ -2044,7 +2052,7 @@ internal static class PacketSerializer
 		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2062,7 +2070,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 21);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 23);
-			array.CopyTo(buffer, 25);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 25);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -2110,7 +2118,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 18);
 			value = new System.Collections.BitArray(8, defaultValue: false);
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2128,7 +2136,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 21);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 23);
-			array.CopyTo(buffer, 25);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 25);
 		}
 		value = new System.Collections.BitArray(8, defaultValue: false);
 		value[0] = channel.IsActive();
@@ -2189,7 +2197,7 @@ internal static class PacketSerializer
 		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2207,7 +2215,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 22);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 24);
-			array.CopyTo(buffer, 26);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 26);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -2267,7 +2275,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 18);
 			value = new System.Collections.BitArray(8, defaultValue: false);
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2285,7 +2293,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 22);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 24);
-			array.CopyTo(buffer, 26);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 26);
 		}
 		value = new System.Collections.BitArray(8, defaultValue: false);
 		value[0] = channel.IsActive();
@@ -2313,7 +2321,7 @@ internal static class PacketSerializer
 			buffer[i * 6] = (byte)channelSet.Extras[i].GetKind();
 			byte[] array = ByteConverter.Int16ToBytes((short)channelSet.Extras[i].GetValue());
 			array.CopyTo(buffer, i * 6 + 2);
-			buffer[i * 6 + 4] = (byte)channelSet.Extras[i].GetMode();
+			buffer[i * 6 + 4] = (byte)channelSet.Extras[i].GetCallType();
 			buffer[i * 6 + 5] = (byte)channelSet.Extras[i].GetLevel();
 		}
 		buffer[36] = (byte)(channelSet.Level / 250);
@@ -2350,7 +2358,7 @@ internal static class PacketSerializer
 			buffer[25] = (byte)channel.GetDeviation();
 			buffer[26] = (byte)channel.GetSignalingLevel();
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2368,7 +2376,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 29);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 31);
-			array.CopyTo(buffer, 33);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 33);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -2430,7 +2438,7 @@ internal static class PacketSerializer
 			buffer[26] = (byte)channel.GetSignalingLevel();
 			value = new System.Collections.BitArray(8, defaultValue: false);
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2448,7 +2456,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 29);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 31);
-			array.CopyTo(buffer, 33);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 33);
 		}
 		value = new System.Collections.BitArray(16, defaultValue: false);
 		value[0] = channel.IsActive();
@@ -2492,7 +2500,7 @@ internal static class PacketSerializer
 			buffer[26] = (byte)channel.GetDeviation();
 			buffer[27] = (byte)channel.GetSignalingLevel();
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2510,7 +2518,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 30);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 32);
-			array.CopyTo(buffer, 34);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 34);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -2574,7 +2582,7 @@ internal static class PacketSerializer
 			buffer[27] = (byte)channel.GetSignalingLevel();
 			value = new System.Collections.BitArray(8, defaultValue: false);
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2592,11 +2600,11 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 30);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 32);
-			array.CopyTo(buffer, 34);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 34);
 		}
 		value = new System.Collections.BitArray(16, defaultValue: false);
 		value[0] = channel.IsActive();
-		int num = ((channel.GetTimeSlot() != 0) ? 2 : 0);
+		int num = channel.GetTimeSlot(); // the 2-bit admit criteria (0..2) as it is
 		ByteConverter.WriteBits(num, 1, 2, ref value);
 		value[3] = channel.IsLoneWorkerEnabled();
 		ByteConverter.WriteBits(channel.GetLoneWorkerMode(), 4, 4, ref value);
@@ -2632,7 +2640,7 @@ internal static class PacketSerializer
 		if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog)
 		{
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2650,7 +2658,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 23);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 25);
-			array.CopyTo(buffer, 27);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 27);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -2712,7 +2720,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 19);
 			value = new System.Collections.BitArray(8, defaultValue: false);
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2730,11 +2738,11 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 23);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 25);
-			array.CopyTo(buffer, 27);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 27);
 		}
 		value = new System.Collections.BitArray(16, defaultValue: false);
 		value[0] = channel.IsActive();
-		int num = ((channel.GetTimeSlot() != 0) ? 2 : 0);
+		int num = channel.GetTimeSlot(); // the 2-bit admit criteria (0..2) as it is
 		ByteConverter.WriteBits(num, 1, 2, ref value);
 		value[3] = channel.IsLoneWorkerEnabled();
 		ByteConverter.WriteBits(channel.GetLoneWorkerMode(), 4, 4, ref value);
@@ -2777,7 +2785,7 @@ internal static class PacketSerializer
 			buffer[28] = (byte)channel.GetDeviation();
 			buffer[29] = (byte)channel.GetSignalingLevel();
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2795,7 +2803,7 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 32);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 34);
-			array.CopyTo(buffer, 36);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 36);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -2885,7 +2893,7 @@ internal static class PacketSerializer
 			buffer[29] = (byte)channel.GetSignalingLevel();
 			value = new System.Collections.BitArray(8, defaultValue: false);
 			ByteConverter.WriteBits(channel.GetBandwidth(), 0, 1, ref value);
-			ByteConverter.WriteBits(channel.GetSquelchMode(), 1, 1, ref value);
+			ByteConverter.WriteBits(channel.GetToneMode(), 1, 1, ref value);
 			ByteConverter.WriteBits(channel.GetScramblerMode(), 2, 2, ref value);
 			ByteConverter.WriteBits(channel.GetCompanderMode(), 4, 1, ref value);
 			value[5] = channel.IsBusyLockout();
@@ -2903,11 +2911,11 @@ internal static class PacketSerializer
 			array.CopyTo(buffer, 32);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
 			array.CopyTo(buffer, 34);
-			array.CopyTo(buffer, 36);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 36);
 		}
 		value = new System.Collections.BitArray(16, defaultValue: false);
 		value[0] = channel.IsActive();
-		int num = ((channel.GetTimeSlot() != 0) ? 2 : 0);
+		int num = channel.GetTimeSlot(); // the 2-bit admit criteria (0..2) as it is
 		ByteConverter.WriteBits(num, 1, 2, ref value);
 		value[3] = channel.IsLoneWorkerEnabled();
 		ByteConverter.WriteBits(channel.GetLoneWorkerMode(), 4, 4, ref value);
