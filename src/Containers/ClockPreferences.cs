@@ -21,7 +21,24 @@ public sealed class ClockPreferences
 
 	public ClockPreferences()
 	{
-		timeZoneIndex = TimeZoneInfo.GetSystemTimeZones().IndexOf(timeZone);
+		// The local zone as it stands in the system's list: by its id, else the first with its offset.
+		System.Collections.ObjectModel.ReadOnlyCollection<TimeZoneInfo> zones = TimeZoneInfo.GetSystemTimeZones();
+		timeZoneIndex = -1;
+		for (int i = 0; i < zones.Count && timeZoneIndex < 0; i++)
+		{
+			if (zones[i].Id == timeZone.Id)
+			{
+				timeZoneIndex = i;
+			}
+		}
+		for (int i = 0; i < zones.Count && timeZoneIndex < 0; i++)
+		{
+			if (zones[i].BaseUtcOffset == timeZone.BaseUtcOffset)
+			{
+				timeZoneIndex = i;
+			}
+		}
+		SetTimeZone(timeZoneIndex);
 	}
 
 	// Mode: 0 off, 1 and 2 the two report modes.

@@ -17,7 +17,9 @@ internal static class Program
 			Application.SetCompatibleTextRenderingDefault(false);
 			if (Localizer.GetTextByCode(0) != null)
 			{
+				Logger.LogSessionStart();
 				Application.Run(new MainForm2());
+				Logger.LogSessionEnd();
 			}
 			else if (CultureInfo.InstalledUICulture.Name == ObfuscatedStrings.ResolveString(-162131933))
 			{
