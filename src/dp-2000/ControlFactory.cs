@@ -296,9 +296,44 @@ internal abstract partial class ControlFactory
 
 	public DataFilter __n2cdb5cbe2bacb0d3d6617115() { return GetDataFilter(); }
 
+	// The pages' names of the same data.
+	public DataFilter GetSession() { return GetDataFilter(); }
+
+	public DataFilter GetProject() { return GetDataFilter(); }
+
+	public DataFilter hsp() { return GetDataFilter(); }
+
+	public DataFilter Current { get { return GetDataFilter(); } }
+
+	public DataFilter GetContext() { return GetDataFilter(); }
+
+	public DataFilter Kernel { get { return GetDataFilter(); } }
+
+	public DataFilter GetDevice() { return GetDataFilter(); }
+
+	public DataFilter GetDriver() { return GetDataFilter(); }
+
+	public DataFilter GetProjGen() { return GetDataFilter(); }
+
+	public DataFilter PoFile { get { return GetDataFilter(); } }
+
+	public DataFilter GetModel() { return GetDataFilter(); }
+
+	public DataFilter ReadDevice() { return GetDataFilter(); }
+
+	public DataFilter GetCurrentModel() { return GetDataFilter(); }
+
+	public DataFilter GetMachine() { return GetDataFilter(); }
+
+	public DataFilter GetSettingsManager() { return GetDataFilter(); }
+
+	public DataFilter Project() { return GetDataFilter(); }
+
 	public virtual ByteDefaults Defaults { get { return null; } }
 
 	public virtual ByteDefaults Path2 { get { return Defaults; } }
 
 	public virtual ByteDefaults GetByteDefaults() { return Path2; }
+
+	public ByteDefaults GetKinds() { return GetByteDefaults(); }
 }
