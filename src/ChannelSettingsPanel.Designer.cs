@@ -425,7 +425,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingA1.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingA1.AutoSize = true;
         this.chkOtherSettingA1.Location = new System.Drawing.Point(130, 64);
-        this.chkOtherSettingA1.Name = "chkOtherSettingA1";
+        this.chkOtherSettingA1.Name = "chkOtherSetting14";
         this.chkOtherSettingA1.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingA1.TabIndex = 16;
         this.chkOtherSettingA1.UseVisualStyleBackColor = true;
@@ -435,7 +435,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingB1.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingB1.AutoSize = true;
         this.chkOtherSettingB1.Location = new System.Drawing.Point(30, 64);
-        this.chkOtherSettingB1.Name = "chkOtherSettingB1";
+        this.chkOtherSettingB1.Name = "chkOtherSetting10";
         this.chkOtherSettingB1.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingB1.TabIndex = 16;
         this.chkOtherSettingB1.UseVisualStyleBackColor = true;
@@ -445,7 +445,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingC1.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingC1.AutoSize = true;
         this.chkOtherSettingC1.Location = new System.Drawing.Point(105, 64);
-        this.chkOtherSettingC1.Name = "chkOtherSettingC1";
+        this.chkOtherSettingC1.Name = "chkOtherSetting13";
         this.chkOtherSettingC1.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingC1.TabIndex = 16;
         this.chkOtherSettingC1.UseVisualStyleBackColor = true;
@@ -455,7 +455,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingD1.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingD1.AutoSize = true;
         this.chkOtherSettingD1.Location = new System.Drawing.Point(5, 64);
-        this.chkOtherSettingD1.Name = "chkOtherSettingD1";
+        this.chkOtherSettingD1.Name = "chkOtherSetting9";
         this.chkOtherSettingD1.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingD1.TabIndex = 16;
         this.chkOtherSettingD1.UseVisualStyleBackColor = true;
@@ -515,7 +515,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingA2.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingA2.AutoSize = true;
         this.chkOtherSettingA2.Location = new System.Drawing.Point(5, 23);
-        this.chkOtherSettingA2.Name = "chkOtherSettingA2";
+        this.chkOtherSettingA2.Name = "chkOtherSetting1";
         this.chkOtherSettingA2.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingA2.TabIndex = 16;
         this.chkOtherSettingA2.UseVisualStyleBackColor = true;
@@ -525,7 +525,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingB2.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingB2.AutoSize = true;
         this.chkOtherSettingB2.Location = new System.Drawing.Point(30, 23);
-        this.chkOtherSettingB2.Name = "chkOtherSettingB2";
+        this.chkOtherSettingB2.Name = "chkOtherSetting2";
         this.chkOtherSettingB2.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingB2.TabIndex = 16;
         this.chkOtherSettingB2.UseVisualStyleBackColor = true;
@@ -535,7 +535,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingB3.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingB3.AutoSize = true;
         this.chkOtherSettingB3.Location = new System.Drawing.Point(55, 23);
-        this.chkOtherSettingB3.Name = "chkOtherSettingB3";
+        this.chkOtherSettingB3.Name = "chkOtherSetting3";
         this.chkOtherSettingB3.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingB3.TabIndex = 16;
         this.chkOtherSettingB3.UseVisualStyleBackColor = true;
@@ -545,7 +545,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingC3.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingC3.AutoSize = true;
         this.chkOtherSettingC3.Location = new System.Drawing.Point(80, 23);
-        this.chkOtherSettingC3.Name = "chkOtherSettingC3";
+        this.chkOtherSettingC3.Name = "chkOtherSetting4";
         this.chkOtherSettingC3.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingC3.TabIndex = 16;
         this.chkOtherSettingC3.UseVisualStyleBackColor = true;
@@ -555,7 +555,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingD3.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingD3.AutoSize = true;
         this.chkOtherSettingD3.Location = new System.Drawing.Point(105, 23);
-        this.chkOtherSettingD3.Name = "chkOtherSettingD3";
+        this.chkOtherSettingD3.Name = "chkOtherSetting5";
         this.chkOtherSettingD3.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingD3.TabIndex = 16;
         this.chkOtherSettingD3.UseVisualStyleBackColor = true;
@@ -565,7 +565,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingC2.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingC2.AutoSize = true;
         this.chkOtherSettingC2.Location = new System.Drawing.Point(130, 23);
-        this.chkOtherSettingC2.Name = "chkOtherSettingC2";
+        this.chkOtherSettingC2.Name = "chkOtherSetting6";
         this.chkOtherSettingC2.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingC2.TabIndex = 16;
         this.chkOtherSettingC2.UseVisualStyleBackColor = true;
@@ -575,7 +575,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingD2.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingD2.AutoSize = true;
         this.chkOtherSettingD2.Location = new System.Drawing.Point(155, 23);
-        this.chkOtherSettingD2.Name = "chkOtherSettingD2";
+        this.chkOtherSettingD2.Name = "chkOtherSetting7";
         this.chkOtherSettingD2.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingD2.TabIndex = 16;
         this.chkOtherSettingD2.UseVisualStyleBackColor = true;
@@ -585,7 +585,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingA3.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingA3.AutoSize = true;
         this.chkOtherSettingA3.Location = new System.Drawing.Point(180, 23);
-        this.chkOtherSettingA3.Name = "chkOtherSettingA3";
+        this.chkOtherSettingA3.Name = "chkOtherSetting8";
         this.chkOtherSettingA3.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingA3.TabIndex = 16;
         this.chkOtherSettingA3.UseVisualStyleBackColor = true;
@@ -595,7 +595,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingB4.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingB4.AutoSize = true;
         this.chkOtherSettingB4.Location = new System.Drawing.Point(180, 64);
-        this.chkOtherSettingB4.Name = "chkOtherSettingB4";
+        this.chkOtherSettingB4.Name = "chkOtherSetting16";
         this.chkOtherSettingB4.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingB4.TabIndex = 16;
         this.chkOtherSettingB4.UseVisualStyleBackColor = true;
@@ -605,7 +605,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingA4.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingA4.AutoSize = true;
         this.chkOtherSettingA4.Location = new System.Drawing.Point(155, 64);
-        this.chkOtherSettingA4.Name = "chkOtherSettingA4";
+        this.chkOtherSettingA4.Name = "chkOtherSetting15";
         this.chkOtherSettingA4.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingA4.TabIndex = 16;
         this.chkOtherSettingA4.UseVisualStyleBackColor = true;
@@ -615,7 +615,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingC4.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingC4.AutoSize = true;
         this.chkOtherSettingC4.Location = new System.Drawing.Point(80, 64);
-        this.chkOtherSettingC4.Name = "chkOtherSettingC4";
+        this.chkOtherSettingC4.Name = "chkOtherSetting12";
         this.chkOtherSettingC4.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingC4.TabIndex = 16;
         this.chkOtherSettingC4.UseVisualStyleBackColor = true;
@@ -625,7 +625,7 @@ partial class ChannelSettingsPanel
         this.chkOtherSettingD4.Anchor = System.Windows.Forms.AnchorStyles.None;
         this.chkOtherSettingD4.AutoSize = true;
         this.chkOtherSettingD4.Location = new System.Drawing.Point(55, 64);
-        this.chkOtherSettingD4.Name = "chkOtherSettingD4";
+        this.chkOtherSettingD4.Name = "chkOtherSetting11";
         this.chkOtherSettingD4.Size = new System.Drawing.Size(15, 14);
         this.chkOtherSettingD4.TabIndex = 16;
         this.chkOtherSettingD4.UseVisualStyleBackColor = true;

@@ -127,6 +127,18 @@ internal abstract class DataFilter
 	public AlternateFlags ProvideCheck() { return Owner.GetComponentFactory().ProvideCheck(); }
 	public FlagHolder GetUpdatedModel() { return Flags; }
 	public DeviceProfile __n54cbbcabea2305efbee6b956() { return Profile; }
+	// The names of the roam list, scan list, 5-tone decode and contact, device ID and unit info pages.
+	public DefaultFlags Defaults() { return Owner.GetComponentFactory().ProvideDefaultFlags(); }
+	public SignalGroupCollection GetSignalTable() { return SignalGroups; }
+	public FeatureFlags7 GetScanListFlags() { return Owner.GetComponentFactory().ProvideScanListFlags(); }
+	public ConditionChecks GetDecodeConditions() { return Owner.GetComponentFactory().ProvideDecodeConditions(); }
+	public FeatureGate __n9dd7ad54a4c7250dc364d4da() { return Owner.GetComponentFactory().ProvideGate(); }
+	public RecordCollection __ne1743960108d97f158fed09c() { return RankedEntries; }
+	public NamedItemList __n802a09270851526cee4b6cdc() { return SortableItems; }
+	public IdAllocator GetMachineIdSetting() { return Ids; }
+	public PropertyBag GetBasicSetting() { return BasicSettings; }
+	public event MethodInvoker UpdateDesLanguageTextEvent { add { redrawed += value; } remove { redrawed -= value; } }
+	public event MethodInvoker UpdateCurrentLanguageTextEvent { add { displayUpdated += value; } remove { displayUpdated -= value; } }
 
 	// The limits of the zones (signal groups), from the owner's metrics.
 	public int __n8a821a7d86e5efc1fb928007() { return Owner.GetMetricSource().GetLimit(); }
@@ -174,10 +186,83 @@ internal abstract class DataFilter
 	public ItemCollection GetPhoneBook() { return PhoneBook; }
 	public MonitorSettings GetMonitorSettings() { return Monitor; }
 	public ItemInfo GetUsbSwitch() { return Details; }
+	public NumberedItemCollection GetTickets() { return Tickets; }
+	public void awg(MethodInvoker handler) { RegisterRedrawed(handler); }
+	public int __n5e401f5ec5735650432a3110() { return Owner.GetMetricSource().GetMetricThree(); }
+	public global::SlotTable __nb8b866b3398da42e8fa2700d() { return ShortMessages; }
+	public SignalCatalog __n444eacaf9212fb2c0765709d() { return Signals; }
+	public SignalGroupCollection __n2239f304873b7ecb501e30bf() { return SignalGroups; }
+	// The zone page's names: the zones, the RX group lists and contacts a new channel takes its first of,
+	// the channels a zone holds, and the lock flags that say whether channels are dragged and keep their numbers.
+	public SignalGroupCollection PrintType { get { return SignalGroups; } }
+	public NamedEntryCollection PageOptions { get { return Columns; } }
+	public SignalCatalog ParameterTypes { get { return Signals; } }
+	public int ParameterListCount { get { return __n1dbddc01b4450adc1c1df98b(); } }
+	public FeatureFlags9 DpEditor { get { return Owner.GetComponentFactory().ProvideLockFlags(); } }
+	// The names of the settings pages: the 2-tone systems, the scan, 5-tone signal and DTMF signal settings,
+	// the DTMF systems, the monitor blocks and the contacts they call, and the flags that say what each shows.
+	public NamedItemCollection GetRateCatalog() { return Orders; }
+	public GaugeInfo GetGaugeInfo() { return Gauge; }
+	public RetryPolicy __nd8abecec114874ea0645614d() { return Retry; }
+	public CacheSettings GetCacheSettings() { return CacheSettings; }
+	public RecordList2 GetWorkModes() { return LimitSettingsItems; }
+	public MonitorSettings GetProfileSettings() { return Monitor; }
+	public SignalCatalog GetChannelProvider() { return Signals; }
+	public PermissionBase GetPermission() { return Owner.GetComponentFactory().ProvidePermissions(); }
+	public ExtraFeatureFlags GetExtraFeatureFlags() { return Owner.GetComponentFactory().GetExtraFeatureFlags(); }
+	public LicenseChecker GetLicenseChecker() { return Owner.GetComponentFactory().ProvideLicenseChecker(); }
 	public Blocks GetFeatures() { return new Blocks(this, FirstList); }
 	public Blocks GetArcFeatures() { return new Blocks(this, SecondList); }
 	public Blocks GetAesFeatures() { return new Blocks(this, ThirdList); }
 	public void SetMinRateList(ItemList list) { ThirdList = list; }
+	public SignalCatalog ChannelTable() { return Signals; }
+	public ClockPreferences GetClockPreferences() { return Clock; }
+	public FieldPermissions GetFieldPermissions() { return Owner.GetComponentFactory().ProvideFieldPermissions(); }
+	public FeatureSupport GetFeatureSupport() { return Owner.GetComponentFactory().ProvideSupportFlags(); }
+	public void AddDataChangedHandler(MethodInvoker handler) { RegisterRedrawed(handler); }
+	public void AddRefreshHandler(MethodInvoker handler) { RegisterRedrawed(handler); }
+	public void AddStoreHandler(MethodInvoker handler) { RegisterDisplayUpdated(handler); }
+	// The one-touch, signalling property and DTMF decode pages' names: the one-touch flags and call lists,
+	// the device's model and region, the short messages, and the lists a property or decode entry points into.
+	public FeatureFlags5 GetFeatureFlags() { return Owner.GetComponentFactory().ProvideFeatureSupport(); }
+	public FilterBase GetFilter() { return Owner.GetComponentFactory().ProvideFilter(); }
+	public void Post(MethodInvoker handler) { RegisterRedrawed(handler); }
+	public void RegisterReload(MethodInvoker handler) { RegisterRedrawed(handler); }
+	public Equipment GetEquipment() { return new Equipment(Profile); }
+	public Equipment GetDevice() { return GetEquipment(); }
+	public global::SlotTable GetMessageStore() { return ShortMessages; }
+	public global::SlotTable GetMessageList() { return ShortMessages; }
+	public FeatureFlags6 GetOtherOption() { return Owner.GetComponentFactory().ProvideFeatureFlags(); }
+	public CachePolicy GetCachePolicy() { return Owner.GetComponentFactory().ProvideCachePolicy(); }
+	public EntryList Config() { return PriceTiers; }
+	public NumberedItemList GetChannelTable() { return Pages; }
+	public NumberedItemCollection2 GetRecordTable() { return CodedRecords; }
+	public NumberedCollection GetClockEnv() { return WindowLayouts; }
+	public RecordList GetMachineComponents() { return RecordEntries; }
+	public NumberedItemList3 __ncde302cd82204b2cec3e0fd4() { return LabeledItems; }
+
+	// The channel page's names: what the model can do, its frequency range, the contacts a new contact is made by,
+	// the signalling systems and properties (2-tone, 5-tone, DTMF), the roam lists, scan lists, the privacy keys
+	// (basic, ARC, AES) and the global privacy switch.
+	public DeviceCapabilities GetCapabilities() { return new DeviceCapabilities(this); }
+	public DeviceCapabilities GetDeviceOptions() { return GetCapabilities(); }
+	public DeviceCapabilities GetCalculationOptions() { return GetCapabilities(); }
+	public DeviceProfile GetVersionInfo() { return Profile; }
+	public SignalCatalog GetChannelFactory() { return Signals; }
+	public SignalCatalog Channels { get { return Signals; } }
+	public NamedItemCollection GetStandardUnits() { return Orders; }
+	public NumberedRecordList GetStandardDecimals() { return RecordGroups; }
+	public ItemSequence GetScaledUnits() { return Products; }
+	public NumberedItemList2 GetScaledDecimals() { return SortedItems; }
+	public RecordList2 GetCalculatedUnits() { return LimitSettingsItems; }
+	public BoundedCollection GetCalculatedDecimals() { return SortableRecords; }
+	public RangeEntryCollection GetEntries() { return NamedGroups; }
+	public NumberedItemCollection3 GetChannelCatalog() { return ChannelItems; }
+	public SignalGroupCollection Options { get { return SignalGroups; } }
+	public ItemList GetPrimaryGrid() { return FirstList; }
+	public ItemList GetSecondaryGrid() { return SecondList; }
+	public ItemList GetTertiaryGrid() { return ThirdList; }
+	public FlagHolder Features { get { return Flags; } }
 
 	public void Add(ControlFactory owner) { Owner = owner; }
 	public void Add(DeviceProfile profile) { Profile = profile; }
@@ -439,6 +524,33 @@ internal abstract class DataFilter
 		public DisplayOptions MoveMonitor;
 		public EntryList2 Patrol;
 		public TransmitInfo Rfid;
+
+		// The monitor page's names of the same blocks.
+		public CacheLimits Cache { get { return Config; } set { Config = value; } }
+		public FeatureState Feature { get { return RemoteShut; } set { RemoteShut = value; } }
+		public LimitSettings2 ChannelSettings { get { return EmergencyAlert; } set { EmergencyAlert = value; } }
+		public ConnectionOptions RangeSettings { get { return AutoPosMonitor; } set { AutoPosMonitor = value; } }
+		public ChannelCollection AreaMonitors { get { return AreaMonitor; } set { AreaMonitor = value; } }
+		public MeasureRecord PositionSettings { get { return SentryMonitor; } set { SentryMonitor = value; } }
+		public DisplayOptions ThresholdSettings { get { return MoveMonitor; } set { MoveMonitor = value; } }
+		public EntryList2 FormatOptionsList { get { return Patrol; } set { Patrol = value; } }
+		public TransmitInfo AdvancedSettings { get { return Rfid; } set { Rfid = value; } }
+	}
+
+	/// <summary>
+	/// The device of the data as the pages ask for it: its model and its region.
+	/// </summary>
+	internal sealed class Equipment
+	{
+		private readonly DeviceProfile profile;
+
+		public Equipment(DeviceProfile profile)
+		{
+			this.profile = profile;
+		}
+
+		public RadioModel GetModel() { return profile.GetConfig(); }
+		public FunctionDefinition GetRegion() { return profile.GetCommand(); }
 	}
 
 	/// <summary>

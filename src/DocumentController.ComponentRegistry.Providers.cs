@@ -83,6 +83,21 @@ internal sealed partial class DocumentController
             return ComponentRegistry.flagSetD;
         }
 
+        public override CachePolicy ProvideCachePolicy()
+        {
+            return ComponentRegistry.flagSetU;
+        }
+
+        public override FieldPermissions ProvideFieldPermissions()
+        {
+            return ComponentRegistry.flagSetF;
+        }
+
+        public override FeatureSupport ProvideSupportFlags()
+        {
+            return ComponentRegistry.flagSetJ;
+        }
+
         public override FeatureFlags2 ProvideFeatureSwitches()
         {
             return ComponentRegistry.flagSetP;
@@ -96,6 +111,36 @@ internal sealed partial class DocumentController
         public override PermissionBase ProvidePermissions()
         {
             return ComponentRegistry.flagSetX;
+        }
+
+        public override ReportConverterService GetAccessInfo()
+        {
+            return ComponentRegistry.flagSetW;
+        }
+
+        public override CapabilityFlags2 GetCapabilities()
+        {
+            return ComponentRegistry.flagSetS;
+        }
+
+        public override ExtraFeatureFlags GetExtraFeatureFlags()
+        {
+            return ComponentRegistry.flagSetG;
+        }
+
+        public override FeatureFlags3 ProvideRetryFlags()
+        {
+            return ComponentRegistry.flagSetB;
+        }
+
+        public override FeatureFlags7 ProvideScanListFlags()
+        {
+            return ComponentRegistry.flagSetC;
+        }
+
+        public override ConditionChecks ProvideDecodeConditions()
+        {
+            return ComponentRegistry.flagSetQ;
         }
     }
 

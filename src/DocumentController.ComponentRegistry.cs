@@ -10,6 +10,11 @@ internal sealed partial class DocumentController
         // The alternate flags of the registry.
         internal sealed class ExtraFlagSetB : AlternateFlags
         {
+            // The model has encryption: its on/off switch is shown and kept.
+            public override bool IsAlternateTwo()
+            {
+                return true;
+            }
         }
 
         // The flag checker of the registry.

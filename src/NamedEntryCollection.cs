@@ -145,6 +145,16 @@ public sealed class NamedEntryCollection : CollectionBase
         return list;
     }
 
+    public List<Column> GetPages()
+    {
+        return ToList();
+    }
+
+    public List<Column> GetColumns()
+    {
+        return ToList();
+    }
+
     public void Sort()
     {
         if (base.Count > 1)

@@ -125,17 +125,17 @@ public sealed class PageSelectorPanel : UserControl
 
     private void LoadItems()
     {
-        this.availableItems = this.controlFactory.Project().Signals().ToOptionItems();
+        this.availableItems = this.controlFactory.Project().GetSignalTable().ToOptionItems();
         this.selectedItems.Clear();
         this.selectedItems.Add(OptionItem.Empty());
         for (int i = 0; i < this.page.IdCount(); i++)
         {
             if (this.page[i] != SignalItem.EmptyId())
             {
-                SignalItem signal = this.controlFactory.Project().Signals().Find(this.page[i]);
+                SignalItem signal = this.controlFactory.Project().GetSignalTable().Find(this.page[i]);
                 if (signal != null)
                 {
-                    OptionItem item = new OptionItem(signal.Key(), signal.Key());
+                    OptionItem item = new OptionItem(signal.GetId(), signal.GetName());
                     if (this.availableItems.Contains(item))
                     {
                         this.selectedItems.Add(item);

@@ -460,6 +460,11 @@ public class PropertyBag
         set { Count = value; }
     }
 
+    public int GetRandomMachineId()
+    {
+        return RadioId;
+    }
+
     public int Number
     {
         get { return Count; }

@@ -89,6 +89,14 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
         return false;
     }
 
+    public bool ContainsTitle(String _str)
+    {
+        foreach (Ticket item in InnerList)
+            if (String.Equals(item.Title(), _str))
+                return true;
+        return false;
+    }
+
     public bool ContainsNumberText(String _str)
     {
         foreach (Ticket item in InnerList)

@@ -68,4 +68,15 @@ public sealed class LicenseChecker
     {
         return false;
     }
+
+    // The monitor page's names of the remote shut and patrol probes.
+    public bool ProbeNetwork()
+    {
+        return ProbeSerialNumber();
+    }
+
+    public bool ProbeStorage()
+    {
+        return ProbeText();
+    }
 }

@@ -130,7 +130,7 @@ public sealed class SignalPickerControl : UserControl
 
     private void LeftToRight(object sender, EventArgs e)
     {
-        if (this._usedPortsChannelDI.Count < this._module.GetDefinition().GetMaxCount())
+        if (this._usedPortsChannelDI.Count < this._module.GetDefinition().GetBaseValue())
         {
             ChannelInfo epi = this._listBoxLeft.SelectedItem as ChannelInfo;
 

@@ -11,7 +11,7 @@ public sealed class ClockPreferences
 
 	private int secondSetting;
 
-	private int radioId;
+	private int radioId = 1;
 
 	private string alias = string.Empty;
 

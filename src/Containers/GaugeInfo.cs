@@ -9,6 +9,12 @@ public sealed class GaugeInfo
 
 	private bool enabled;
 
+	// A new document scans with a hold interval of 4 s (in 500 ms steps, as the radio keeps it), switched off.
+	public GaugeInfo()
+	{
+		interval = 4000;
+	}
+
 	public int GetInterval() { return interval; }
 	public void SetInterval(int value) { interval = value; }
 	public int GetMode() { return interval; }

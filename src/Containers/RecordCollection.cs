@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 /// <summary>
 /// The five-tone auto replies: numbered, named entries up to a maximum count.
@@ -21,5 +22,22 @@ public class RecordCollection : NumberedList<RankedEntry>
 	public bool eim(RankedEntry item)
 	{
 		return TryAdd(item);
+	}
+
+	/// <summary>
+	/// Number and name of each auto reply, after "None" (255) when asked.
+	/// </summary>
+	public List<KeyValuePair<int, string>> eim(bool containsNone)
+	{
+		List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
+		if (containsNone)
+		{
+			list.Add(new KeyValuePair<int, string>(255, Localizer.GetTextByCode(1824)));
+		}
+		foreach (RankedEntry item in InnerList)
+		{
+			list.Add(new KeyValuePair<int, string>(item.GetCode(), item.GetLabel()));
+		}
+		return list;
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 /// <summary>
 /// The DTMF systems: numbered, named entries up to a maximum count.
@@ -21,5 +22,35 @@ public sealed class RecordList2 : NumberedList<LimitSettings>
 	public bool cjv(LimitSettings item)
 	{
 		return TryAdd(item);
+	}
+
+	/// <summary>
+	/// The systems to choose from by number and name, "None" (255) first when asked.
+	/// </summary>
+	public List<WorkMode> GetList(bool containsNone)
+	{
+		List<WorkMode> list = new List<WorkMode>();
+		if (containsNone)
+		{
+			list.Add(new WorkMode(255, Localizer.GetTextByCode(1824)));
+		}
+		foreach (LimitSettings item in InnerList)
+		{
+			list.Add(new WorkMode(item.GetMaxAttempts(), item.GetLabel()));
+		}
+		return list;
+	}
+
+	/// <summary>
+	/// The same choices as number and name pairs, for a list that shows a pair's Value and keeps its Key.
+	/// </summary>
+	public List<KeyValuePair<int, string>> GetItems(bool containsNone)
+	{
+		List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
+		foreach (WorkMode mode in GetList(containsNone))
+		{
+			list.Add(new KeyValuePair<int, string>(mode.Value, mode.Name));
+		}
+		return list;
 	}
 }

@@ -53,4 +53,12 @@ public sealed class SlotTable
 		}
 		return list;
 	}
+
+	/// <summary>
+	/// The one-touch pages' name of the messages there are.
+	/// </summary>
+	public List<ListEntry> GetEntries()
+	{
+		return GetNonEmptyCells();
+	}
 }

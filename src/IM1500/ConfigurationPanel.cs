@@ -45,7 +45,7 @@ public sealed class ConfigurationPanel : UserControl
 	internal ConfigurationPanel(ref ControlFactory factory)
 	{
 		this.controlFactory = factory;
-		this.conditions = factory.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da();
+		this.conditions = factory.__n2cdb5cbe2bacb0d3d6617115().GetDecodeConditions();
 		this.InitializeComponent();
 	}
 

@@ -14,6 +14,11 @@ public sealed class FlagHolder
 		return this.flag;
 	}
 
+	public bool IsOptionAvailable()
+	{
+		return this.GetFlag();
+	}
+
 	public void SetFlag(bool value)
 	{
 		this.flag = value;

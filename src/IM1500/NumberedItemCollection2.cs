@@ -93,6 +93,12 @@ public sealed class NumberedItemCollection2 : CollectionBase
 		return null;
 	}
 
+	// The 5-tone property page's name: the decode of a number (one bit of the property each).
+	public CodedRecord GetRecord(int number)
+	{
+		return FindByNumber(number);
+	}
+
 	public List<CodedRecord> ToList()
 	{
 		List<CodedRecord> list = new List<CodedRecord>();

@@ -1,16 +1,15 @@
-using System.Collections;
-
 /// <summary>
-/// Group of entries (<see cref="Entry"/>): unique names, and how many numbers one entry may hold.
+/// Group of entries (<see cref="Entry"/>): the roam lists, each entry of which knows the list that holds it,
+/// with unique names, and how many numbers one entry may hold.
 /// </summary>
-public sealed class EntryGroup : CollectionBase
+public abstract class EntryGroup : NumberedList<Entry>
 {
     private int idLimit;
 
-    public EntryGroup(int idLimit)
+    protected EntryGroup(string format, int maxCount, int idLimit)
+        : base(format, maxCount)
     {
         this.idLimit = idLimit;
-        InnerList.Clear();
     }
 
     public int GetIdLimit()
@@ -23,21 +22,9 @@ public sealed class EntryGroup : CollectionBase
         return this.GetIdLimit();
     }
 
-    public void Add(Entry entry)
+    protected override void SetNumber(Entry item, int number)
     {
-        entry.SetGroup(this);
-        InnerList.Add(entry);
-    }
-
-    public bool ContainsName(string name)
-    {
-        foreach (Entry entry in InnerList)
-        {
-            if (entry.Name == name)
-            {
-                return true;
-            }
-        }
-        return false;
+        item.ID = number;
+        item.SetGroup(this);
     }
 }

@@ -20,6 +20,14 @@ public sealed class ListEntry
     }
 
     /// <summary>
+    /// The text under the name the one-touch table shows it by.
+    /// </summary>
+    public string Content
+    {
+        get { return this.text; }
+    }
+
+    /// <summary>
     /// Number that stands for "no message".
     /// </summary>
     public static int GetEmptyId()

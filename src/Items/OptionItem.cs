@@ -1,7 +1,9 @@
+using System;
+
 /// <summary>
 /// Number and name of a choice in a list box or combo box (channels and the fixed choices before them).
 /// </summary>
-public sealed class OptionItem
+public sealed class OptionItem : IComparable
 {
     private static readonly OptionItem selected = new OptionItem(SignalItem.EmptyId(), Localizer.GetTextByCode(1824));
 
@@ -93,6 +95,19 @@ public sealed class OptionItem
             return false;
         }
         return this.ID == other.ID && this.Name == other.Name;
+    }
+
+    /// <summary>
+    /// Channel lists are sorted by number.
+    /// </summary>
+    public int CompareTo(object obj)
+    {
+        OptionItem other = obj as OptionItem;
+        if (other == null)
+        {
+            return 1;
+        }
+        return this.ID.CompareTo(other.ID);
     }
 
     public override int GetHashCode()

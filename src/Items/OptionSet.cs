@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 /// <summary>
 /// The four settings bytes of a DTMF decode entry or a coded record.
 /// First: minimum (source); second: maximum (target); third: mode; fourth: flags.
@@ -110,5 +112,28 @@ public sealed class OptionSet
     public void Flags(int value)
     {
         this.fourthValue = value;
+    }
+
+    /// <summary>
+    /// The choices of the first value (the decode response) by number; 7 takes no auto reply.
+    /// </summary>
+    public static List<KeyValuePair<int, string>> GetKeyedLabels()
+    {
+        List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
+        list.Add(new KeyValuePair<int, string>(0, Localizer.GetTextByCode(6458)));
+        list.Add(new KeyValuePair<int, string>(1, Localizer.GetTextByCode(6459)));
+        list.Add(new KeyValuePair<int, string>(2, Localizer.GetTextByCode(6460)));
+        list.Add(new KeyValuePair<int, string>(3, Localizer.GetTextByCode(6461)));
+        list.Add(new KeyValuePair<int, string>(4, Localizer.GetTextByCode(6462)));
+        list.Add(new KeyValuePair<int, string>(7, Localizer.GetTextByCode(6463)));
+        return list;
+    }
+
+    /// <summary>
+    /// When a DTMF encode sends its code (PTT ID), by the number the radio keeps.
+    /// </summary>
+    public static string[] GetNames()
+    {
+        return new string[] { "Off", "BOT", "EOT", "Both" };
     }
 }

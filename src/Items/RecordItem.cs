@@ -35,7 +35,7 @@ public sealed class RecordItem : IComparable
 
     private bool enabled;
 
-    private int maxItems;
+    private int maxItems = 1;
 
     private int windowSize;
 

@@ -178,6 +178,66 @@ public sealed class SignalItem : ICloneable
 
     private int txCode;
 
+    // values of the channel page (SettingsPanel8) that no block of the radio holds
+    private bool pageRecord;
+
+    private bool pageMarker;
+
+    private int pageSwap;
+
+    private int pageSlopeIndex;
+
+    private int pageTypeIndex;
+
+    private bool pageRoamListSelected;
+
+    private bool pagePulseEnabled;
+
+    private int pageLengthIndex;
+
+    private bool pageBypass;
+
+    private int pageLeftIndex;
+
+    private int pageDelayIndex;
+
+    private int pageCenterIndex;
+
+    private bool pageApply;
+
+    private bool pageExtra;
+
+    private bool pageEnabled;
+
+    private bool pageHigh;
+
+    private bool pageLatch;
+
+    private bool pageSkip;
+
+    private bool pageOptionB;
+
+    private int pageDecimalId;
+
+    private bool pageLoop;
+
+    private int pageFormatIndex;
+
+    private int pageBandIndex;
+
+    private int pageHysteresisIndex;
+
+    private bool pageAuto;
+
+    private int pageScaleIndex;
+
+    private int pageAmount;
+
+    private int pageFilterIndex;
+
+    private int pageBaseId;
+
+
     private ItemCollection2 ownerList;
 
     #region Numbers that stand for the selected channel and for no channel
@@ -542,6 +602,10 @@ public sealed class SignalItem : ICloneable
     {
         this.rxTone = CapabilityHandler.AutoText;
         this.txTone = CapabilityHandler.AutoText;
+        // the least the channel page takes: time-out 15 s (a step), offset and repeat count 1
+        this.timeoutTimer = 15;
+        this.pageSwap = 1;
+        this.pageAmount = 1;
     }
 
     // the same values under the families' names (oa.cs, DataFilter.cs)
@@ -583,6 +647,142 @@ public sealed class SignalItem : ICloneable
     public int ResetId { get { return this.groupIndex; } set { this.groupIndex = value; } }             // none, selected or a channel
     public int StrobeId { get { return this.primaryRecordId; } set { this.primaryRecordId = value; } }  // first RecordItem list
     public int LevelId { get { return this.secondaryRecordId; } set { this.secondaryRecordId = value; } } // second RecordItem list
+    // values every channel type shows: the scan/roam list, RX only, talk around, frequencies, power, time-out
+    public bool Extended { get { return this.pageRoamListSelected; } set { this.pageRoamListSelected = value; } } // ChannelId is a roam list
+    public bool IsShared() { return this.pageRoamListSelected; }
+    public int GetEnableValue() { return (int)this.signalType; }
+    public string GetRangeText() { return this.name; }
+    public bool Average { get { return this.offsetEnabled; } set { this.offsetEnabled = value; } }        // auto scan
+    public bool GetAverage() { return this.offsetEnabled; }
+    public bool Record { get { return this.pageRecord; } set { this.pageRecord = value; } }
+    public bool GetRecord() { return this.pageRecord; }
+    public bool Centered { get { return this.rxOnly; } set { this.rxOnly = value; } }                   // RX only
+    public bool GetCenter() { return this.rxOnly; }
+    public int CharIndex { get { return this.squelchLevel; } set { this.squelchLevel = value; } }
+    public int GetCharIndex() { return this.squelchLevel; }
+    public void __n37f271a0e931dc77cbb490a3(int value) { this.squelchLevel = value; }
+    public bool Hold { get { return this.directMode; } set { this.directMode = value; } }                // talk around
+    public bool GetHold() { return this.directMode; }
+    public bool Marker { get { return this.pageMarker; } set { this.pageMarker = value; } }
+    public bool GetMarker() { return this.pageMarker; }
+    public bool ShowCursor { get { return this.txAllowed; } set { this.txAllowed = value; } }           // roaming
+    public bool GetCursor() { return this.txAllowed; }
+    public int SwapIndex { get { return this.pageSwap; } set { this.pageSwap = value; } }
+    public int GetSwap() { return this.pageSwap; }
+    public decimal LowerLimit { get { return this.rxFrequency; } set { this.rxFrequency = value; } }
+    public decimal GetMinimum() { return this.rxFrequency; }
+    public decimal UpperLimit { get { return this.txFrequency; } set { this.txFrequency = value; } }
+    public decimal GetMaximum() { return this.txFrequency; }
+    public int SlopeIndex { get { return this.pageSlopeIndex; } set { this.pageSlopeIndex = value; } }
+    public int GetSlopeIndex() { return this.pageSlopeIndex; }
+    public int TypeIndex { get { return this.pageTypeIndex; } set { this.pageTypeIndex = value; } }
+    public int GetTypeIndex() { return this.pageTypeIndex; }
+    public int MaskId { get { return this.scanMode; } set { this.scanMode = value; } }                  // 0..1 (0..2 where CanZoom)
+    public int GetMask() { return this.scanMode; }
+    public void SetMask(int value) { this.scanMode = value; }
+    public int Maximum { get { return this.timeoutTimer; } set { this.timeoutTimer = value; } }         // time-out, seconds
+    public int GetUpperLimit() { return this.timeoutTimer; }
+    public int Threshold { get { return this.rekeyDelay; } set { this.rekeyDelay = value; } }
+    public int GetThreshold() { return this.rekeyDelay; }
+
+    // digital values
+    public int MinimumSetting { get { return this.colorCode; } set { this.colorCode = value; } }
+    public int MinValue() { return this.colorCode; }
+    public void MinValue(int value) { this.colorCode = value; }
+    public void __n806dbe0891f6686c08c5c9f7(int value) { this.colorCode = value; }
+    public int PulseIndex { get { return this.timeSlot; } set { this.timeSlot = value; } }
+    public void __n1aac7f439a852a8ca394d773(int value) { this.timeSlot = value; }
+    public bool FilterEnabled { get { return this.emergencyAlarm; } set { this.emergencyAlarm = value; } }
+    public bool PulseEnabled { get { return this.pagePulseEnabled; } set { this.pagePulseEnabled = value; } }
+    public void __n806dbe0891f6686c08c5c9f7(bool value) { this.pagePulseEnabled = value; }
+    public int LengthIndex { get { return this.pageLengthIndex; } set { this.pageLengthIndex = value; } }
+    public void __naebb76ec53c3e37a4c9d0025(int value) { this.pageLengthIndex = value; }
+    public bool Bypass { get { return this.pageBypass; } set { this.pageBypass = value; } }
+    public void __n1aac7f439a852a8ca394d773(bool value) { this.pageBypass = value; }
+    public bool IsDelayEnabled() { return this.dualSlot; }                                              // color code 15 not allowed
+    public void __ne56ae25166ba9961f9a17ddc(bool value) { this.dualSlot = value; }
+    public int LeftIndex { get { return this.pageLeftIndex; } set { this.pageLeftIndex = value; } }
+    public void __ne56ae25166ba9961f9a17ddc(int value) { this.pageLeftIndex = value; }
+    public int DelayIndex { get { return this.pageDelayIndex; } set { this.pageDelayIndex = value; } }
+    public void __nda1c74570b3d01767262347d(int value) { this.pageDelayIndex = value; }
+    public int CenterIndex { get { return this.pageCenterIndex; } set { this.pageCenterIndex = value; } }
+    public void __ne155826ff02afa5ba1b66009(int value) { this.pageCenterIndex = value; }
+    public int DelayItemIndex { get { return this.directModeSlot; } set { this.directModeSlot = value; } }
+    public void __n5be9d0365fe74e06f063b0a8(int value) { this.directModeSlot = value; }
+    public bool Apply { get { return this.pageApply; } set { this.pageApply = value; } }
+    public void __nda1c74570b3d01767262347d(bool value) { this.pageApply = value; }
+    public bool Extra { get { return this.pageExtra; } set { this.pageExtra = value; } }
+    public void __ne155826ff02afa5ba1b66009(bool value) { this.pageExtra = value; }
+    public bool Enabled { get { return this.pageEnabled; } set { this.pageEnabled = value; } }
+    public void __n9c759d650be62f54e948c94a(bool value) { this.pageEnabled = value; }
+    public bool High { get { return this.pageHigh; } set { this.pageHigh = value; } }
+    public void __nf6ae4fdf094a6c1258917c0f(bool value) { this.pageHigh = value; }
+    public void __nf6ae4fdf094a6c1258917c0f(int value) { this.admitCriteria = value; }
+    public bool Latch { get { return this.pageLatch; } set { this.pageLatch = value; } }
+    public void __n38a981a31062f19b278e2226(bool value) { this.pageLatch = value; }
+    public bool Skip { get { return this.pageSkip; } set { this.pageSkip = value; } }
+    public void __n5be9d0365fe74e06f063b0a8(bool value) { this.pageSkip = value; }
+    public SignalTypes NativeSignalKind() { return SignalTypes.Digital; }                             // the type with dual-slot direct mode
+    // privacy: on, type (basic, enhanced), algorithm, key, fixed key, key required
+    public bool HasOption { get { return this.dataCall; } set { this.dataCall = value; } }
+    public void __nbc1d65c6f829e08b979050c1(bool value) { this.dataCall = value; }
+    public int CategoryId { get { return this.voiceCodec; } set { this.voiceCodec = value; } }
+    public void __nd4d015ef48119b81943a37bc(int value) { this.voiceCodec = value; }
+    public int DisplayId { get { return this.aliasId; } set { this.aliasId = value; } }
+    public int DisplayMode() { return this.aliasId; }
+    public void DisplayMode(int value) { this.aliasId = value; }
+    public void __na0fcd884a60504e8cc8112af(int value) { this.aliasId = value; }
+    public int GridValue() { return this.encryptionKey; }
+    public void __n51964f3453b1c149c380cc89(int value) { this.encryptionKey = value; }
+    public bool ShowGrid { get { return this.encryptionLock; } set { this.encryptionLock = value; } }
+    public void __nc78e405e28abf1984fca6c60(bool value) { this.encryptionLock = value; }
+    public bool OptionA { get { return this.aliasEnabled; } set { this.aliasEnabled = value; } }
+    public void __n087a51ffdffdae75c00e6b6c(bool value) { this.aliasEnabled = value; }
+    public bool OptionB { get { return this.pageOptionB; } set { this.pageOptionB = value; } }
+    public void __n1105b7327b6a83c8b73a2792(bool value) { this.pageOptionB = value; }
+
+    // analog values: signalling system and its lists, bandwidth, squelch, tones, scrambler, busy lock
+    public int SourceId { get { return this.signalingMode; } set { this.signalingMode = value; } }
+    public int SubSourceId { get { return this.pttIdMode; } set { this.pttIdMode = value; } }
+    public void __ne1ab0a9ba879f03b2fe22c5b(int value) { this.pttIdMode = value; }
+    public int DecimalId { get { return this.pageDecimalId; } set { this.pageDecimalId = value; } }
+    public void __n404a0ad9cc7b5d7d9573d12e(int value) { this.pageDecimalId = value; }
+    public int UnitIndex { get { return this.squelchMode; } set { this.squelchMode = value; } }            // bandwidth
+    public void __n19a304eb313fc352d030a97c(int value) { this.squelchMode = value; }
+    public int MeasureTypeIndex { get { return this.compandMode; } set { this.compandMode = value; } }
+    public void __n77c5492c94a2adaa5c9c8362(int value) { this.compandMode = value; }
+    public bool SecondEnabled { get { return this.scrambleMode != 0; } set { this.scrambleMode = value ? 1 : 0; } }
+    public bool __nd4d015ef48119b81943a37bc() { return this.SecondEnabled; }
+    public void __nd4d015ef48119b81943a37bc(bool value) { this.SecondEnabled = value; }
+    public int PollInterval { get { return this.scrambleCode; } set { this.scrambleCode = value; } }
+    public void __nf9f95fd02288156c43fb3619(int value) { this.scrambleCode = value; }
+    public bool Loop { get { return this.pageLoop; } set { this.pageLoop = value; } }
+    public void __na0fcd884a60504e8cc8112af(bool value) { this.pageLoop = value; }
+    public int FormatIndex { get { return this.pageFormatIndex; } set { this.pageFormatIndex = value; } }
+    public void __nf3cfbc8ea65a69ec7f14813d(int value) { this.pageFormatIndex = value; }
+    public int OrderIndex { get { return this.busyLockMode; } set { this.busyLockMode = value; } }        // busy lock: off, carrier, tone
+    public void __n8dd4dc304ee9c4eabae785f8(int value) { this.busyLockMode = value; }
+    public string CountText { get { return this.rxTone; } set { this.rxTone = value; } }
+    public void __nbc53a06cae7f273d5b9c8260(string value) { this.rxTone = value; }
+    public string SecondaryCountText { get { return this.txTone; } set { this.txTone = value; } }
+    public void __n9f5ad7fb37143b34da80566e(string value) { this.txTone = value; }
+    public int BandIndex { get { return this.pageBandIndex; } set { this.pageBandIndex = value; } }
+    public void __n461fea5de52bb5102a814818(int value) { this.pageBandIndex = value; }
+    public int SecondaryBandIndex { get { return this.reverseBurstMode; } set { this.reverseBurstMode = value; } }
+    public void __nccec2cb70660e5912d5dfacf(int value) { this.reverseBurstMode = value; }
+    public void __n5808feb20d9eae8605ba257d(bool value) { this.reverseBurst = value; }
+    public int HysteresisIndex { get { return this.pageHysteresisIndex; } set { this.pageHysteresisIndex = value; } }
+    public void __ncc3a26c1159fc56b769f434a(int value) { this.pageHysteresisIndex = value; }
+    public bool Auto { get { return this.pageAuto; } set { this.pageAuto = value; } }
+    public void __n51964f3453b1c149c380cc89(bool value) { this.pageAuto = value; }
+    public int ScaleIndex { get { return this.pageScaleIndex; } set { this.pageScaleIndex = value; } }
+    public void __n68c2305537dd695b613b51e2(int value) { this.pageScaleIndex = value; }
+    public int Amount { get { return this.pageAmount; } set { this.pageAmount = value; } }
+    public void __ned7e19c951e987e21afa4b29(int value) { this.pageAmount = value; }
+    public int FilterIndex { get { return this.pageFilterIndex; } set { this.pageFilterIndex = value; } }
+    public void __n2e50b5005fb1cac72287ecad(int value) { this.pageFilterIndex = value; }
+    public int BaseId { get { return this.pageBaseId; } set { this.pageBaseId = value; } }
+    public void __n5808feb20d9eae8605ba257d(int value) { this.pageBaseId = value; }
 
     // the XML file's names (ProgramCodec)
     public bool GetWideBand() { return !this.narrowBand; }
@@ -648,6 +848,15 @@ public sealed class SignalItem : ICloneable
     {
         return this.ownerList == null ? null : this.ownerList.GetContainer();
     }
+
+    // The zone page's names: the channel's number and its position in the zone, the RX group list and
+    // contact a new channel starts with, the zones that give its name format, and going back to defaults.
+    public int ArrangeIndex { get { return this.id; } set { this.id = value; } }
+    public int RealPositionInListIndex { get { return this.slotIndex; } set { this.slotIndex = value; } }
+    public int PageID { get { return this.groupListId; } set { this.groupListId = value; } }
+    public int TypeID { get { return this.contactId; } set { this.contactId = value; } }
+    public SignalGroupCollection GetLanguage() { return this.Rule; }
+    public void defaultSubstrate() { this.Reset(); }
 
     #endregion
 
@@ -751,6 +960,35 @@ public sealed class SignalItem : ICloneable
         this.groupIndex = source.groupIndex;
         this.rxCode = source.rxCode;
         this.txCode = source.txCode;
+        this.pageRecord = source.pageRecord;
+        this.pageMarker = source.pageMarker;
+        this.pageSwap = source.pageSwap;
+        this.pageSlopeIndex = source.pageSlopeIndex;
+        this.pageTypeIndex = source.pageTypeIndex;
+        this.pageRoamListSelected = source.pageRoamListSelected;
+        this.pagePulseEnabled = source.pagePulseEnabled;
+        this.pageLengthIndex = source.pageLengthIndex;
+        this.pageBypass = source.pageBypass;
+        this.pageLeftIndex = source.pageLeftIndex;
+        this.pageDelayIndex = source.pageDelayIndex;
+        this.pageCenterIndex = source.pageCenterIndex;
+        this.pageApply = source.pageApply;
+        this.pageExtra = source.pageExtra;
+        this.pageEnabled = source.pageEnabled;
+        this.pageHigh = source.pageHigh;
+        this.pageLatch = source.pageLatch;
+        this.pageSkip = source.pageSkip;
+        this.pageOptionB = source.pageOptionB;
+        this.pageDecimalId = source.pageDecimalId;
+        this.pageLoop = source.pageLoop;
+        this.pageFormatIndex = source.pageFormatIndex;
+        this.pageBandIndex = source.pageBandIndex;
+        this.pageHysteresisIndex = source.pageHysteresisIndex;
+        this.pageAuto = source.pageAuto;
+        this.pageScaleIndex = source.pageScaleIndex;
+        this.pageAmount = source.pageAmount;
+        this.pageFilterIndex = source.pageFilterIndex;
+        this.pageBaseId = source.pageBaseId;
     }
 
     /// <summary>
@@ -850,7 +1088,36 @@ public sealed class SignalItem : ICloneable
             && this.entryId == other.entryId
             && this.groupIndex == other.groupIndex
             && this.rxCode == other.rxCode
-            && this.txCode == other.txCode;
+            && this.txCode == other.txCode
+            && this.pageRecord == other.pageRecord
+            && this.pageMarker == other.pageMarker
+            && this.pageSwap == other.pageSwap
+            && this.pageSlopeIndex == other.pageSlopeIndex
+            && this.pageTypeIndex == other.pageTypeIndex
+            && this.pageRoamListSelected == other.pageRoamListSelected
+            && this.pagePulseEnabled == other.pagePulseEnabled
+            && this.pageLengthIndex == other.pageLengthIndex
+            && this.pageBypass == other.pageBypass
+            && this.pageLeftIndex == other.pageLeftIndex
+            && this.pageDelayIndex == other.pageDelayIndex
+            && this.pageCenterIndex == other.pageCenterIndex
+            && this.pageApply == other.pageApply
+            && this.pageExtra == other.pageExtra
+            && this.pageEnabled == other.pageEnabled
+            && this.pageHigh == other.pageHigh
+            && this.pageLatch == other.pageLatch
+            && this.pageSkip == other.pageSkip
+            && this.pageOptionB == other.pageOptionB
+            && this.pageDecimalId == other.pageDecimalId
+            && this.pageLoop == other.pageLoop
+            && this.pageFormatIndex == other.pageFormatIndex
+            && this.pageBandIndex == other.pageBandIndex
+            && this.pageHysteresisIndex == other.pageHysteresisIndex
+            && this.pageAuto == other.pageAuto
+            && this.pageScaleIndex == other.pageScaleIndex
+            && this.pageAmount == other.pageAmount
+            && this.pageFilterIndex == other.pageFilterIndex
+            && this.pageBaseId == other.pageBaseId;
     }
 
     public override int GetHashCode()

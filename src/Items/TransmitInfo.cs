@@ -78,4 +78,15 @@ public sealed class TransmitInfo
     {
         return this.identifiers;
     }
+
+    // The monitor page's names of the same values.
+    public bool GetEnabled() { return this.IsTransmitEnabled(); }
+    public int GetMode() { return this.GetTransmitMode(); }
+    public int GetVariant() { return this.GetFrameFormat(); }
+    public void SetVariant(int value) { this.SetBand(value); }
+    public int GetOption() { return this.GetCheckMode(); }
+    public void SetOption(int value) { this.SetRepeat(value); }
+    public int GetLength() { return this.GetIdentifierCount(); }
+    public void SetLength(int value) { this.SetCount(value); }
+    public long[] GetCodes() { return this.GetIdentifiers(); }
 }

@@ -49,6 +49,10 @@ public sealed class IntRange
         this.maximum = value;
     }
 
+    // the channel page's names of the lower and upper limit
+    internal int hhs() { return this.GetMinimum(); }
+    internal int dmi() { return this.GetMaximum(); }
+
     public override string ToString()
     {
         return this.Description;

@@ -104,4 +104,43 @@ public class FeatureFlags
     {
         return false;
     }
+
+    // Names the channel page uses for the values every channel type shows: type, scan list, auto scan, ...,
+    // RX/TX frequency, power (CanMask), time-out, rekey delay and the remembered frequency offset.
+    public bool HasEnable() { return CanCreate(); }
+    public bool SignalType { get { return CanCreate(); } }
+    public bool Channel { get { return CanExport(); } }
+    public bool HasAverage() { return CanPrint(); }
+    public bool Average { get { return CanPrint(); } }
+    public bool HasRecord() { return CanImport(); }
+    public bool Record { get { return CanImport(); } }
+    public bool HasCenter() { return CanSave(); }
+    public bool Centered { get { return CanSave(); } }
+    public bool HasChar() { return CanClose(); }
+    public bool Char { get { return CanClose(); } }
+    public bool HasHold() { return CanRefresh(); }
+    public bool Hold { get { return CanRefresh(); } }
+    public bool HasSwap() { return CanSelect(); }
+    public bool Swap { get { return CanSelect(); } }
+    public bool HasMarker() { return CanSort(); }
+    public bool Marker { get { return CanSort(); } }
+    public bool HasCursor() { return CanFilter(); }
+    public bool ShowCursor { get { return CanFilter(); } }
+    public bool HasMinimum() { return CanCopy(); }
+    public bool LowerLimit { get { return CanCopy(); } }
+    public bool HasSlope() { return CanPaste(); }
+    public bool Slope { get { return CanPaste(); } }
+    public bool HasMaximum() { return CanUndo(); }
+    public bool UpperLimit { get { return CanUndo(); } }
+    public bool HasType() { return CanRedo(); }
+    public bool Type { get { return CanRedo(); } }
+    public bool HasMask() { return CanDelete(); }
+    public bool Mask { get { return CanDelete(); } }
+    public bool CanMask() { return CanDelete(); }
+    public bool HasUpperLimit() { return CanMove(); }
+    public bool Maximum { get { return CanMove(); } }
+    public bool HasThreshold() { return CanArchive(); }
+    public bool Threshold { get { return CanArchive(); } }
+    public bool HasFrequencyOffset() { return CanResize(); }
+    public bool FrequencyOffset { get { return CanResize(); } }
 }

@@ -111,6 +111,7 @@ public sealed class ItemList : CollectionBase
                 }
                 item.ID = id;
                 item.Name = name;
+                item.SetValidator(this);
                 InnerList.Add(item);
                 return true;
             }
@@ -195,6 +196,11 @@ public sealed class ItemList : CollectionBase
             list.Add(item);
         }
         return list;
+    }
+
+    public List<KeyedItem> GetValues()
+    {
+        return GetAllItems();
     }
 
     public List<KeyedItem> GetItemsWithHeader()

@@ -111,6 +111,12 @@ public sealed class RecordList : System.Collections.CollectionBase
         return null;
     }
 
+    // The DTMF property page's name: the decode of a number (one bit of the property each).
+    public Record GetHardwareChConfigurationAt(int i)
+    {
+        return FindById(i);
+    }
+
     public List<Record> GetAll()
     {
         var list = new List<Record>();

@@ -111,6 +111,11 @@ public sealed class NamedItemList : System.Collections.CollectionBase
 		return false;
 	}
 
+	public bool fdu(string title)
+	{
+		return HasName(title);
+	}
+
 	/// <summary>根据该记录的名称，查找该记录，没有则返回null。</summary>
 	/// <param name="name">需要查找的该记录名称</param>
 	/// <returns>查找到的记录</returns>

@@ -329,6 +329,11 @@ internal abstract partial class ControlFactory
 
 	public DataFilter Project() { return GetDataFilter(); }
 
+	// The pages' names of the model's flags.
+	public ComponentFactory GetProfile() { return GetComponentFactory(); }
+
+	public ComponentFactory GetDeviceModel() { return GetComponentFactory(); }
+
 	public virtual ByteDefaults Defaults { get { return null; } }
 
 	public virtual ByteDefaults Path2 { get { return Defaults; } }

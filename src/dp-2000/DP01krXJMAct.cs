@@ -165,6 +165,19 @@ public sealed class NumberedItemList : CollectionBase
     }
 
     /// <summary>
+    /// 5トーン属性ページでの名前：項番と件名のリスト、項番の有無。
+    /// </summary>
+    public List<KeyValuePair<int, string>> GetChannelList(bool a, bool b)
+    {
+        return this.BuildSelectList(a, b);
+    }
+
+    public bool ContainsChannel(int a)
+    {
+        return this.HasNumber(a);
+    }
+
+    /// <summary>
     /// 項番を検索する
     /// 一致すれば真。
     /// </summary>

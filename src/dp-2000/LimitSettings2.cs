@@ -81,4 +81,16 @@ public sealed class LimitSettings2
 	private int step;
 
 	private int limit;
+
+	// The monitor page's names: on, the mode, the contact it calls, and the two times.
+	public bool GetEnabled() { return visible; }
+	public void SetEnabled(bool a) { visible = a; }
+	public int GetMode() { return count; }
+	public void SetMode(int a) { count = a; }
+	public int GetChannel() { return maximum; }
+	public void SetChannel(int a) { maximum = a; }
+	public int GetFirstValue() { return step; }
+	public void SetFirstValue(int a) { step = a; }
+	public int GetSecondValue() { return limit; }
+	public void SetSecondValue(int a) { limit = a; }
 }

@@ -92,6 +92,9 @@ public sealed class NumberedItemCollection3 : System.Collections.CollectionBase 
         }
         return list;
     }
+    public System.Collections.Generic.List<ChannelItem> GetChannels() {
+        return ToList();
+    }
     public void Sort() {
         if (Count > 1) {
             InnerList.Sort();

@@ -83,4 +83,16 @@ public sealed class MeasureRecord
         this.m_detect_timeout = value;
     }
     #endregion
+
+    #region The monitor page's names
+    public bool GetEnabled() { return this.IsEnabled(); }
+    public int GetValue() { return this.GetCount(); }
+    public void SetValue(int value) { this.SetCount(value); }
+    public int GetLatitude() { return this.GetTotal(); }
+    public decimal GetLongitudeFraction() { return this.GetWeight(); }
+    public int GetLower() { return this.GetSize(); }
+    public void SetLower(int value) { this.SetSize(value); }
+    public int GetUpper() { return this.GetPriority(); }
+    public void SetUpper(int value) { this.SetPriority(value); }
+    #endregion
 }

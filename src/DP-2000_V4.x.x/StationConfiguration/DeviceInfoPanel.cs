@@ -116,7 +116,7 @@ public sealed partial class DeviceInfoPanel : UserControl
             if (isSerialValid)
             {
                 LabelConvertResult.Visible = false;
-                TextBoxSNNumber.Text = BFDX.SnNumber.TryCovertToSnNumberString(_profile.GetDisplayName());
+                TextBoxSNNumber.Text = BFDX.SnNumber.SnNumber.TryCovertToSnNumberString(_profile.GetDisplayName());
             }
             else
             {

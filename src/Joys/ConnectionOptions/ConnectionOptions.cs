@@ -70,4 +70,12 @@ public sealed class ConnectionOptions
     {
         retryCount = a;
     }
+    /// <summary>
+    /// 监视页面的名称：是否启用、超时值、重试次数。
+    /// </summary>
+    public bool GetEnabled() { return enabled; }
+    public int GetFirstValue() { return timeout; }
+    public void SetFirstValue(int a) { timeout = a; }
+    public int GetSecondValue() { return retryCount; }
+    public void SetSecondValue(int a) { retryCount = a; }
 }

@@ -524,6 +524,48 @@ public abstract class SignalCatalog
         return qr;
     }
     /// <summary>
+    /// 获取点台数字列表副本（接收组可选的成员）。
+    /// </summary>
+    public List<ChannelInfo> GetChannels()
+    {
+        return CopyDigitalSignals();
+    }
+    /// <summary>
+    /// 按记录序号查找记录的成员对象（接收组的成员）。
+    /// </summary>
+    public ChannelInfo FindPortsChannelDI(SignalTypes key, int keyid)
+    {
+        return FindById(key, keyid);
+    }
+    /// <summary>
+    /// 获取点台数字列表副本（新信道的联系人）。
+    /// </summary>
+    public List<ChannelInfo> GetTypes()
+    {
+        return CopyDigitalSignals();
+    }
+    /// <summary>
+    /// 新点台（信道页的名称，同 CreateSignal）。
+    /// </summary>
+    public ChannelInfo CreateChannel(SignalTypes key, CallTypes value)
+    {
+        return CreateSignal(key, value);
+    }
+    /// <summary>
+    /// 紧急报警开启时可选回落信道（信道页），总是可选。
+    /// </summary>
+    public bool __n95b1e9da229c14e37255bdbf()
+    {
+        return true;
+    }
+    /// <summary>
+    /// 按记录序号查找记录（FindById）。
+    /// </summary>
+    public ChannelInfo hfq(SignalTypes key, int keyid)
+    {
+        return FindById(key, keyid);
+    }
+    /// <summary>
     /// 获取点台数字列表副本，仅组呼。
     /// </summary>
     /// <returns>点台数字列表副本，仅组呼。</returns>

@@ -70,4 +70,15 @@ public sealed class DisplayOptions
     }
   }
   #endregion
+
+  #region The monitor page's names
+  public bool GetEnabled() { return this.enabled; }
+  public void SetEnabled(bool value) { this.enabled = value; }
+  public int GetValue() { return this.level; }
+  public void SetValue(int value) { this.level = value; }
+  public int GetLower() { return this.minimum; }
+  public void SetLower(int value) { this.minimum = value; }
+  public int GetUpper() { return this.maximum; }
+  public void SetUpper(int value) { this.maximum = value; }
+  #endregion
 }

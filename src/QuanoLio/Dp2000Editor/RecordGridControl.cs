@@ -76,6 +76,17 @@ public sealed partial class RecordGridControl : UserControl
       this.UpdatePage();
     }
   }
+
+  // The project window's names of Page: the zone shown, and showing a zone.
+  internal Slot dqi()
+  {
+    return this.Page;
+  }
+
+  internal void OnOrderChanged(Slot slot)
+  {
+    this.Page = slot;
+  }
   #endregion
 
   #region EventHandlers
@@ -208,7 +219,7 @@ public sealed partial class RecordGridControl : UserControl
         this.dgvOptions.CurrentCell = this.dgvOptions[0, currentMouseOverRow];
       }
 
-      if (this.app.GetItems().IsUnused(this.dgvOptions.CurrentCell.RowIndex + 1))
+      if (!this.app.GetItems().IsUnused(this.dgvOptions.CurrentCell.RowIndex + 1))
       {
         this.ctxtmenuItemAdd.Enabled = true;
         this.ctxtmenuItemAdd.Visible = true;
@@ -247,7 +258,7 @@ public sealed partial class RecordGridControl : UserControl
 
   private void ctxmenuItemAddParameter_Click(object sender, EventArgs e)
   {
-    SignalItem parameter = this.app.GetItems()[this.dgvOptions.CurrentCell.RowIndex + 1];
+    SignalItem parameter = this.app.GetItems().GetChannel(this.dgvOptions.CurrentCell.RowIndex + 1);
 
     if (parameter != null)
     {
@@ -259,7 +270,7 @@ public sealed partial class RecordGridControl : UserControl
   {
     int dgvCurSelRow = this.dgvOptions.CurrentCell.RowIndex;
 
-    SignalItem p = this.app.GetItems()[dgvCurSelRow + 1];
+    SignalItem p = this.app.GetItems().GetChannel(dgvCurSelRow + 1);
 
     if (p == null)
     {
@@ -286,7 +297,7 @@ public sealed partial class RecordGridControl : UserControl
   {
     if (this.form.Kernel.PrintType.YouAre(this.app))
     {
-      SignalItem p = this.app.GetItems()[this.dgvOptions.CurrentCell.RowIndex + 1];
+      SignalItem p = this.app.GetItems().GetChannel(this.dgvOptions.CurrentCell.RowIndex + 1);
 
       if (p != null)
       {
@@ -310,7 +321,7 @@ public sealed partial class RecordGridControl : UserControl
 
     if (dgvCurSelRow != -1)
     {
-      SignalItem p = this.app.GetItems()[dgvCurSelRow + 1];
+      SignalItem p = this.app.GetItems().GetChannel(dgvCurSelRow + 1);
 
       if (p != null)
       {
@@ -399,7 +410,7 @@ public sealed partial class RecordGridControl : UserControl
 
         for (int i = 0; i < this.dgvOptions.RowCount; ++i)
         {
-          SignalItem p = this.app.GetItems()[i + 1];
+          SignalItem p = this.app.GetItems().GetChannel(i + 1);
 
           if (p != null)
           {
@@ -488,11 +499,11 @@ public sealed partial class RecordGridControl : UserControl
   {
     if (parameterIndexFrom != parameterIndexTo)
     {
-      SignalItem beSwapped = this.app.GetItems()[parameterIndexFrom];
+      SignalItem beSwapped = this.app.GetItems().GetChannel(parameterIndexFrom);
 
       if (beSwapped != null)
       {
-        SignalItem beSwappedTo = this.app.GetItems()[parameterIndexTo];
+        SignalItem beSwappedTo = this.app.GetItems().GetChannel(parameterIndexTo);
 
         if (beSwappedTo != null)
         {

@@ -250,6 +250,11 @@ public sealed class ItemSequence : System.Collections.CollectionBase
         return list;
     }
 
+    public List<KeyValuePair<int, string>> GetItems(bool addNull)
+    {
+        return GetEntries(addNull);
+    }
+
     /// <summary>
     /// Sort list
     /// </summary>

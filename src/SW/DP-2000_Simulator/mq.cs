@@ -162,6 +162,14 @@ public abstract class ComponentFactory
     }
 
     /// <summary>
+    /// 信号方式の属性ページの表示フラグを生成する
+    /// </summary>
+    public virtual CachePolicy ProvideCachePolicy()
+    {
+        return new CachePolicy();
+    }
+
+    /// <summary>
     /// 機能スイッチを生成する
     /// </summary>
     public virtual FeatureFlags2 ProvideFeatureSwitches()
@@ -183,6 +191,78 @@ public abstract class ComponentFactory
     public virtual PermissionBase ProvidePermissions()
     {
         return new PermissionBase();
+    }
+
+    /// <summary>
+    /// 項目の許可を生成する
+    /// </summary>
+    public virtual FieldPermissions ProvideFieldPermissions()
+    {
+        return new FieldPermissions();
+    }
+
+    /// <summary>
+    /// 基本の機能サポートを生成する
+    /// </summary>
+    public virtual FeatureSupport ProvideSupportFlags()
+    {
+        return new FeatureSupport();
+    }
+
+    /// <summary>
+    /// スキャンリストのフラグを生成する
+    /// </summary>
+    public virtual FeatureFlags7 ProvideScanListFlags()
+    {
+        return new FeatureFlags7();
+    }
+
+    /// <summary>
+    /// 5トーンデコードの条件を生成する
+    /// </summary>
+    public virtual ConditionChecks ProvideDecodeConditions()
+    {
+        return new ConditionChecks();
+    }
+
+    /// <summary>
+    /// 2トーンシステムの表示フラグを生成する
+    /// </summary>
+    public virtual ReportConverterService GetAccessInfo()
+    {
+        return new ReportConverterService();
+    }
+
+    /// <summary>
+    /// 2トーン連絡先の表示フラグを生成する
+    /// </summary>
+    public virtual CapabilityFlags2 GetCapabilities()
+    {
+        return new CapabilityFlags2();
+    }
+
+    /// <summary>
+    /// スキャン設定の追加フラグを生成する
+    /// </summary>
+    public virtual ExtraFeatureFlags GetExtraFeatureFlags()
+    {
+        return new ExtraFeatureFlags();
+    }
+
+    /// <summary>
+    /// 5トーン信令の表示フラグを生成する
+    /// </summary>
+    public virtual FeatureFlags3 ProvideRetryFlags()
+    {
+        return new FeatureFlags3();
+    }
+
+    /// <summary>
+    /// 監視ブロックのフラグを生成する
+    /// </summary>
+    public virtual LicenseChecker ProvideLicenseChecker()
+    {
+        return new LicenseChecker();
     }
 
     /// <summary>

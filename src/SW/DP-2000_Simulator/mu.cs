@@ -33,6 +33,18 @@ public abstract class FilterBase
         return new List<OneTouchCall>();
     }
 
+    /// <summary>
+    /// 一键呼叫のモード（なし・アナログ・デジタル）のリストを取得する
+    /// </summary>
+    public List<CallModeItem> GetCallModes()
+    {
+        List<CallModeItem> modes = new List<CallModeItem>();
+        modes.Add(new CallModeItem(CallModes.None, Localizer.GetTextByCode(1824)));
+        modes.Add(new CallModeItem(CallModes.Analog, Localizer.GetTextByCode(1307)));
+        modes.Add(new CallModeItem(CallModes.Digital, Localizer.GetTextByCode(1308)));
+        return modes;
+    }
+
     /// <summary>初期化</summary>
     protected FilterBase()
     {

@@ -34,6 +34,11 @@ public sealed class EntryGridControl : UserControl {
         rules = value;
     }
 
+    // The project window hands the key list of the selected node under this name too.
+    internal void SetRules(ItemList value) {
+        LoadPins(value);
+    }
+
     public ItemList GetPins() {
         return pins;
     }

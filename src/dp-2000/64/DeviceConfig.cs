@@ -50,6 +50,12 @@ internal sealed class DeviceProfile
         return transport;
     }
 
+    // the channel page's name of the frequency range
+    public IntRange GetRange()
+    {
+        return GetTransport();
+    }
+
     public IntRange hdn()
     {
         return GetTransport();

@@ -163,6 +163,17 @@ public sealed class EntryList : System.Collections.CollectionBase
         return tierList;
     }
 
+    // The 2-tone property page's names: the contacts a property row calls, and whether one is there.
+    public List<KeyValuePair<int, string>> GetOutputChannelSource(bool needAll)
+    {
+        return GetKeyValues(needAll);
+    }
+
+    public bool IsValidOutputChannel(int i)
+    {
+        return ContainsKey(i);
+    }
+
     public bool ContainsKey(int i)
     {
         foreach (PriceTier tier in InnerList)

@@ -467,6 +467,11 @@ public sealed class RecordStore
         return this._records;
     }
 
+    public List<RecordItem> GetItems()
+    {
+        return this.GetRecords();
+    }
+
     public void SortRecords()
     {
         if (this.RecordCount() > 1)

@@ -10,7 +10,7 @@ public sealed class DetailEditor2 : UserControl
 {
     private ControlFactory _factory;
     private Ticket _ticket;
-    private FeatureFlags9 _featureFlags;
+    private FeatureFlags5 _featureFlags;
     private IContainer components;
     private TableLayoutPanel tableLayoutPanel;
     private Label captionLabel;
@@ -83,7 +83,7 @@ public sealed class DetailEditor2 : UserControl
         if (this.IsHandleCreated && this._ticket != null)
         {
             this.headerLabel.Text = this._ticket.Label();
-            this.titleTextBox.Text = this._ticket.Priority();
+            this.titleTextBox.Text = this._ticket.Title();
         }
     }
 
@@ -131,13 +131,13 @@ public sealed class DetailEditor2 : UserControl
         if (string.IsNullOrEmpty(text))
         {
             MessageBox.Show(Localizer.GetTextByCode(5695));
-            this.titleTextBox.Text = this._ticket.Priority();
+            this.titleTextBox.Text = this._ticket.Title();
             return;
         }
-        if (text != this._ticket.Priority() && this._factory.GetContext().GetTickets().ContainsTitle(text))
+        if (text != this._ticket.Title() && this._factory.GetContext().GetTickets().ContainsTitle(text))
         {
             MessageBox.Show(Localizer.GetTextByCode(5696));
-            this.titleTextBox.Text = this._ticket.Priority();
+            this.titleTextBox.Text = this._ticket.Title();
         }
     }
 

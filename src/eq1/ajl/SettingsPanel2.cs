@@ -125,7 +125,7 @@ public sealed class SettingsPanel2 : UserControl
 			}
 			if (capabilities.IsEnabledByDefault())
 			{
-				List<KeyValuePair<int, string>> entries = controlFactory.GetDeviceModel().GetRateCatalog().GetEntries(true);
+				List<KeyValuePair<int, string>> entries = controlFactory.GetDevice().GetRateCatalog().GetEntries(true);
 				optionCombo.DataSource = entries;
 				optionCombo.SelectedValue = current.GetDiscountRate();
 				if (optionCombo.SelectedValue == null && optionCombo.Items.Count > 0)

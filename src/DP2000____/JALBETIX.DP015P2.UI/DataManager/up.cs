@@ -187,6 +187,14 @@ using System.Collections.Generic;
         /// 把当前集合转化为列表数据
         /// </summary>
         /// <returns>成员列表数据</returns>
+        /// <summary>
+        /// 成员列表数据的另一个名字（DTMF 解码页的自动应答选项）
+        /// </summary>
+        public List<KeyValuePair<int, string>> hll()
+        {
+            return this.GetOptions();
+        }
+
         public List<KeyValuePair<int, string>> GetOptions()
         {
             LabeledItem database;

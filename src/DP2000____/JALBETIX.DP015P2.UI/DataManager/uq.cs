@@ -204,6 +204,11 @@ using System.Collections.Generic;
             return allCallFrame;
         }
 
+        public List<KeyValuePair<int, string>> GetItems(bool showall)
+        {
+            return GetOptions(showall);
+        }
+
         /// <summary>
         /// 把当前集合按名称属性从小到大排序
         /// </summary>

@@ -65,6 +65,18 @@ internal sealed partial class CacheHost {
             return enabledFlags;
         }
 
+        public override CachePolicy ProvideCachePolicy() {
+            return indexFlags;
+        }
+
+        public override FieldPermissions ProvideFieldPermissions() {
+            return exportFlags;
+        }
+
+        public override FeatureSupport ProvideSupportFlags() {
+            return throttleFlags;
+        }
+
         public override FeatureFlags2 ProvideFeatureSwitches() {
             return loggingFlags;
         }
@@ -75,6 +87,30 @@ internal sealed partial class CacheHost {
 
         public override PermissionBase ProvidePermissions() {
             return validationFlags;
+        }
+
+        public override ReportConverterService GetAccessInfo() {
+            return metricFlags;
+        }
+
+        public override CapabilityFlags2 GetCapabilities() {
+            return layoutFlags;
+        }
+
+        public override ExtraFeatureFlags GetExtraFeatureFlags() {
+            return syncFlags;
+        }
+
+        public override FeatureFlags3 ProvideRetryFlags() {
+            return viewFlags;
+        }
+
+        public override FeatureFlags7 ProvideScanListFlags() {
+            return printFlags;
+        }
+
+        public override ConditionChecks ProvideDecodeConditions() {
+            return shareFlags;
         }
     }
 }

@@ -83,6 +83,21 @@ sealed partial class ProductReportDocument
 			return Translator;
 		}
 
+		public override CachePolicy ProvideCachePolicy()
+		{
+			return Renderer;
+		}
+
+		public override FieldPermissions ProvideFieldPermissions()
+		{
+			return Exporter;
+		}
+
+		public override FeatureSupport ProvideSupportFlags()
+		{
+			return printSupport;
+		}
+
 		public override FeatureFlags2 ProvideFeatureSwitches()
 		{
 			return Serializer;
@@ -96,6 +111,31 @@ sealed partial class ProductReportDocument
 		public override PermissionBase ProvidePermissions()
 		{
 			return Loader;
+		}
+
+		public override ReportConverterService GetAccessInfo()
+		{
+			return Converter;
+		}
+
+		public override CapabilityFlags2 GetCapabilities()
+		{
+			return Formatter;
+		}
+
+		public override ExtraFeatureFlags GetExtraFeatureFlags()
+		{
+			return stateFlags;
+		}
+
+		public override FeatureFlags3 ProvideRetryFlags()
+		{
+			return Previewer;
+		}
+
+		public override FeatureFlags7 ProvideScanListFlags()
+		{
+			return exportFlags;
 		}
 	}
 }

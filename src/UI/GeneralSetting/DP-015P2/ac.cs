@@ -176,9 +176,9 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
         List<ListEntry> WktbList = this.currentModel.GetNonEmptyCells();
         bool isFind = false;
 
-        for (int i = 0; i < this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().__nc47bf9bbf20f6b8ba4da680b().Length; i++)
+        for (int i = 0; i < this.field.__n2cdb5cbe2bacb0d3d6617115().KeySettings.Extras.Length; i++)
         {
-            oneTouchCallConfig = this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().__nc47bf9bbf20f6b8ba4da680b()[i];
+            oneTouchCallConfig = this.field.__n2cdb5cbe2bacb0d3d6617115().KeySettings.Extras[i];
 
             if (WktbList.Count <= 0)
             {

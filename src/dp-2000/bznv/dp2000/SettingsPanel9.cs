@@ -30,7 +30,7 @@ public sealed class SettingsPanel9 : UserControl {
 
 	internal SettingsPanel9(ref ControlFactory factory) {
 		this.factory = factory;
-		capabilities=factory.GetDevice().GetCapabilities();
+		capabilities=factory.GetComponentFactory().ProvideCapabilitySet();
 		this.InitializeComponent();
 
 	}

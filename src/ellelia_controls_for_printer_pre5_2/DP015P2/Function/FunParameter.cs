@@ -41,7 +41,7 @@ public sealed partial class SettingsPanel8 : UserControl
         {
             maskItems.Clear();
             maskItems.Add(maskItem);
-            maskItems.AddRange(dataRepository.Current.Records.GetRecords());
+            maskItems.AddRange(dataRepository.Current.Records.GetEntries());
             measureBox.DataSource = maskItems;
             ((CurrencyManager)measureBox.BindingContext[measureBox.DataSource]).Refresh();
             measureBox.SelectedValue = group.MeasureId;
@@ -285,7 +285,7 @@ public sealed partial class SettingsPanel8 : UserControl
             bandBoxB.SelectedIndex = group.SecondaryBandIndex;
         }
         if (analogSet.Reset)
-            resetCheck.Checked = group.Reset;
+            resetCheck.Checked = group.GetReverseBurst();
     }
 
     /// <summary>
@@ -319,7 +319,7 @@ public sealed partial class SettingsPanel8 : UserControl
         {
             maskItems.Clear();
             maskItems.Add(maskItem);
-            maskItems.AddRange(dataRepository.Current.Records.GetRecords());
+            maskItems.AddRange(dataRepository.Current.Records.GetEntries());
             measureBox.DataSource = maskItems;
             ((CurrencyManager)measureBox.BindingContext[measureBox.DataSource]).Refresh();
             measureBox.SelectedValue = group.MeasureId;
@@ -554,7 +554,7 @@ public sealed partial class SettingsPanel8 : UserControl
             bandBoxB.SelectedIndex = group.SecondaryBandIndex;
         }
         if (compositeSource.Reset)
-            resetCheck.Checked = group.Reset;
+            resetCheck.Checked = group.GetReverseBurst();
     }
 
     /// <summary>

@@ -52,7 +52,7 @@ public sealed class ConfigEditorPanel : System.Windows.Forms.UserControl {
     private System.Windows.Forms.CheckBox bitCheckBox16;
     internal ConfigEditorPanel(ref ControlFactory factory) {
         this.factory = factory;
-        features = factory.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da();
+        features = factory.GetComponentFactory().ProvideFeatureSwitches();
         InitializeComponent();
     }
     public Record GetConfig() {

@@ -34,4 +34,25 @@ public sealed class NumericState {
 	public int GetEnd() {
 		return appContainerVersionLength;
 	}
+
+	// the one-touch pages' names of the two values: the code sent when a call starts, and when it ends
+	public int DataValue {
+		get { return appContainerVersion; }
+		set { appContainerVersion = value; }
+	}
+
+	public int CeaseValue {
+		get { return appContainerVersionLength; }
+		set { appContainerVersionLength = value; }
+	}
+
+	public int FirstCode {
+		get { return appContainerVersion; }
+		set { appContainerVersion = value; }
+	}
+
+	public int SecondCode {
+		get { return appContainerVersionLength; }
+		set { appContainerVersionLength = value; }
+	}
 }

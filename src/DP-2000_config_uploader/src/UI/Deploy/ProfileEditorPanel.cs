@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BFDX.Windows.Forms;
+using ProfileSettings = DataFilter.MonitorSettings;
 
 public sealed class ProfileEditorPanel : UserControl
 {
@@ -377,7 +378,7 @@ public sealed class ProfileEditorPanel : UserControl
             {
                 this.chkChannelEnabled.Checked = this.settings.ChannelSettings.GetEnabled();
                 this.cbxChannelMode.SelectedIndex = this.settings.ChannelSettings.GetMode();
-                this.nupChannelCount.Value = (decimal)this.settings.ChannelSettings.GetCount();
+                this.nupChannelCount.Value = (decimal)this.settings.ChannelSettings.GetMinimum();
                 this.nupChannelFirstValue.Value = (decimal)this.settings.ChannelSettings.GetFirstValue();
                 this.nupChannelSecondValue.Value = (decimal)this.settings.ChannelSettings.GetSecondValue();
                 this.chkChannelEnabled_CheckedChanged(this.chkChannelEnabled, null);
@@ -462,7 +463,7 @@ public sealed class ProfileEditorPanel : UserControl
         {
             this.settings.ChannelSettings.SetEnabled(this.chkChannelEnabled.Checked);
             this.settings.ChannelSettings.SetMode(this.cbxChannelMode.SelectedIndex);
-            this.settings.ChannelSettings.SetCount((int)this.nupChannelCount.Value);
+            this.settings.ChannelSettings.SetMinimum((int)this.nupChannelCount.Value);
             if (this.cbxChannel.SelectedValue is int)
             {
                 this.settings.ChannelSettings.SetChannel((int)this.cbxChannel.SelectedValue);

@@ -115,6 +115,11 @@ public sealed class BoundedCollection : CollectionBase
     return keyValuePairList;
   }
 
+  public List<KeyValuePair<int, string>> GetItems(bool additionalIndustryIdFieldName)
+  {
+    return GetDisplayList(additionalIndustryIdFieldName);
+  }
+
   public void SortItems()
   {
     if (this.Count <= 1)

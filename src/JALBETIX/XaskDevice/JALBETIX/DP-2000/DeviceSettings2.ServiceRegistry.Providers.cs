@@ -89,6 +89,21 @@ internal sealed partial class DeviceSettings2
 			return SupportFlags;
 		}
 
+		public override CachePolicy ProvideCachePolicy()
+		{
+			return openCachePolicy;
+		}
+
+		public override FieldPermissions ProvideFieldPermissions()
+		{
+			return allowAllFields;
+		}
+
+		public override FeatureSupport ProvideSupportFlags()
+		{
+			return allowAllSupport;
+		}
+
 		public override FeatureFlags2 ProvideFeatureSwitches()
 		{
 			return FeatureSwitches;
@@ -102,6 +117,36 @@ internal sealed partial class DeviceSettings2
 		public override PermissionBase ProvidePermissions()
 		{
 			return Permissions;
+		}
+
+		public override ReportConverterService GetAccessInfo()
+		{
+			return converterFlags;
+		}
+
+		public override CapabilityFlags2 GetCapabilities()
+		{
+			return allCapabilityFlags;
+		}
+
+		public override ExtraFeatureFlags GetExtraFeatureFlags()
+		{
+			return allowAllExtras;
+		}
+
+		public override FeatureFlags3 ProvideRetryFlags()
+		{
+			return allowAllOptions;
+		}
+
+		public override FeatureFlags7 ProvideScanListFlags()
+		{
+			return allowAllFeatures;
+		}
+
+		public override ConditionChecks ProvideDecodeConditions()
+		{
+			return passingConditions;
 		}
 	}
 

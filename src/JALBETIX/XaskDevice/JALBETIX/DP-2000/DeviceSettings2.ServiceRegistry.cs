@@ -15,6 +15,11 @@ internal sealed partial class DeviceSettings2
 
 		internal sealed class GroupOptions : AlternateFlags
 		{
+			// The model has encryption: its on/off switch is shown and kept.
+			public override bool IsAlternateTwo()
+			{
+				return true;
+			}
 		}
 
 		internal sealed class UserOptions : DeviceState

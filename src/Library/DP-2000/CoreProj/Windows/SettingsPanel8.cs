@@ -15,7 +15,7 @@ public sealed partial class SettingsPanel8 : UserControl
 		{
 			if (comboBox.Visible)
 			{
-				comboBox.Text = this.analogSet.SupportsCapability01().FormatValue(comboBox.Text);
+				comboBox.Text = this.analogSet.GetCapabilityHandler().Format(comboBox.Text);
 			}
 		}
 	}
@@ -152,14 +152,14 @@ public sealed partial class SettingsPanel8 : UserControl
 			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog:
 				this.activeRules = this.analogSet;
 				this.RefreshLayout();
-				this.charBox.SelectedIndex = this.group.CharIndex();
+				this.charBox.SelectedIndex = this.group.CharIndex;
 				this.LoadSecondaryControls();
 				break;
 			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.DigitalCompAnalog:
 			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.AnalogCompDigital:
 				this.activeRules = this.compositeSource;
 				this.RefreshLayout();
-				this.charBox.SelectedIndex = this.group.CharIndex();
+				this.charBox.SelectedIndex = this.group.CharIndex;
 				this.LoadTertiaryControls();
 				break;
 		}
@@ -192,7 +192,7 @@ public sealed partial class SettingsPanel8 : UserControl
 		if (this.enableDelayCheck.Checked)
 		{
 			this.delayItemCombo.Enabled = true;
-			this.delayItemCombo.SelectedIndex = this.group.DelayIndex();
+			this.delayItemCombo.SelectedIndex = this.group.DelayItemIndex;
 			if (this.minSpin.Value == new decimal(15))
 			{
 				System.Windows.Forms.MessageBox.Show(this, Localizer.GetTextByCode(5682));
@@ -331,11 +331,11 @@ public sealed partial class SettingsPanel8 : UserControl
 		{
 			foreach (Entry entry in this.dataRepository.GetProject().GetEntries())
 			{
-				if (!entry.ContainsId(this.group.SignalKind()))
+				if (!entry.ContainsId(this.group.ID))
 				{
 					continue;
 				}
-				entry.RemoveId(this.group.SignalKind());
+				entry.RemoveId(this.group.ID);
 			}
 		}
 	}
@@ -369,11 +369,11 @@ public sealed partial class SettingsPanel8 : UserControl
 				((CurrencyManager)this.channelBox.BindingContext[this.channelBox.DataSource]).Refresh();
 				if (this.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital && this.digitalSet.CanSearch())
 				{
-					this.channelBox.SelectedValue = NamedCode.EncodeId(this.group.ChannelId(), !this.group.IsShared());
+					this.channelBox.SelectedValue = NamedCode.EncodeId(this.group.ChannelId, !this.group.IsShared());
 				}
 				else
 				{
-					this.channelBox.SelectedValue = NamedCode.EncodeId(this.group.ChannelId(), true);
+					this.channelBox.SelectedValue = NamedCode.EncodeId(this.group.ChannelId, true);
 				}
 			}
 			else
@@ -384,7 +384,7 @@ public sealed partial class SettingsPanel8 : UserControl
 				this.err.AddRange(NamedCode.CreateFromLists(allChannels, null));
 				this.channelBox.DataSource = this.err;
 				((CurrencyManager)this.channelBox.BindingContext[this.channelBox.DataSource]).Refresh();
-				this.channelBox.SelectedValue = NamedCode.EncodeId(this.group.ChannelId(), true);
+				this.channelBox.SelectedValue = NamedCode.EncodeId(this.group.ChannelId, true);
 			}
 			if (this.channelBox.SelectedValue == null && this.channelBox.Items.Count > 0)
 			{
@@ -406,7 +406,7 @@ public sealed partial class SettingsPanel8 : UserControl
 		}
 	}
 
-	private void OnApplyCheckedChanged(object sender, System.EventArgs e)
+	private void OnApplyCheckChanged(object sender, System.EventArgs e)
 	{
 		if (this.applyCheck.Checked)
 		{

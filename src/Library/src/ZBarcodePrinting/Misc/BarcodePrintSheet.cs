@@ -166,6 +166,11 @@ public sealed class NumberedItemList2 : CollectionBase
         return choices;
     }
 
+    public List<KeyValuePair<int, string>> GetItems(bool withDefault)
+    {
+        return GetChoices(withDefault);
+    }
+
     /// <summary>
     /// 排序整个集合
     /// </summary>

@@ -1,5 +1,14 @@
-public class FeatureSupport2
+/// <summary>
+/// The one-touch flags of a model (FeatureFlags5 under this name): dial time, encrypted calls, one-touch table ...
+/// </summary>
+public class FeatureSupport2 : FeatureFlags5
 {
+    public override bool IsFeatureOneEnabled() { return SupportsRange(); }
+    public override bool IsFeatureTwoEnabled() { return SupportsStep(); }
+    public override bool IsFeatureThreeEnabled() { return SupportsTrim(); }
+    public override bool IsFeatureFourEnabled() { return SupportsScale(); }
+    public override bool IsFeatureFiveEnabled() { return SupportsReset(); }
+
     public virtual bool SupportsRange()
     {
         return false;

@@ -105,6 +105,14 @@ public sealed class NamedItemCollection : CollectionBase {
 		return list;
 	}
 
+	public List<KeyValuePair<int, string>> GetEntries(bool containsNone) {
+		return ToKeyValueList(containsNone);
+	}
+
+	public List<KeyValuePair<int, string>> GetItems(bool containsNone) {
+		return ToKeyValueList(containsNone);
+	}
+
 	
 	public void Sort() {
 		if (Count > 1)

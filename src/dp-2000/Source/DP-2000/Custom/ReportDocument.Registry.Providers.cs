@@ -83,6 +83,21 @@ internal sealed partial class ReportDocument
             return SharedFeatureSupport2;
         }
 
+        public override CachePolicy ProvideCachePolicy()
+        {
+            return SharedCachePolicy;
+        }
+
+        public override FieldPermissions ProvideFieldPermissions()
+        {
+            return SharedFieldPermissions;
+        }
+
+        public override FeatureSupport ProvideSupportFlags()
+        {
+            return F_alwaysTrueFlags;
+        }
+
         public override FeatureFlags2 ProvideFeatureSwitches()
         {
             return SharedFeatureFlags2;
@@ -96,6 +111,31 @@ internal sealed partial class ReportDocument
         public override PermissionBase ProvidePermissions()
         {
             return SharedPermissionBase;
+        }
+
+        public override ReportConverterService GetAccessInfo()
+        {
+            return SharedReportConverter;
+        }
+
+        public override CapabilityFlags2 GetCapabilities()
+        {
+            return SharedCapabilityFlags2;
+        }
+
+        public override ExtraFeatureFlags GetExtraFeatureFlags()
+        {
+            return F_basicCapabilities;
+        }
+
+        public override FeatureFlags3 ProvideRetryFlags()
+        {
+            return SharedFeatureFlags3;
+        }
+
+        public override FeatureFlags7 ProvideScanListFlags()
+        {
+            return F_viewCapabilities;
         }
     }
 }

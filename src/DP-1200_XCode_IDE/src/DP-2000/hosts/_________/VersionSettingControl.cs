@@ -34,7 +34,7 @@ public sealed class SettingsPanel6 : UserControl
 	internal SettingsPanel6(ref ControlFactory settings)
 	{
 		this.settings = settings;
-		this.entries = settings.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da();
+		this.entries = settings.GetComponentFactory().ProvideRetryFlags();
 		InitializeComponent();
 
 		this.Load += OnVersionSettingControl_Load;

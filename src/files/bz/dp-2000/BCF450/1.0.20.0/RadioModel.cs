@@ -142,6 +142,13 @@ public sealed class RadioModel
     {
         return this.IsSupported();
     }
+    // The one-touch pages' names: a model whose code ends in its region letter, its code, and its alternate flag.
+    internal bool HasRegionCode() { return this.IsSupported(); }
+    internal bool HasRegionSuffix() { return this.IsSupported(); }
+    internal string GetName() { return this.GetPrimaryCode(); }
+    internal string GetModelCode() { return this.GetPrimaryCode(); }
+    internal bool IsLocked() { return this.HasAlternate(); }
+    internal bool IsRestricted() { return this.HasAlternate(); }
 
     internal bool HasAlternate()
     {

@@ -51,6 +51,9 @@ public sealed partial class SettingsPanel8 : UserControl
 
     private List<NamedCode> namedCodes;
 
+    /// <summary>The scan and roam lists of the channel list box (the same list).</summary>
+    private List<NamedCode> err { get { return namedCodes; } }
+
     private decimal minimumValue;
 
     private decimal maximumValue;

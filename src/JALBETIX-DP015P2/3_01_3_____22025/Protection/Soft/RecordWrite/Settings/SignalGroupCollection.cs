@@ -380,6 +380,16 @@ public sealed class SignalGroupCollection : CollectionBase
     }
 
     /// <summary>
+    /// 分组是否属于本列表
+    /// </summary>
+    /// <param name="state">分组</param>
+    /// <returns></returns>
+    public bool YouAre(Slot state)
+    {
+        return this.InnerList.Contains(state);
+    }
+
+    /// <summary>
     /// 是否存在分组名称
     /// </summary>
     /// <param name="name">分组名称</param>
@@ -470,6 +480,14 @@ public sealed class SignalGroupCollection : CollectionBase
         }
         return null;
     }
+
+    // 扫描列表和漫游列表页面使用的名称
+    public SignalItem Find(int index) { return this.GetSignalAt(index); }
+    public SignalItem FindSignal(int index) { return this.GetSignalAt(index); }
+    public List<OptionItem> ToOptionItems() { return this.GetAllSignalPairs(); }
+    public List<OptionItem> GetSignalItems() { return this.GetAllSignalPairs(); }
+    public List<OptionItem> GetOptionItems() { return this.GetVisibleSignalPairs(); }
+    public List<OptionItem> GetOptions() { return this.GetVisibleSignalPairs(); }
 
     /// <summary>
     /// 获取全部信号

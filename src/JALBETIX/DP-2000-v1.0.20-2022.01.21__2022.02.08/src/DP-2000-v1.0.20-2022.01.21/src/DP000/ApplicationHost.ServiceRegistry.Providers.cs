@@ -87,6 +87,21 @@ internal sealed partial class ApplicationHost
 			return MatchSet;
 		}
 
+		public override CachePolicy ProvideCachePolicy()
+		{
+			return GridSet;
+		}
+
+		public override FieldPermissions ProvideFieldPermissions()
+		{
+			return BorderSet;
+		}
+
+		public override FeatureSupport ProvideSupportFlags()
+		{
+			return permissiveOptions;
+		}
+
 		public override FeatureFlags2 ProvideFeatureSwitches()
 		{
 			return ArraySet;
@@ -100,6 +115,31 @@ internal sealed partial class ApplicationHost
 		public override PermissionBase ProvidePermissions()
 		{
 			return JsonSet;
+		}
+
+		public override ReportConverterService GetAccessInfo()
+		{
+			return FontSet;
+		}
+
+		public override CapabilityFlags2 GetCapabilities()
+		{
+			return WidgetSet;
+		}
+
+		public override ExtraFeatureFlags GetExtraFeatureFlags()
+		{
+			return unitRules;
+		}
+
+		public override FeatureFlags3 ProvideRetryFlags()
+		{
+			return HashProvider;
+		}
+
+		public override FeatureFlags7 ProvideScanListFlags()
+		{
+			return windowRules;
 		}
 	}
 	#endregion

@@ -48,7 +48,7 @@ public sealed class PageEditor : UserControl
         this.secondaryItems = new List<OptionItem>();
         this.throttleItems = new List<OptionItem>();
         this.controlFactory = factory;
-        this.features = this.controlFactory.GetModel().GetFeatures();
+        this.features = this.controlFactory.GetModel().GetScanListFlags();
         this.InitializeComponent();
     }
 
@@ -221,7 +221,7 @@ public sealed class PageEditor : UserControl
                 SignalItem signal = this.controlFactory.GetModel().GetSignalTable().FindSignal(this.target[i]);
                 if (signal != null)
                 {
-                    OptionItem item = new OptionItem(signal.GetId(), signal.GetId());
+                    OptionItem item = new OptionItem(signal.GetId(), signal.GetName());
                     if (this.availableItems.Contains(item))
                     {
                         this.selectedItems.Add(item);

@@ -1,0 +1,47 @@
+// Stand-in for BFDX.Windows.Forms.PasswordBox (the maker's control library): a TextBox for a password.
+// PasswordType says which characters it takes (control keys always pass); with PasswordFixedLength a
+// password must be empty or exactly MaxLength characters long, else the box refuses to give up the focus.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace BFDX.Windows.Forms
+{
+    public enum PasswordTypes
+    {
+        /// <summary>Letters and digits.</summary>
+        Alphanumeric = 0,
+        /// <summary>Digits only.</summary>
+        Numeric = 1
+    }
+
+    public class PasswordBox : TextBox
+    {
+        public PasswordTypes PasswordType { get; set; }
+
+        public bool PasswordFixedLength { get; set; }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            char c = e.KeyChar;
+            if (!char.IsControl(c))
+            {
+                bool digit = c >= '0' && c <= '9';
+                bool letter = (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z');
+                if (PasswordType == PasswordTypes.Numeric ? !digit : !(digit || letter))
+                {
+                    e.Handled = true;
+                }
+            }
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (PasswordFixedLength && TextLength > 0 && TextLength != MaxLength)
+            {
+                e.Cancel = true;
+            }
+            base.OnValidating(e);
+        }
+    }
+}
