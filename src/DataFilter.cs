@@ -13,7 +13,10 @@ internal abstract class DataFilter
 	private Descriptor keySettings;
 	private SignalCatalog signals;
 
-	public delegate void RefreshHandler(object sender, EventArgs e);
+	public delegate void RefreshHandler(bool update);
+
+	private RefreshHandler selectionRefreshed;
+	private bool modified;
 
 	private MethodInvoker redrawed;
 	private MethodInvoker displayUpdated;
@@ -263,6 +266,113 @@ internal abstract class DataFilter
 	public ItemList GetSecondaryGrid() { return SecondList; }
 	public ItemList GetTertiaryGrid() { return ThirdList; }
 	public FlagHolder Features { get { return Flags; } }
+	// The project tree's names: the product, the blocks of the privacy key lists, the lists its nodes show
+	// (GetList01..19 in the order of its context menu rules) and the lists its Add item adds to.
+	public DeviceProfile GetProductInfo() { return Profile; }
+	public Blocks GetAdvancedFeatures() { return GetArcFeatures(); }
+	public Blocks GetSupplyFeatures() { return GetAesFeatures(); }
+	public FeatureGate GetOptions() { return __n9dd7ad54a4c7250dc364d4da(); }
+	public AlternateFlags hss() { return ProvideCheck(); }
+	public RecordStore GetRecordSet() { return Records; }
+	public SignalCatalog GetChannelSet() { return Signals; }
+	public NamedEntryCollection GetColumns() { return Columns; }
+	public NumberedItemCollection3 GetChannelItems() { return ChannelItems; }
+	public NamedItemCollection GetOrders() { return Orders; }
+	public EntryList GetPriceTiers() { return PriceTiers; }
+	public NumberedRecordList GetItemGroups() { return RecordGroups; }
+	public BoundedItemList GetPageRecords() { return PageRecords; }
+	public NumberedItemList GetPageSettings() { return Pages; }
+	public NumberedItemCollection2 GetCodedRecords() { return CodedRecords; }
+	public RecordCollection GetRankedEntries() { return RankedEntries; }
+	public ItemSequence GetProducts() { return Products; }
+	public NamedItemList GetSortableItems() { return SortableItems; }
+	public NumberedItemList2 GetSortableItems2() { return SortedItems; }
+	public NumberedCollection GetWindowLayouts() { return WindowLayouts; }
+	public RecordList GetTitledRecords() { return RecordEntries; }
+	public NumberedItemList3 GetLabeledItems() { return LabeledItems; }
+	public RecordList2 GetLimitSettings() { return LimitSettingsItems; }
+	public BoundedCollection GetSortableRecords() { return SortableRecords; }
+	public ItemCollection GetRankedItems() { return PhoneBook; }
+	public RecordStore GetList01() { return Records; }
+	public RangeEntryCollection GetList02() { return NamedGroups; }
+	public NamedItemCollection GetList03() { return Orders; }
+	public EntryList GetList04() { return PriceTiers; }
+	public NumberedRecordList GetList05() { return RecordGroups; }
+	public BoundedItemList GetList06() { return PageRecords; }
+	public NumberedItemList GetList07() { return Pages; }
+	public NumberedItemCollection2 GetList08() { return CodedRecords; }
+	public RecordCollection GetList09() { return RankedEntries; }
+	public ItemSequence GetList10() { return Products; }
+	public NamedItemList GetList11() { return SortableItems; }
+	public NumberedItemList2 GetList12() { return SortedItems; }
+	public NumberedCollection GetList13() { return WindowLayouts; }
+	public RecordList GetList14() { return RecordEntries; }
+	public NumberedItemList3 GetList15() { return LabeledItems; }
+	public RecordList2 GetList16() { return LimitSettingsItems; }
+	public NumberedItemCollection GetList17() { return Tickets; }
+	public BoundedCollection GetList18() { return SortableRecords; }
+	public ItemCollection GetList19() { return PhoneBook; }
+	public RecordStore hpl() { return Records; }
+	public NamedEntryCollection hql() { return Columns; }
+	public SignalGroupCollection hqk() { return SignalGroups; }
+	public NumberedItemCollection3 hfq() { return ChannelItems; }
+	public RangeEntryCollection hwp() { return NamedGroups; }
+	public NamedItemCollection hxs() { return Orders; }
+	public EntryList hje() { return PriceTiers; }
+	public NumberedRecordList hpn() { return RecordGroups; }
+	public BoundedItemList hnl() { return PageRecords; }
+	public NumberedItemList hpo() { return Pages; }
+	public NumberedItemCollection2 hrd() { return CodedRecords; }
+	public RecordCollection hil() { return RankedEntries; }
+	public ItemSequence hkd() { return Products; }
+	public NamedItemList hqq() { return SortableItems; }
+	public NumberedItemList2 hkt() { return SortedItems; }
+	public NumberedCollection hms() { return WindowLayouts; }
+	public RecordList hvj() { return RecordEntries; }
+	public NumberedItemList3 hjz() { return LabeledItems; }
+	public RecordList2 hnj() { return LimitSettingsItems; }
+	public NumberedItemCollection hxf() { return Tickets; }
+	public BoundedCollection hwa() { return SortableRecords; }
+	public ItemCollection hxz() { return PhoneBook; }
+	// The project window's names: the lists its tree shows and its pages open, the privacy switch and keys,
+	// the device of the file, and the handlers it registers and removes.
+	public RecordStore __n15263170954883c1c678cd79() { return Records; }
+	public NamedEntryCollection __nd8b7e4f6fdd8d26bb1e1bd58() { return Columns; }
+	public NumberedItemCollection3 __n0d096d3886cc807539f70efd() { return ChannelItems; }
+	public FlagHolder __na68d7978f6c6dfd4ea693387() { return Flags; }
+	public ItemList __n2fae7ee9eddc85220ebaf2dd() { return FirstList; }
+	public ItemList __nf72822192fe2d1651fd65b46() { return SecondList; }
+	public ItemList __ndeec750a2c01f76fc33cd013() { return ThirdList; }
+	public RangeEntryCollection __n3e25c704e3dbb94178fd2bf0() { return NamedGroups; }
+	public NamedItemCollection __n26da2380f75720d000163b90() { return Orders; }
+	public EntryList __n7d92d81d9425330f41b43e1b() { return PriceTiers; }
+	public NumberedRecordList __n720ea8bf3dc3546229f04a9f() { return RecordGroups; }
+	public BoundedItemList __n4c59d7bb59d068d7762fc36f() { return PageRecords; }
+	public NumberedItemList __nede3f5fcee166245bec2b82e() { return Pages; }
+	public NumberedItemCollection2 __n47e7c1a09fc295e60290ee26() { return CodedRecords; }
+	public ItemSequence __n65699027437836e5da91d6d8() { return Products; }
+	public NumberedItemList2 __n3c7091fc7f5d37aac25afd5c() { return SortedItems; }
+	public NumberedCollection __nbfaf4e589e07b5980bd954f2() { return WindowLayouts; }
+	public RecordList __nf8c6e903796c3ecee8141a64() { return RecordEntries; }
+	public RecordList2 __ndaba7de7cd5318276458c5f9() { return LimitSettingsItems; }
+	public NumberedItemCollection __n73b6e9ee35963794f06a46b7() { return Tickets; }
+	public BoundedCollection __n8c921191d820b4e075bade73() { return SortableRecords; }
+	public ItemCollection __nbe5ea5688009f9b62f8e3807() { return PhoneBook; }
+	public DeviceProfile GetFileInfo() { return Profile; }
+	public void SetModified(bool value) { modified = value; }
+	public void awg(RefreshHandler handler) { selectionRefreshed += handler; }
+	public void awh(RefreshHandler handler) { selectionRefreshed -= handler; }
+	public void awh(MethodInvoker handler) { redrawed -= handler; }
+	// The project file's names (ProgramCodec): the general settings (its Label is the file's password), the buttons,
+	// the short messages, the encryption switch, the phone book, the ARC and AES key lists, and how many zones may be active.
+	public PropertyBag GetGeneralSettings() { return BasicSettings; }
+	public Descriptor GetButtonSettings() { return KeySettings; }
+	public global::SlotTable GetShortMessages() { return ShortMessages; }
+	public FlagHolder GetEncryptSettings() { return Flags; }
+	public ItemCollection GetPhoneList() { return PhoneBook; }
+	public Blocks GetArcOptions() { return GetArcFeatures(); }
+	public Blocks GetAesOptions() { return GetAesFeatures(); }
+	public int GetMaxActiveZones() { return gws() ? __n0e89816ec197487734f3945e() : __n8a821a7d86e5efc1fb928007(); }
 
 	public void Add(ControlFactory owner) { Owner = owner; }
 	public void Add(DeviceProfile profile) { Profile = profile; }
@@ -535,6 +645,9 @@ internal abstract class DataFilter
 		public DisplayOptions ThresholdSettings { get { return MoveMonitor; } set { MoveMonitor = value; } }
 		public EntryList2 FormatOptionsList { get { return Patrol; } set { Patrol = value; } }
 		public TransmitInfo AdvancedSettings { get { return Rfid; } set { Rfid = value; } }
+		// The project file's names.
+		public ConnectionOptions AutoPositionMonitor { get { return AutoPosMonitor; } set { AutoPosMonitor = value; } }
+		public EntryList2 Patrols { get { return Patrol; } set { Patrol = value; } }
 	}
 
 	/// <summary>
@@ -608,6 +721,133 @@ internal abstract class DataFilter
 		public bool HasPatrol() { return Monitor.Patrol != null; }
 		public bool HasRfid() { return Monitor.Rfid != null; }
 		public bool HasDeviceIdList() { return data.Ids != null; }
+
+		// The project window's names: it makes the page of a part when the data holds that part.
+		public bool HasDeviceInfo() { return data.Profile != null; }
+		public bool HasConfiguration() { return data.BasicSettings != null; }
+		public bool HasOneTouch() { return data.KeySettings != null; }
+		public bool UsesOneTouchCall() { return data.__n9dd7ad54a4c7250dc364d4da().__ncd80bd2b782292ace8c528eb(); }
+		public bool HasItemGrid() { return data.ShortMessages != null; }
+		public bool HasCacheStatus() { return HasEncryption(); }
+		public bool HasExport() { return HasMenuSettings(); }
+		public bool HasGraph() { return HasMdc(); }
+		public bool HasDetailEditor() { return HasMdc(); }
+		public bool HasChannelEditor() { return HasDigitalRedAlert(); }
+		public bool HasMeasure() { return data.Signals != null; }
+		public bool HasSignalPicker() { return data.Columns != null; }
+		public bool HasItemSettings() { return data.SignalGroups != null; }
+		public bool HasSettings5() { return data.Gauge != null; }
+		public bool HasPageEditor() { return data.ChannelItems != null; }
+		public bool HasSettingsPanel() { return HasRoamSettings(); }
+		public bool HasPageSelector() { return HasRoamList(); }
+		public bool HasParameterEditor() { return HasTwoToneSystem(); }
+		public bool HasSettingsPanel2() { return HasTwoToneContact(); }
+		public bool HasChannelMap() { return HasTwoToneProperty(); }
+		public bool HasSettingsPanel6() { return HasFiveToneSignal(); }
+		public bool HasSettingsEditor() { return HasFiveToneSequence(); }
+		public bool HasSettingsPanel4() { return HasFiveToneEncode(); }
+		public bool HasConfigurationPanel() { return HasFiveToneDecode(); }
+		public bool HasProbe() { return HasFiveToneAutoReply(); }
+		public bool HasSlotEditor() { return HasFiveToneSystem(); }
+		public bool HasCodeEntry() { return HasFiveToneContact(); }
+		public bool HasConfigEditor() { return HasFiveToneProperty(); }
+		public bool HasSettingsPanel3() { return HasDtmfSignal(); }
+		public bool HasSettingsPanel9() { return HasDtmfEncode(); }
+		public bool HasConfigEditorPanel() { return HasDtmfDecode(); }
+		public bool HasSettingsPanel7() { return HasDtmfAutoReply(); }
+		public bool HasRecordEditor() { return HasDtmfSystem(); }
+		public bool HasDetailEditor2() { return HasDtmfContact(); }
+		public bool HasChannelSettings() { return HasDtmfProperty(); }
+		public bool HasContactEditor() { return HasPhoneBook(); }
+		public bool HasProfileEditor() { return data.Monitor != null; }
+		public bool HasPageList() { return HasDeviceIdList(); }
+
+		// The project file's names of the same blocks (ProgramCodec).
+		public bool IsAlternateOne() { return HasEncryption(); }
+		public bool CanExport() { return SupportsKeys(); }
+		public bool HasRoleOwner() { return data.BasicSettings != null; }
+		public bool HasAddressBook() { return data.Signals != null; }
+		public bool CanModify() { return HasAnalogAddress(); }
+		public bool CanView() { return HasDigitalAddress(); }
+		public bool HasRxGroups() { return data.Columns != null; }
+		public bool IsSupported() { return data.SignalGroups != null; }
+		public bool CanEdit() { return data.SignalGroups != null; }
+		public bool ExtraUnsupported01() { return data.Gauge != null; }
+		public bool HasLegacyMode() { return data.ChannelItems != null; }
+		public bool HasTwoToneContacts() { return HasTwoToneContact(); }
+		public bool HasTwoToneProperties() { return HasTwoToneProperty(); }
+		public bool HasFiveToneContacts() { return HasFiveToneContact(); }
+		public bool HasFiveToneProperties() { return HasFiveToneProperty(); }
+		public bool HasDtmfContacts() { return HasDtmfContact(); }
+		public bool HasDtmfProperties() { return HasDtmfProperty(); }
+		public bool HasPhoneList() { return HasPhoneBook(); }
+		public bool HasMonitorFeatures() { return data.Monitor != null; }
+		public bool HasMonitorConfig() { return HasConfig(); }
+		public bool HasAutoPositionMonitor() { return HasAutoPosMonitor(); }
+
+		// The project tree's names: which nodes it builds (MainForm3.BuildTree).
+		public bool IsLicenseInfoSupported() { return data.BasicSettings != null; }
+		public bool IsCatalogSupported() { return data.KeySettings != null; }
+		public bool IsProfileSupported() { return data.ShortMessages != null; }
+		public bool IsBackupMenuSupported() { return HasEncryption(); }
+		public bool IsBackupSupported() { return SupportsKeys(); }
+		public bool IsCertificateSupported() { return HasMenuSettings(); }
+		public bool IsServiceMaterialSupported() { return HasMdc(); }
+		public bool get_GCM_ReadVersion_IsSupported() { return HasMdc(); }
+		public bool get_GCM_GSScript_IsSupported() { return HasDigitalRedAlert(); }
+		public bool IsLibraryInfoSupported() { return data.Signals != null; }
+		public bool IsLibraryContentSupported() { return HasAnalogAddress(); }
+		public bool IsLibraryLogSupported() { return HasDigitalAddress(); }
+		public bool IsUpdateInfoSupported() { return data.Columns != null; }
+		public bool IsPluginSupported() { return data.SignalGroups != null; }
+		public bool get_VisualApplication_Version_IsSupported() { return data.SignalGroups != null; }
+		public bool IsYakkaSupported() { return data.ChannelItems != null; }
+		public bool IsUserManualSupported() { return HasRoamList(); }
+		public bool get_WebRTE_Maintenance_IsSupported() { return HasTwoToneSystem(); }
+		public bool get_WebRTE_Simulation_IsSupported() { return HasTwoToneContact(); }
+		public bool get_WebRTE_EdcSumCheck_IsSupported() { return HasTwoToneProperty(); }
+		public bool get_GCM_TransferVersion_IsSupported() { return HasFiveToneSignal(); }
+		public bool get_GCM_DAU_Log_IsSupported() { return HasFiveToneSequence(); }
+		public bool get_Support_Log_IsSupported() { return HasFiveToneEncode(); }
+		public bool get_DAU_Log_IsSupported() { return HasFiveToneDecode(); }
+		public bool get_DCU_Log_IsSupported() { return HasFiveToneAutoReply(); }
+		public bool get_GCM_StreamData_IsSupported() { return HasFiveToneSystem(); }
+		public bool get_DevicesLog_IsSupported() { return HasFiveToneContact(); }
+		public bool get_OperationLog_IsSupported() { return HasFiveToneProperty(); }
+		public bool get_HelpAccessMemberList_IsSupported() { return HasDtmfSignal(); }
+		public bool get_SFTPReferenceRecordFileSend_IsSupported() { return HasDtmfEncode(); }
+		public bool get_BatchGenFileSend_IsSupported() { return HasDtmfDecode(); }
+		public bool get_DAUInformationRecordFileSend_IsSupported() { return HasDtmfAutoReply(); }
+		public bool get_SFTPDvsFileSend_IsSupported() { return HasDtmfSystem(); }
+		public bool get_SFTPWayslistFileSend_IsSupported() { return HasDtmfContact(); }
+		public bool get_MakeDEXExportFile_IsSupported() { return HasDtmfProperty(); }
+		public bool get_AdditionalReferenceRecordImport_IsSupported() { return HasPhoneBook(); }
+		public bool get_GCM_AdditionalSpecWriteACK_IsSupported() { return data.Monitor != null; }
+		public bool get_GCM_NextPaperImport_IsSupported() { return HasDeviceIdList(); }
+
+		// Which fields of a block the XML file holds: the model's flags.
+		private ComponentFactory ModelFlags { get { return data.Owner.GetComponentFactory(); } }
+		public static implicit operator AccessChecker(Blocks blocks) { return blocks.ModelFlags.ProvideAccessChecker(); }
+		public static implicit operator CallPermissions(Blocks blocks) { return blocks.ModelFlags.ProvideCallPermissions(); }
+		public static implicit operator FeatureFlags4(Blocks blocks) { return new FeatureFlags4(); }
+		public static implicit operator FeatureFlags(Blocks blocks) { return blocks.ModelFlags.ProvideCapabilityPolicy(); }
+		public static implicit operator ExtraFeatureFlags(Blocks blocks) { return blocks.ModelFlags.GetExtraFeatureFlags(); }
+		public static implicit operator FeatureFlags7(Blocks blocks) { return blocks.ModelFlags.ProvideScanListFlags(); }
+		public static implicit operator OptionFlagsBlock(Blocks blocks) { return blocks.ModelFlags.ProvideOptionFlags(); }
+		public static implicit operator DefaultFlags(Blocks blocks) { return blocks.ModelFlags.ProvideDefaultFlags(); }
+		public static implicit operator AlternateFlags(Blocks blocks) { return blocks.ModelFlags.ProvideCheck(); }
+		public static implicit operator ExportOptions(Blocks blocks)
+		{
+			if (blocks.keys != null && blocks.keys == blocks.data.SecondList)
+			{
+				return blocks.ModelFlags.CreateLink();
+			}
+			if (blocks.keys != null && blocks.keys == blocks.data.ThirdList)
+			{
+				return blocks.ModelFlags.CreateView();
+			}
+			return blocks.ModelFlags.ProvideExportOptions();
+		}
 	}
 
 	#endregion

@@ -121,6 +121,7 @@ internal sealed partial class DocumentController : ControlFactory
         protected class SharedListBinder : FilterBase
         {
             private ToggleState toggleState = new ToggleState(true, true);
+            public SharedListBinder() { this.m_held = this.toggleState; }
         }
 
         protected class ReadOnlyFlagSet : DefaultCapabilityPolicy
@@ -1504,6 +1505,7 @@ internal sealed partial class DocumentController : ControlFactory
         protected sealed class LayoutListBinder : ComponentRegistry.SharedListBinder
         {
             private ToggleState toggleState = new ToggleState(true, true);
+            public LayoutListBinder() { this.m_held = this.toggleState; }
         }
 
         #endregion kernel==========================================================

@@ -341,6 +341,116 @@ public sealed partial class MainForm3 : Form
     private void OnNoOpClick(object sender, EventArgs e)
     {
     }
+
+    /// <summary>
+    /// 右鍵選單【刪除】點擊：刪除選取節點的項目 
+    /// </summary>
+    private void OnPropertiesClick(object sender, EventArgs e)
+    {
+        TreeNode node = this.navigationTree.SelectedNode;
+        if (node == null || node.Parent == null)
+        {
+            return;
+        }
+        DataFilter data = host.__n2cdb5cbe2bacb0d3d6617115();
+        TreeNode parent = node.Parent;
+        if (parent == this.ConfigNode) data.__n15263170954883c1c678cd79().RemoveRecord(data.__n15263170954883c1c678cd79().hgl(node.Text));
+        else if (parent == this.ProfileNode) data.__n15263170954883c1c678cd79().RemoveEntry(data.__n15263170954883c1c678cd79().hgn(node.Text));
+        else if (parent == this.AnalogNode) data.__n444eacaf9212fb2c0765709d().Remove(data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, node.Text));
+        else if (parent == this.DigitalNode) data.__n444eacaf9212fb2c0765709d().Remove(data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, node.Text));
+        else if (parent == this.ParametersNode) data.__nd8b7e4f6fdd8d26bb1e1bd58().Remove(data.__nd8b7e4f6fdd8d26bb1e1bd58().hik(node.Text));
+        else if (parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf().RemoveGroup(data.__n2239f304873b7ecb501e30bf()[node.Text]);
+        else if (parent.Parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf()[parent.Text].GetItems().RemoveItem(data.__n2239f304873b7ecb501e30bf()[parent.Text].GetItems().cbh(node.Text));
+        else if (parent == this.AlarmsNode) data.__n0d096d3886cc807539f70efd().Remove(data.__n0d096d3886cc807539f70efd().hlc(node.Text));
+        else if (parent == this.TrendsNode) data.__n3e25c704e3dbb94178fd2bf0().Remove(data.__n3e25c704e3dbb94178fd2bf0().gyl(node.Text));
+        else if (parent == this.EventsNode) data.__n26da2380f75720d000163b90().Remove(data.__n26da2380f75720d000163b90().gyz(node.Text));
+        else if (parent == this.ReportsNode) data.__n7d92d81d9425330f41b43e1b().RemoveItem(data.__n7d92d81d9425330f41b43e1b().hdu(node.Text));
+        else if (parent == this.DiagnosticsNode) data.__n720ea8bf3dc3546229f04a9f().RemoveItem(data.__n720ea8bf3dc3546229f04a9f().hlt(node.Text));
+        else if (parent == this.StatusNode) data.__n4c59d7bb59d068d7762fc36f().Remove(data.__n4c59d7bb59d068d7762fc36f().hsx(node.Text));
+        else if (parent == this.ScriptsNode) data.__nede3f5fcee166245bec2b82e().RemoveItem(data.__nede3f5fcee166245bec2b82e().hep(node.Text));
+        else if (parent == this.ChannelsNode) data.__n47e7c1a09fc295e60290ee26().Remove(data.__n47e7c1a09fc295e60290ee26().hae(node.Text));
+        else if (parent == this.ftp) data.__ne1743960108d97f158fed09c().Remove(data.__ne1743960108d97f158fed09c().hju(node.Text));
+        else if (parent == this.LogsNode) data.__n65699027437836e5da91d6d8().RemoveItem(data.__n65699027437836e5da91d6d8().hkp(node.Text));
+        else if (parent == this.SettingsNode) data.__n802a09270851526cee4b6cdc().Remove(data.__n802a09270851526cee4b6cdc().hmn(node.Text));
+        else if (parent == this.ExportNode) data.__n3c7091fc7f5d37aac25afd5c().RemoveItem(data.__n3c7091fc7f5d37aac25afd5c().hhp(node.Text));
+        else if (parent == this.ImportNode) data.__nbfaf4e589e07b5980bd954f2().Remove(data.__nbfaf4e589e07b5980bd954f2().hhi(node.Text));
+        else if (parent == this.FilterNode) data.__nf8c6e903796c3ecee8141a64().RemoveItem(data.__nf8c6e903796c3ecee8141a64().heb(node.Text));
+        else if (parent == this.CalibrationNode) data.__ncde302cd82204b2cec3e0fd4().RemoveItem(data.__ncde302cd82204b2cec3e0fd4().hlo(node.Text));
+        else if (parent == this.ViewNode) data.__ndaba7de7cd5318276458c5f9().Remove(data.__ndaba7de7cd5318276458c5f9().heg(node.Text));
+        else if (parent == this.GraphNode) data.__n73b6e9ee35963794f06a46b7().RemoveItem(data.__n73b6e9ee35963794f06a46b7().gyu(node.Text));
+        else if (parent == this.SummaryNode) data.__n8c921191d820b4e075bade73().RemoveItem(data.__n8c921191d820b4e075bade73().hqf(node.Text));
+        else if (parent == this.ResultsNode) data.__nbe5ea5688009f9b62f8e3807().Remove(data.__nbe5ea5688009f9b62f8e3807().htj((int)node.Tag));
+        else return;
+        this.navigationTree.SelectedNode = parent;
+        parent.Nodes.Remove(node);
+    }
+
+    /// <summary>
+    /// 右鍵選單【重新命名】點擊：編輯選取節點的名稱 
+    /// </summary>
+    private void OnRefreshClick(object sender, EventArgs e)
+    {
+        if (this.navigationTree.SelectedNode != null)
+        {
+            this.navigationTree.LabelEdit = true;
+            this.navigationTree.SelectedNode.BeginEdit();
+        }
+    }
+
+    /// <summary>
+    /// 節點名稱編輯完成：名稱不可空白或重複，改名後存入項目 
+    /// </summary>
+    private void OnAfterLabelEdit(object sender, NodeLabelEditEventArgs e)
+    {
+        this.navigationTree.LabelEdit = false;
+        TreeNode node = e.Node;
+        if (e.Label == null || node.Parent == null)
+        {
+            return;
+        }
+        string name = e.Label.Trim();
+        bool taken = false;
+        foreach (TreeNode sibling in node.Parent.Nodes)
+        {
+            taken |= sibling != node && sibling.Text == name;
+        }
+        if (name.Length == 0 || taken)
+        {
+            e.CancelEdit = true;
+            Dialogs.cyt(this, Localizer.GetTextByCode(5653));
+            return;
+        }
+        DataFilter data = host.__n2cdb5cbe2bacb0d3d6617115();
+        TreeNode parent = node.Parent;
+        string old = node.Text;
+        if (parent == this.ConfigNode) data.__n15263170954883c1c678cd79().hgl(old).Name = name;
+        else if (parent == this.ProfileNode) data.__n15263170954883c1c678cd79().hgn(old).Name = name;
+        else if (parent == this.AnalogNode) data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, old).Name = name;
+        else if (parent == this.DigitalNode) data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, old).Name = name;
+        else if (parent == this.ParametersNode) data.__nd8b7e4f6fdd8d26bb1e1bd58().hik(old).Name = name;
+        else if (parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf()[old].SetLabel(name);
+        else if (parent.Parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf()[parent.Text].GetItems().cbh(old).SetName(name);
+        else if (parent == this.AlarmsNode) data.__n0d096d3886cc807539f70efd().hlc(old).Name = name;
+        else if (parent == this.TrendsNode) data.__n3e25c704e3dbb94178fd2bf0().gyl(old).Name = name;
+        else if (parent == this.EventsNode) data.__n26da2380f75720d000163b90().gyz(old).Code(name);
+        else if (parent == this.ReportsNode) data.__n7d92d81d9425330f41b43e1b().hdu(old).SetTierName(name);
+        else if (parent == this.DiagnosticsNode) data.__n720ea8bf3dc3546229f04a9f().hlt(old).SetName(name);
+        else if (parent == this.StatusNode) data.__n4c59d7bb59d068d7762fc36f().hsx(old).Title(name);
+        else if (parent == this.ScriptsNode) data.__nede3f5fcee166245bec2b82e().hep(old).SetTitle(name);
+        else if (parent == this.ChannelsNode) data.__n47e7c1a09fc295e60290ee26().hae(old).SetCode(name);
+        else if (parent == this.ftp) data.__ne1743960108d97f158fed09c().hju(old).SetLabel(name);
+        else if (parent == this.LogsNode) data.__n65699027437836e5da91d6d8().hkp(old).SetName(name);
+        else if (parent == this.SettingsNode) data.__n802a09270851526cee4b6cdc().hmn(old).SetTag(name);
+        else if (parent == this.ExportNode) data.__n3c7091fc7f5d37aac25afd5c().hhp(old).Label(name);
+        else if (parent == this.ImportNode) data.__nbfaf4e589e07b5980bd954f2().hhi(old).SetTitle(name);
+        else if (parent == this.FilterNode) data.__nf8c6e903796c3ecee8141a64().heb(old).SetTitle(name);
+        else if (parent == this.CalibrationNode) data.__ncde302cd82204b2cec3e0fd4().hlo(old).SetLabel(name);
+        else if (parent == this.ViewNode) data.__ndaba7de7cd5318276458c5f9().heg(old).SetLabel(name);
+        else if (parent == this.GraphNode) data.__n73b6e9ee35963794f06a46b7().gyu(old).Label(name);
+        else if (parent == this.SummaryNode) data.__n8c921191d820b4e075bade73().hqf(old).SetLabel(name);
+        else if (parent == this.ResultsNode) data.__nbe5ea5688009f9b62f8e3807().htj((int)node.Tag).SetLabel(name);
+        else e.CancelEdit = true;
+    }
     #endregion
 
     #region 信號服務
@@ -387,7 +497,7 @@ public sealed partial class MainForm3 : Form
                 {
                     foreach (TreeNode childeNode in parentNode.Nodes)
                     {
-                        if (childeNode.Text == e.GetPayload().__n004540183bbd250a6b1fdf67())
+                        if (childeNode.Text == e.GetPayload().GetName())
                         {
                             this.navigationTree.SelectedNode = childeNode;
                             break;
@@ -469,7 +579,7 @@ public sealed partial class MainForm3 : Form
             foreach (object item in parentNode.Nodes)
             {
                 TreeNode node = (TreeNode)item;
-                if (signal.__n004540183bbd250a6b1fdf67() == node.Text)
+                if (signal.GetName() == node.Text)
                 {
                     childeNode = node;
                     break;

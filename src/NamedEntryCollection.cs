@@ -16,6 +16,10 @@ public sealed class NamedEntryCollection : CollectionBase
         base.InnerList.Clear();
     }
 
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool dsp(Column column) { return TryAdd(column); }
+    public List<Column> hih() { return ToList(); }
+
     public bool HasRoom()
     {
         if ((this.InnerList != null) && (this.InnerList.Count < this.maxCount))
@@ -167,4 +171,9 @@ public sealed class NamedEntryCollection : CollectionBase
     {
         base.InnerList.Remove(column);
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public Column hik(string name) { return FindByName(name); }
+    public bool dsp() { return HasRoom(); }
+    public void hii() { Sort(); }
 }

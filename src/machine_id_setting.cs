@@ -26,6 +26,10 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
     /// 机机标识列表未满则返回 真
     /// </summary>
     /// <returns>列表未满则返回 真</returns>
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool CanGroup() { return HasCapacity(); }
+    public bool ahc(Ticket criterion) { return TryAdd(criterion); }
+
     public bool HasCapacity()
     {
         if (InnerList != null)
@@ -128,6 +132,11 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
         return null;
     }
 
+    public List<Ticket> ToList()
+    {
+        return GetAllItems();
+    }
+
     public List<Ticket> GetAllItems()
     {
         List<Ticket> files = new List<Ticket>();
@@ -160,4 +169,8 @@ public sealed class NumberedItemCollection : System.Collections.CollectionBase
     {
         InnerList.Remove(m);
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public Ticket gyu(string name) { return FindByName(name); }
+    public void gys() { SortItems(); }
 }

@@ -27,4 +27,8 @@ public sealed class BoundedItemList : NumberedList<PageRecord>
 	{
 		return FindById(id);
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public PageRecord hsx(string name) { return FindByName(name); }
+	public void hsv() { Sort(); }
 }

@@ -48,4 +48,8 @@ public sealed class NumberedCollection : NumberedList<WindowLayout>
 	{
 		return ContainsId(id);
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public WindowLayout hhi(string name) { return FindByName(name); }
+	public void hhg() { Sort(); }
 }

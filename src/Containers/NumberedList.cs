@@ -26,6 +26,9 @@ public abstract class NumberedList<T> : CollectionBase where T : class
 
 	protected abstract void SetName(T item, string name);
 
+	// The project tree's names: whether an entry can be added, and adding one.
+	public bool CanGroup() { return HasCapacity(); }
+
 	public bool HasCapacity()
 	{
 		return InnerList != null && InnerList.Count < maxCount;

@@ -21,8 +21,17 @@ public class RangeEntryCollection : EntryGroup
 		return TryAdd(item);
 	}
 
+	public void Add(Entry item)
+	{
+		TryAdd(item);
+	}
+
 	public System.Collections.Generic.List<Entry> GetAvailable()
 	{
 		return ToList();
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public Entry gyl(string name) { return FindByName(name); }
+	public void gyj() { Sort(); }
 }

@@ -40,4 +40,8 @@ public class RecordCollection : NumberedList<RankedEntry>
 		}
 		return list;
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public RankedEntry hju(string name) { return FindByName(name); }
+	public void hjs() { Sort(); }
 }

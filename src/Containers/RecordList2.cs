@@ -53,4 +53,8 @@ public sealed class RecordList2 : NumberedList<LimitSettings>
 		}
 		return list;
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public LimitSettings heg(string name) { return FindByName(name); }
+	public void hee() { Sort(); }
 }

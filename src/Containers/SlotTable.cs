@@ -55,6 +55,14 @@ public sealed class SlotTable
 	}
 
 	/// <summary>
+	/// The project file's name of the messages there are.
+	/// </summary>
+	public List<ListEntry> ToList()
+	{
+		return GetNonEmptyCells();
+	}
+
+	/// <summary>
 	/// The one-touch pages' name of the messages there are.
 	/// </summary>
 	public List<ListEntry> GetEntries()

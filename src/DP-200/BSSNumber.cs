@@ -345,6 +345,20 @@ public sealed class ItemCollection2 : System.Collections.CollectionBase {
     return this.AddObject(value);
   }
 
+  // The project tree's name: the zone's channel of a node's text.
+  public SignalItem cbh(string name) {
+    return this.GetByName(name);
+  }
+
+  // The project window's names: sorting the zone's channels by name and by their order.
+  public void hct() {
+    this.SortByName();
+  }
+
+  public void hcy() {
+    this.SortByOrder();
+  }
+
   /// <summary>判断某个 ID 是否存在（ContainsId）。</summary>
   public bool Contains(int ID) {
     return this.ContainsId(ID);

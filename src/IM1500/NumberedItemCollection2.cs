@@ -15,6 +15,10 @@ public sealed class NumberedItemCollection2 : CollectionBase
 		base.InnerList.Clear();
 	}
 
+	// The project tree's names: whether an entry can be added, and adding one.
+	public bool CanGroup() { return IsBelowLimit(); }
+	public bool ali(CodedRecord item) { return TryAdd(item); }
+
 	public bool IsBelowLimit()
 	{
 		return base.InnerList != null && base.InnerList.Count < this.limit;
@@ -122,4 +126,8 @@ public sealed class NumberedItemCollection2 : CollectionBase
 	{
 		base.InnerList.Remove(item);
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public CodedRecord hae(string name) { return FindByName(name); }
+	public void hac() { Sort(); }
 }

@@ -109,7 +109,7 @@ internal sealed class ProgramCodec
                         fileData = UsbSecureChannel.DecryptBytes(body);
                         if (ApplyBlocks(fileData, program))
                         {
-                            program.GetData().GetGeneralSettings().Label(password);
+                            program.GetData().GetGeneralSettings().Label = password;
                             return true;
                         }
                     }
@@ -235,7 +235,7 @@ internal sealed class ProgramCodec
             if (gpsEnabled)
             {
                 kind = kinds.GetByteValue18();
-                AppendBlock(output, BlockTypes.GPSSettings, kind, PacketSerializer.SerializeCoordinateByKind(kind, data.GetGpsSettings()));
+                AppendBlock(output, BlockTypes.GPSSettings, kind, PacketSerializer.SerializeTimeSettingsByKind(kind, data.GetGpsSettings()));
             }
 
             kind = kinds.GetByteValue08();
@@ -340,7 +340,7 @@ internal sealed class ProgramCodec
             if (features.HasFiveToneSignal())
             {
                 kind = kinds.GetByteValue28();
-                AppendBlock(output, BlockTypes.FiveToneSignal, kind, PacketSerializer.SerializeRatingByKind(kind, data.GetFiveToneSignal()));
+                AppendBlock(output, BlockTypes.FiveToneSignal, kind, PacketSerializer.SerializeThresholdByKind(kind, data.GetFiveToneSignal()));
                 Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105687));
             }
             if (features.HasFiveToneSequence())
@@ -410,7 +410,7 @@ internal sealed class ProgramCodec
             if (features.HasDtmfSignal())
             {
                 kind = kinds.GetByteValue36();
-                AppendBlock(output, BlockTypes.DtmfSignal, kind, PacketSerializer.SerializeTransmitByKind(kind, data.GetDtmfSignal()));
+                AppendBlock(output, BlockTypes.DtmfSignal, kind, PacketSerializer.SerializeIntervalByKind(kind, data.GetDtmfSignal()));
                 Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105831));
             }
             if (features.HasDtmfEncode())
@@ -484,25 +484,25 @@ internal sealed class ProgramCodec
                 if (features.HasMonitorConfig())
                 {
                     kind = kinds.GetByteValue45();
-                    AppendBlock(output, BlockTypes.Config, kind, PacketSerializer.SerializeTimeSettingsByKind(kind, monitor.Config));
+                    AppendBlock(output, BlockTypes.Config, kind, PacketSerializer.SerializeStatusCodeByKind(kind, monitor.Config));
                     Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105368));
                 }
                 if (features.HasRemoteShut())
                 {
                     kind = kinds.GetByteValue46();
-                    AppendBlock(output, BlockTypes.RemoteShut, kind, PacketSerializer.SerializeOptionByKind(kind, monitor.RemoteShut));
+                    AppendBlock(output, BlockTypes.RemoteShut, kind, PacketSerializer.SerializeFlagSetByKind(kind, monitor.RemoteShut));
                     Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105345));
                 }
                 if (features.HasEmergencyAlert())
                 {
                     kind = kinds.GetByteValue47();
-                    AppendBlock(output, BlockTypes.EmergencyAlert, kind, PacketSerializer.SerializeThresholdByKind(kind, monitor.EmergencyAlert));
+                    AppendBlock(output, BlockTypes.EmergencyAlert, kind, PacketSerializer.SerializeConnectionByKind(kind, monitor.EmergencyAlert));
                     Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105402));
                 }
                 if (features.HasAutoPositionMonitor())
                 {
                     kind = kinds.GetByteValue48();
-                    AppendBlock(output, BlockTypes.AutoPosMonitor, kind, PacketSerializer.SerializeIntervalByKind(kind, monitor.AutoPositionMonitor));
+                    AppendBlock(output, BlockTypes.AutoPosMonitor, kind, PacketSerializer.SerializeRatingByKind(kind, monitor.AutoPositionMonitor));
                     Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105563));
                 }
                 if (features.HasAreaMonitor())
@@ -517,13 +517,13 @@ internal sealed class ProgramCodec
                 if (features.HasSentryMonitor())
                 {
                     kind = kinds.GetByteValue50();
-                    AppendBlock(output, BlockTypes.SentryMonitor, kind, PacketSerializer.SerializeConnectionByKind(kind, monitor.SentryMonitor));
+                    AppendBlock(output, BlockTypes.SentryMonitor, kind, PacketSerializer.SerializeCoordinateByKind(kind, monitor.SentryMonitor));
                     Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105579));
                 }
                 if (features.HasMoveMonitor())
                 {
                     kind = kinds.GetByteValue51();
-                    AppendBlock(output, BlockTypes.MoveMonitor, kind, PacketSerializer.SerializeFlagSetByKind(kind, monitor.MoveMonitor));
+                    AppendBlock(output, BlockTypes.MoveMonitor, kind, PacketSerializer.SerializeOptionByKind(kind, monitor.MoveMonitor));
                     Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162105487));
                 }
                 if (features.HasPatrol())
@@ -538,14 +538,14 @@ internal sealed class ProgramCodec
                 if (features.HasRfid())
                 {
                     kind = kinds.GetByteValue53();
-                    AppendBlock(output, BlockTypes.RFID, kind, PacketSerializer.SerializeStatusCodeByKind(kind, monitor.Rfid));
+                    AppendBlock(output, BlockTypes.RFID, kind, PacketSerializer.SerializeTransmitByKind(kind, monitor.Rfid));
                     Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162107218));
                 }
             }
 
             if (features.HasDeviceIdList())
             {
-                AppendBlock(output, BlockTypes.DeviceIDList, 0, PacketSerializer.SerializeSerial(data.GetDeviceIdList()));
+                AppendBlock(output, BlockTypes.DeviceIDList, 0, PacketSerializer.SerializeIndexList(data.GetDeviceIdList()));
             }
             return output.ToArray();
         }
@@ -736,7 +736,7 @@ internal sealed class ProgramCodec
                         && child.GetAppContext().GetData().GetDeviceProfile().GetTransport().Equals(program.GetData().GetDeviceProfile().GetTransport())
                         && child.GetAppContext().GetData().LoadFrom(program.GetData()))
                     {
-                        child.GetAppContext().GetData().GetGeneralSettings().Label(program.GetData().GetGeneralSettings().GetLabel());
+                        child.GetAppContext().GetData().GetGeneralSettings().Label = program.GetData().GetGeneralSettings().GetLabel();
                         child.Select();
                         child.ApplyFont();
                         return true;
@@ -782,16 +782,16 @@ internal sealed class ProgramCodec
         {
             return false;
         }
-        MemoryStream stream = new MemoryStream(fileData);
-        XmlDocument document = new XmlDocument();
-        document.XmlResolver = null;
-        document.Load(stream);
-        stream.Dispose();
-        RadioModel model = null;
-        IntRange range = null;
-        FunctionDefinition functions = null;
         try
         {
+            MemoryStream stream = new MemoryStream(fileData);
+            XmlDocument document = new XmlDocument();
+            document.XmlResolver = null;
+            document.Load(stream);
+            stream.Dispose();
+            RadioModel model = null;
+            IntRange range = null;
+            FunctionDefinition functions = null;
             Logger.WriteLogLine(ObfuscatedStrings.ResolveString(-162107213));
             if (ReadDeviceInfo(ref document, ref model, ref range, ref functions))
             {
@@ -809,7 +809,7 @@ internal sealed class ProgramCodec
 
                 if (features.HasRoleOwner())
                 {
-                    data.GetGeneralSettings().Label(password);
+                    data.GetGeneralSettings().Label = password;
                     if (!ReadGeneralSettings(ref document, data.GetGeneralSettings(), features, kinds.GetGeneralSettingsKind()))
                     {
                         Logger.LogNote(ObfuscatedStrings.ResolveString(-162107248));
@@ -1151,12 +1151,12 @@ internal sealed class ProgramCodec
             if (access.HasRoleGuest())
             {
                 text = GetChildText(node, ObfuscatedStrings.ResolveString(-162106472), string.Empty);
-                settings.Width(Convert.ToInt32(text));
+                settings.Width = Convert.ToInt32(text);
             }
             if (access.CanCachePages())
             {
                 text = GetChildText(node, ObfuscatedStrings.ResolveString(-162106389), settings.GetMargin().ToString());
-                settings.Margin(Convert.ToInt32(text));
+                settings.Margin = Convert.ToInt32(text);
             }
             return true;
         }

@@ -14,6 +14,10 @@ public sealed class RecordList : System.Collections.CollectionBase
         InnerList.Clear();
     }
 
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool CanGroup() { return CanAdd(); }
+    public bool cjc(Record item) { return TryAdd(item); }
+
     public bool CanAdd()
     {
         if (InnerList != null && InnerList.Count < capacity)
@@ -117,6 +121,11 @@ public sealed class RecordList : System.Collections.CollectionBase
         return FindById(i);
     }
 
+    public List<Record> ToList()
+    {
+        return GetAll();
+    }
+
     public List<Record> GetAll()
     {
         var list = new List<Record>();
@@ -154,4 +163,8 @@ public sealed class RecordList : System.Collections.CollectionBase
     {
         InnerList.Remove(record);
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public Record heb(string name) { return FindByName(name); }
+    public void hdz() { SortItems(); }
 }

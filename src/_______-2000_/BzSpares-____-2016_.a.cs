@@ -14,6 +14,10 @@ public sealed class NamedItemList : System.Collections.CollectionBase
 		InnerList.Clear();
 	}
 
+	// The project tree's names: whether an entry can be added, and adding one.
+	public bool CanGroup() { return HasCapacity(); }
+	public bool fdt(SortableItem item) { return TryAdd(item); }
+
 	public bool HasCapacity()
 	{
 		if (InnerList != null && InnerList.Count < capacity)
@@ -186,4 +190,8 @@ public sealed class NamedItemList : System.Collections.CollectionBase
 	{
 		InnerList.Remove(item);
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public SortableItem hmn(string name) { return FindByName(name); }
+	public void hml() { Sort(); }
 }

@@ -134,6 +134,9 @@ public sealed partial class MainForm3 : Form
     private ToolStripMenuItem AboutMenuItem;
     private WebBrowser helpBrowser;
     private string currentKey;
+    // The 5-tone auto reply list's node (BuildTree makes it) under the names the menus and handlers use.
+    private TreeNode ftp { get { return callLogDcuNode; } }
+    private TreeNode RankedEntriesNode { get { return callLogDcuNode; } }
 
     internal MainForm3(ControlFactory host)
     {

@@ -34,6 +34,10 @@ public sealed class NumberedItemList : CollectionBase
     /// 項目数が最大数未満なら真とする。
     /// </summary>
     /// <returns>追加できれば真。</returns>
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool CanGroup() { return HasRoom(); }
+    public bool cnn(PageSettings j) { return AddNumbered(j); }
+
     public bool HasRoom()
     {
         return (InnerList != null && InnerList.Count < this._max);
@@ -213,4 +217,8 @@ public sealed class NumberedItemList : CollectionBase
         this.InnerList.Remove(i);
     }
     #endregion 公開メソッド
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public PageSettings hep(string name) { return FindByName(name); }
+    public void hen() { SortItems(); }
 }

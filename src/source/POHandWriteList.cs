@@ -8,6 +8,9 @@ public sealed class NumberedItemCollection3 : System.Collections.CollectionBase 
         this.startIndex = startIndex;
         InnerList.Clear();
     }
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool ens(ChannelItem item) { return TryAdd(item); }
+
     public bool HasCapacity() {
         if (InnerList == null) {
             return false;
@@ -85,6 +88,9 @@ public sealed class NumberedItemCollection3 : System.Collections.CollectionBase 
         }
         return null;
     }
+    public void Add(ChannelItem item) {
+        TryAdd(item);
+    }
     public System.Collections.Generic.List<ChannelItem> ToList() {
         System.Collections.Generic.List<ChannelItem> list = new System.Collections.Generic.List<ChannelItem>();
         foreach (ChannelItem item in InnerList) {
@@ -103,4 +109,9 @@ public sealed class NumberedItemCollection3 : System.Collections.CollectionBase 
     public void Remove(ChannelItem item) {
         InnerList.Remove((object)item);
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public ChannelItem hlc(string name) { return FindByName(name); }
+    public bool ens() { return HasCapacity(); }
+    public void hla() { Sort(); }
 }

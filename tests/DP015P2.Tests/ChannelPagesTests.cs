@@ -93,6 +93,38 @@ public class ChannelPagesTests : IDisposable
     }
 
     [Fact]
+    public void OneTouchPagesShowADigitalRowWithAContactAndStoreItBack()
+    {
+        ControlFactory document = NewDocument();
+        DataFilter data = document.GetData();
+        ChannelInfo contact = data.Signals.FindById(SignalTypes.Digital, 0);
+        CallSlot[] slots = data.KeySettings.Extras;
+        slots[2].Mode = CallModes.Digital;
+        slots[2].TargetId = contact.ID;
+        data.KeySettings.Primary.DataValue = 7;
+
+        OneTouchCallControl page = Show(new OneTouchCallControl(ref document));
+        page.LoadData();
+        DataGridView grid = Field<DataGridView>(page, "dgvWlink");
+        Assert.Equal(contact.ID, grid[1, 2].Value);
+        Assert.Equal(OneTouchCallTypes.GroupCall, grid[2, 2].Value);
+        Assert.Equal(7, Field<ComboBox>(page, "cmbCtxData1").SelectedValue);
+        Validate(page);
+        Assert.Equal(contact.ID, slots[2].TargetId);
+        Assert.Equal(OneTouchCallTypes.GroupCall, slots[2].CallType);
+        Assert.Equal(7, data.KeySettings.Primary.DataValue);
+
+        slots[2].Mode = CallModes.None;
+        slots[3].ChannelId = contact.ID;
+        OneTouchSettingsControl settings = Show(new OneTouchSettingsControl(ref document));
+        settings.LoadSelections();
+        Assert.Equal(contact.ID, Field<DataGridView>(settings, "oneTouchGrid")[0, 3].Value);
+        Validate(settings);
+        Assert.Equal(contact.ID, slots[3].ChannelId);
+        Assert.Equal(OneTouchCallTypes.GroupCall, slots[3].CallType);
+    }
+
+    [Fact]
     public void OneTouchSettingsPageShowsTheCallListAndStoresAChosenContact()
     {
         ControlFactory document = NewDocument();

@@ -118,4 +118,28 @@ public class SettingsPanel8Tests : IDisposable
         Get<CheckBox>(page, "enableDelayCheck").Checked = false;
         Assert.Equal(15m, Get<ExNumericUpDown>(page, "minSpin").Maximum);
     }
+
+    [Fact]
+    public void RootFamilyAnalogChannelIsShownAndItsSquelchStoredBack()
+    {
+        RadioModel model = ProfileRegistry.GetRootProfile();
+        ControlFactory document = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, new Version(1, 0, 22, 0));
+        SignalItem channel = document.GetData().SignalGroups.GetSignalAt(0);
+        channel.SignalKind(SignalTypes.Analog);
+        channel.SetSquelchLevel(3);
+        channel.SetRxFrequency(430.5m);
+        SettingsPanel8 page = new SettingsPanel8(SignalTypes.Analog, ref document);
+        host.Controls.Add(page);
+        host.Show();
+        Application.DoEvents();
+        page.SetGroup(channel);
+        Assert.Equal((int)SignalTypes.Analog, Get<ComboBox>(page, "enableBox").SelectedIndex);
+        Assert.Equal(3, Get<ComboBox>(page, "charBox").SelectedIndex);
+        Assert.Equal("430.5", Get<TextBox>(page, "nameBox").Text);
+
+        Get<ComboBox>(page, "charBox").SelectedIndex = 7;
+        Validate(page);
+        Assert.Equal(7, channel.GetSquelchLevel());
+        Assert.Equal(SignalTypes.Analog, channel.GetSignalType());
+    }
 }

@@ -276,4 +276,13 @@ internal class ByteDefaults
     public byte EncryptAesCode() { return GetByteValue22(); }
     public byte DtmfPropertyCode() { return GetByteValue42(); }
     public byte AreaMonitorCode() { return GetByteValue49(); }
+    // The project file's names of the same formats (ProgramCodec).
+    public byte GetGeneralSettingsKind() { return GeneralSettingsCode(); }
+    public byte GetShortMessageKind() { return ShortMessageCode(); }
+    public byte GetMenuSettingsKind() { return MenuSettingsCode(); }
+    public byte GetZoneKind() { return ZoneCode(); }
+    public byte GetEncryptBaseKind() { return EncryptBaseCode(); }
+    public byte GetEncryptAesKind() { return EncryptAesCode(); }
+    public byte GetDtmfPropertyKind() { return DtmfPropertyCode(); }
+    public byte GetAreaMonitorKind() { return AreaMonitorCode(); }
 }

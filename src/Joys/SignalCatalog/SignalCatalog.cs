@@ -565,6 +565,22 @@ public abstract class SignalCatalog
     {
         return FindById(key, keyid);
     }
+    // The project tree's names of the address book: whether a contact can be added, a new contact and adding it,
+    // the digital contacts a new channel of a zone takes its first of, finding a node's contact, the counts,
+    // whether the one All call is there, and sorting by name and by call type.
+    public bool hfk() { return HasAnalogCapacity(); }
+    public bool hfm() { return HasDigitalCapacity(); }
+    public ChannelInfo __n34ab55d8a8a2c85d9c47d53b(SignalTypes key, CallTypes value) { return CreateSignal(key, value); }
+    public bool __n34ab55d8a8a2c85d9c47d53b(ChannelInfo ki) { return TryAddSignal(ki); }
+    public List<ChannelInfo> hfn() { return CopyDigitalSignals(); }
+    public ChannelInfo hfr(SignalTypes key, string v) { return FindByName(key, v); }
+    public int cxq() { return GetAnalogCount(); }
+    public int cxr() { return GetDigitalCount(); }
+    public bool cxo(SignalTypes key) { return ContainsAllCallType(key); }
+    public void hfp(SignalTypes key) { SortByName(key); }
+    public void cxp(SignalTypes key) { SortByCallType(key); }
+    public List<ChannelInfo> GetAnalogChannels() { return CopyAnalogSignals(); }
+    public List<ChannelInfo> GetDigitalChannels() { return CopyDigitalSignals(); }
     /// <summary>
     /// 获取点台数字列表副本，仅组呼。
     /// </summary>

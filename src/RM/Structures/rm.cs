@@ -43,6 +43,10 @@ public sealed class ItemSequence : System.Collections.CollectionBase
     /// <summary>
     /// Determines whether we can add
     /// </summary>
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool CanGroup() { return HasCapacity(); }
+    public bool ekx(Product value) { return AddNumbered(value); }
+
     public bool HasCapacity()
     {
         if (this.InnerList != null)
@@ -208,6 +212,11 @@ public sealed class ItemSequence : System.Collections.CollectionBase
     /// Product list
     /// </para>
     /// </returns>
+    public List<Product> ToList()
+    {
+        return GetAllItems();
+    }
+
     public List<Product> GetAllItems()
     {
         List<Product> listRadioInfo = new List<Product>();
@@ -280,4 +289,8 @@ public sealed class ItemSequence : System.Collections.CollectionBase
     }
 
     #endregion
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public Product hkp(string name) { return FindByText(name); }
+    public void hkn() { SortItems(); }
 }

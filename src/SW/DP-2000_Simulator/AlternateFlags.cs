@@ -19,6 +19,9 @@ public class AlternateFlags
         return false;
     }
 
+    // The project tree's name: a new channel of a zone takes the admit criteria 2 when set.
+    public bool hyi() { return this.IsActive(); }
+
     /// <summary>
     /// 切換が有効か（切換1）
     /// </summary>

@@ -17,12 +17,21 @@ public abstract class FilterBase
 {
     private ToggleState m_state = new ToggleState();
 
+    /// <summary>機種の持つ条件（第1～第3インデックスの条件）</summary>
+    protected ToggleState m_held = new ToggleState();
+
     /// <summary>
     /// 項目のリストを取得する
     /// </summary>
     public virtual List<ItemInfo2> GetItems(CallTypeListKind kind, bool option1, bool option2, bool option3)
     {
-        return new List<ItemInfo2>();
+        // ボタン機能の番号（データブロックの 1 バイト）
+        List<ItemInfo2> items = new List<ItemInfo2>();
+        for (int code = 0; code <= byte.MaxValue; code++)
+        {
+            items.Add(new ItemInfo2(code, code.ToString()));
+        }
+        return items;
     }
 
     /// <summary>
@@ -30,7 +39,21 @@ public abstract class FilterBase
     /// </summary>
     public virtual List<OneTouchCall> GetCallEntries(CallTypes callType, bool option)
     {
-        return new List<OneTouchCall>();
+        // 連絡先の呼出種別の呼出、短信があれば短信も
+        List<OneTouchCall> calls = new List<OneTouchCall>();
+        if (callType == CallTypes.Private)
+        {
+            calls.Add(new OneTouchCall(OneTouchCallTypes.PrivateCall, Localizer.GetTextByCode(2818)));
+        }
+        else
+        {
+            calls.Add(new OneTouchCall(OneTouchCallTypes.GroupCall, Localizer.GetTextByCode(2817)));
+        }
+        if (option)
+        {
+            calls.Add(new OneTouchCall(OneTouchCallTypes.ShortMessage, Localizer.GetTextByCode(1313)));
+        }
+        return calls;
     }
 
     /// <summary>
@@ -98,7 +121,7 @@ public abstract class FilterBase
     /// </summary>
     public virtual ToggleState GetPrimaryCriteria()
     {
-        return this.m_state;
+        return this.m_held;
     }
 
     /// <summary>
@@ -106,7 +129,7 @@ public abstract class FilterBase
     /// </summary>
     public virtual ToggleState GetSecondaryCriteria()
     {
-        return this.m_state;
+        return this.m_held;
     }
 
     /// <summary>
@@ -114,7 +137,7 @@ public abstract class FilterBase
     /// </summary>
     public virtual ToggleState GetTertiaryCriteria()
     {
-        return this.m_state;
+        return this.m_held;
     }
 
     /// <summary>

@@ -135,7 +135,7 @@ public sealed partial class MainForm3 : Form
 						break;
 
 					default:
-						this.messagePanel.HeaderText = @as.Node.Text;
+						this.messagePanel.HeaderText(@as.Node.Text);
 						this.activeControl = this.messagePanel;
 						break;
 				}
@@ -207,7 +207,7 @@ public sealed partial class MainForm3 : Form
 								Column gk = this.host.__n2cdb5cbe2bacb0d3d6617115().__nd8b7e4f6fdd8d26bb1e1bd58().hik(@as.Node.Text);
 								if (gk != null)
 								{
-									this.calibrationPanel.Group = gk;
+									this.calibrationPanel.Group(gk);
 									this.activeControl = this.calibrationPanel;
 								}
 								else
@@ -271,7 +271,7 @@ public sealed partial class MainForm3 : Form
 								Entry abt = this.host.__n2cdb5cbe2bacb0d3d6617115().__n3e25c704e3dbb94178fd2bf0().gyl(@as.Node.Text);
 								if (abt != null)
 								{
-									this.alarmEditor.Page = abt;
+									this.alarmEditor.Page(abt);
 									this.activeControl = this.alarmEditor;
 								}
 								else
@@ -299,7 +299,7 @@ public sealed partial class MainForm3 : Form
 								PriceTier ev = this.host.__n2cdb5cbe2bacb0d3d6617115().__n7d92d81d9425330f41b43e1b().hdu(@as.Node.Text);
 								if (ev != null)
 								{
-									this.markerPanel.Current = ev;
+									this.markerPanel.Current(ev);
 									this.activeControl = this.markerPanel;
 								}
 								else
@@ -313,7 +313,7 @@ public sealed partial class MainForm3 : Form
 								ItemGroup mk = this.host.__n2cdb5cbe2bacb0d3d6617115().__n720ea8bf3dc3546229f04a9f().hlt(@as.Node.Text);
 								if (mk != null)
 								{
-									this.mapEditor.Model = mk;
+									this.mapEditor.Model(mk);
 									this.activeControl = this.mapEditor;
 								}
 								else
@@ -411,7 +411,7 @@ public sealed partial class MainForm3 : Form
 								SortableItem2 rg = this.host.__n2cdb5cbe2bacb0d3d6617115().__n3c7091fc7f5d37aac25afd5c().hhp(@as.Node.Text);
 								if (rg != null)
 								{
-									this.moduleEditor.Settings = rg;
+									this.moduleEditor.Settings(rg);
 									this.activeControl = this.moduleEditor;
 								}
 								else
@@ -495,7 +495,7 @@ public sealed partial class MainForm3 : Form
 								SortableRecord us = this.host.__n2cdb5cbe2bacb0d3d6617115().__n8c921191d820b4e075bade73().hqf(@as.Node.Text);
 								if (us != null)
 								{
-									this.exportLogPanel.State = us;
+									this.exportLogPanel.State(us);
 									this.activeControl = this.exportLogPanel;
 								}
 								else
@@ -534,13 +534,13 @@ public sealed partial class MainForm3 : Form
 				}
 				else
 				{
-					this.messagePanel.HeaderText = string.Empty;
+					this.messagePanel.HeaderText(string.Empty);
 					this.activeControl = this.messagePanel;
 				}
 			}
 			else
 			{
-				this.messagePanel.HeaderText = string.Empty;
+				this.messagePanel.HeaderText(string.Empty);
 				this.activeControl = this.messagePanel;
 			}
 		}

@@ -40,6 +40,12 @@ internal sealed class DeviceProfile
         return config;
     }
 
+    // The project tree's name: the product (model) the tree's root is named after.
+    public RadioModel GetProduct()
+    {
+        return config;
+    }
+
     private void SetConfig(RadioModel i)
     {
         config = i;
@@ -54,6 +60,17 @@ internal sealed class DeviceProfile
     public IntRange GetRange()
     {
         return GetTransport();
+    }
+
+    // The project window's names: the model and the functions of the file's device.
+    public RadioModel GetDevice()
+    {
+        return GetConfig();
+    }
+
+    public FunctionDefinition GetStation()
+    {
+        return GetCommand();
     }
 
     public IntRange hdn()

@@ -21,6 +21,10 @@ public sealed class EntryList : System.Collections.CollectionBase
     /// 检查是否还可以添加。
     /// </summary>
     /// <returns>未满则为真，已满则为假</returns>
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool CanGroup() { return CanAdd(); }
+    public bool cim(PriceTier tier) { return TryAdd(tier); }
+
     public bool CanAdd()
     {
         if (InnerList != null && InnerList.Count < capacity)
@@ -135,6 +139,11 @@ public sealed class EntryList : System.Collections.CollectionBase
         return null;
     }
 
+    public List<PriceTier> ToList()
+    {
+        return GetAll();
+    }
+
     public List<PriceTier> GetAll()
     {
         var tierList = new List<PriceTier>();
@@ -199,4 +208,8 @@ public sealed class EntryList : System.Collections.CollectionBase
     {
         InnerList.Remove(tier);
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public PriceTier hdu(string name) { return FindByName(name); }
+    public void hds() { SortItems(); }
 }

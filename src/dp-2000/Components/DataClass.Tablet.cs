@@ -110,6 +110,13 @@ public sealed class RecordStore
         return (this._records != null) && (this._records.Count < this.GetMaxRecords());
     }
 
+    // The project tree's names: the records (the first list of its MDC nodes) and adding a record or an entry.
+    public bool CanGroup() { return this.CanAddRecord(); }
+    public int GetCount() { return this.RecordCount(); }
+    public List<RecordItem> GetRecordItems() { return this.GetRecords(); }
+    public bool dhj(RecordItem item) { return this.TryAddRecord(item); }
+    public bool dhj(Record2 entry) { return this.TryAddEntry(entry); }
+
     /// <summary>
     /// 判断是否还能添加条目?
     /// </summary>
@@ -467,6 +474,11 @@ public sealed class RecordStore
         return this._records;
     }
 
+    public List<RecordItem> GetMdcList()
+    {
+        return this.GetRecords();
+    }
+
     public List<RecordItem> GetItems()
     {
         return this.GetRecords();
@@ -590,6 +602,11 @@ public sealed class RecordStore
         return this._entries;
     }
 
+    public List<Record2> GetRedAlertList()
+    {
+        return this.GetEntries();
+    }
+
     public void SortEntries()
     {
         if (this.EntryCount() > 1)
@@ -597,4 +614,12 @@ public sealed class RecordStore
             this._entries.Sort();
         }
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public RecordItem hgl(string name) { return this.FindRecordByName(name); }
+    public Record2 hgn(string name) { return this.FindEntryByName(name); }
+    public int dhm() { return this.RecordCount(); }
+    public bool hgr() { return this.CanAddRecord(); }
+    public void hgj() { this.SortRecords(); }
+    public void hgs() { this.SortEntries(); }
 }

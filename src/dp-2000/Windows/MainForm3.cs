@@ -27,7 +27,7 @@ public sealed partial class MainForm3 : System.Windows.Forms.Form
 				parentNode.Nodes.Clear();
 				if (host.GetProject().GetRecordSet() != null)
 				{
-					System.Collections.Generic.List<Record2> records = host.GetProject().GetRecordSet().GetRecords();
+					System.Collections.Generic.List<Record2> records = host.GetProject().GetRecordSet().GetEntries();
 					foreach (Record2 record in records)
 					{
 						parentNode.Nodes.Add(record.Name);
@@ -360,7 +360,7 @@ public sealed partial class MainForm3 : System.Windows.Forms.Form
 	}
 	private System.Windows.Forms.TreeNode CreateSignalNode(SignalItem signal)
 	{
-		System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(signal.GetSignalType());
+		System.Windows.Forms.TreeNode node = new System.Windows.Forms.TreeNode(signal.GetName());
 		node.ImageIndex = 12;
 		node.SelectedImageIndex = 12;
 		if (signal.GetSignalType() == SignalTypes.Analog)

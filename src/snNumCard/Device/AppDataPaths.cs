@@ -69,17 +69,17 @@ internal sealed class AppDataPaths
 
 	public static string GetConfigFileName()
 	{
-		return "DP-2000";
+		return ".dp015p2";
 	}
 
 	public static string GetBackupFileName()
 	{
-		return "HF.Device100";
+		return "DP015P2 project (*.dp015p2)|*.dp015p2";
 	}
 
 	public static string GetTempFileName()
 	{
-		return "Device-FL200";
+		return "XML file (*.xml)|*.xml";
 	}
 
 	public static string GetExportFileName()

@@ -60,6 +60,9 @@ public sealed class ItemCollection : System.Collections.CollectionBase
     /// 항목을 더 추가할 수 있는지 확인
     /// </summary>
     /// <returns></returns>
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool CanGroup() { return HasCapacity(); }
+
     public bool HasCapacity()
     {
         if (InnerList == null)
@@ -308,4 +311,8 @@ public sealed class ItemCollection : System.Collections.CollectionBase
         }
     }
     #endregion
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public SortableItem3 htj(int rank) { return FindById(rank); }
+    public void hte() { SortItems(); }
 }

@@ -33,6 +33,10 @@ using System.Collections.Generic;
         /// 是否允许增加新成员
         /// </summary>
         /// <returns></returns>
+        // The project tree's names: whether an entry can be added, and adding one.
+        public bool CanGroup() { return HasCapacity(); }
+        public bool fbs(ItemGroup items) { return AddItem(items); }
+
         public bool HasCapacity()
         {
             if (base.InnerList != null)
@@ -227,6 +231,10 @@ using System.Collections.Generic;
         {
             base.InnerList.Remove(allData);
         }
+
+        // The project window's names: finding an entry by its tree node, and sorting.
+        public ItemGroup hlt(string name) { return FindByName(name); }
+        public void hlr() { SortItems(); }
 
 		#endregion
 	}

@@ -103,8 +103,8 @@ internal sealed partial class CacheHost : ControlFactory {
                 this.PrimaryItems[1].SetFirstValue(13);
                 this.PrimaryItems[1].SetSecondValue(11);
                 Secondary = new NumericState();
-                this.Primary.SetFirstValue(0);
-                this.Primary.SetSecondValue(0);
+                this.Secondary.SetFirstValue(0);
+                this.Secondary.SetSecondValue(0);
                 SecondaryItems = new NumericState[secondaryCount];
                 index = 0;
                 for (; index < secondaryCount; index++) {

@@ -271,6 +271,7 @@ internal sealed partial class CacheHost {
         internal sealed class RuleHolder : FilterBase {
             private ToggleState toggleState = new ToggleState(true, true);
             public RuleHolder() {
+                this.m_held = this.toggleState;
             }
         }
         internal sealed class PreviewFlags : CapabilityBase2 {

@@ -564,6 +564,7 @@ sealed partial class ProductReportDocument : ControlFactory
 		internal sealed class DefaultDisplayOptions : FilterBase
 		{
 			ToggleState toggle = new ToggleState(true, true);
+			public DefaultDisplayOptions() { this.m_held = this.toggle; }
 		}
 		internal sealed class ReportExportFlags : FeatureFlags7
 		{

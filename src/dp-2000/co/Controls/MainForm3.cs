@@ -4,6 +4,8 @@ using System.Windows.Forms;
 public sealed partial class MainForm3 : Form
 {
 	private TreeNode callLogDcuNode;
+	// The other name of the 5-tone auto reply node.
+	private TreeNode RankingsNode { get { return callLogDcuNode; } }
 
 	private void BuildTree()
 	{

@@ -14,6 +14,10 @@ public sealed class BoundedCollection : CollectionBase
     this.InnerList.Clear();
   }
 
+  // The project tree's names: whether an entry can be added, and adding one.
+  public bool CanGroup() { return HasCapacity(); }
+  public bool giz(SortableRecord item) { return TryAdd(item); }
+
   public bool HasCapacity()
   {
     if (this.InnerList != null && this.InnerList.Count < this.maxCount)
@@ -91,6 +95,11 @@ public sealed class BoundedCollection : CollectionBase
     return null;
   }
 
+  public List<SortableRecord> ToList()
+  {
+    return GetAllItems();
+  }
+
   public List<SortableRecord> GetAllItems()
   {
     List<SortableRecord> recordList = new List<SortableRecord>();
@@ -131,4 +140,8 @@ public sealed class BoundedCollection : CollectionBase
   {
     this.InnerList.Remove(item);
   }
+
+  // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+  public SortableRecord hqf(string name) { return FindByName(name); }
+  public void hqd() { SortItems(); }
 }

@@ -1537,6 +1537,7 @@ internal sealed partial class DeviceSettings2 : ControlFactory
 
 			public RuntimeOptions()
 			{
+				this.m_held = this.toggleState;
 			}
 		}
 

@@ -152,14 +152,14 @@ public sealed partial class SettingsPanel8 : UserControl
 			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog:
 				this.activeRules = this.analogSet;
 				this.RefreshLayout();
-				this.charBox.SelectedIndex = this.group.CharIndex;
+				if (this.activeRules.HasChar()) this.charBox.SelectedIndex = this.group.CharIndex;
 				this.LoadSecondaryControls();
 				break;
 			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.DigitalCompAnalog:
 			case BFDX.DP015P2.BaseClass.Datas.SignalTypes.AnalogCompDigital:
 				this.activeRules = this.compositeSource;
 				this.RefreshLayout();
-				this.charBox.SelectedIndex = this.group.CharIndex;
+				if (this.activeRules.HasChar()) this.charBox.SelectedIndex = this.group.CharIndex;
 				this.LoadTertiaryControls();
 				break;
 		}

@@ -31,6 +31,10 @@ public sealed class NumberedItemList2 : CollectionBase
     /// 是否尚未达到最大值
     /// </summary>
     /// <returns></returns>
+    // The project tree's names: whether an entry can be added, and adding one.
+    public bool CanGroup() { return HasRoom(); }
+    public bool dlk(SortableItem2 item) { return TryAdd(item); }
+
     public bool HasRoom()
     {
         if (InnerList != null)
@@ -190,4 +194,8 @@ public sealed class NumberedItemList2 : CollectionBase
     {
         InnerList.Remove(item);
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public SortableItem2 hhp(string name) { return FindByText(name); }
+    public void hhn() { SortItems(); }
 }

@@ -16,6 +16,10 @@ public sealed class NamedItemCollection : CollectionBase {
 	}
 
 	
+	// The project tree's names: whether an entry can be added, and adding one.
+	public bool CanGroup() { return IsWithinLimit(); }
+	public bool ahg(Order item) { return TryAdd(item); }
+
 	public bool IsWithinLimit() {
 		if (InnerList == null)
 			return false;
@@ -123,4 +127,8 @@ public sealed class NamedItemCollection : CollectionBase {
 	public void Remove(Order item) {
 		InnerList.Remove(item);
 	}
+
+	// The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+	public Order gyz(string name) { return FindByName(name); }
+	public void gyx() { Sort(); }
 }

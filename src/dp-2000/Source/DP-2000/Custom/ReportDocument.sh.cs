@@ -475,6 +475,7 @@ internal sealed partial class ReportDocument
         internal sealed class ModelHolder : FilterBase
         {
             private ToggleState defaultJobSettings = new ToggleState(true, true);
+            public ModelHolder() { this.m_held = this.defaultJobSettings; }
         }
 
         internal sealed class ViewCapabilities : FeatureFlags7

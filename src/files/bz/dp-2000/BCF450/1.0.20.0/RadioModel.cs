@@ -144,6 +144,8 @@ public sealed class RadioModel
     }
     // The one-touch pages' names: a model whose code ends in its region letter, its code, and its alternate flag.
     internal bool HasRegionCode() { return this.IsSupported(); }
+    // The project window's name: a model whose code ends in its region letter.
+    internal bool IsStationSpecific() { return this.IsModelSuffixed(); }
     internal bool HasRegionSuffix() { return this.IsSupported(); }
     internal string GetName() { return this.GetPrimaryCode(); }
     internal string GetModelCode() { return this.GetPrimaryCode(); }

@@ -181,6 +181,11 @@ public sealed class SignalGroupCollection : CollectionBase
         return this.Count < this.GetMaxGroups();
     }
 
+    // The project tree's names: whether a zone can be added, a new zone, and adding it.
+    public bool gzd() { return this.CanAddGroup(); }
+    public Slot gze() { return this.CreateNewGroup(); }
+    public bool ahx(Slot state) { return this.Add(state); }
+
     /// <summary>
     /// 是否可以增加信号
     /// </summary>
@@ -746,4 +751,8 @@ public sealed class SignalGroupCollection : CollectionBase
         }
         return true;
     }
+
+    // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
+    public void gzh() { SortGroups(); }
+    public bool ahz(Slot state) { return CanRemoveGroup(state); }
 }

@@ -33,15 +33,13 @@ internal sealed partial class ApplicationHost
 		}
 
 		/// <summary>
-		/// Represents capabilities that are all supported.
+		/// Represents capabilities that are all supported, but the signalling source, sub-source and property
+		/// (3 to 5): the family holds no 2-tone, 5-tone or DTMF lists for them.
 		/// </summary>
 		internal sealed class PermissivePolicy : CapabilityBase
 		{
 			public override bool SupportsCapability01() { return true; }
 			public override bool SupportsCapability02() { return true; }
-			public override bool SupportsCapability03() { return true; }
-			public override bool SupportsCapability04() { return true; }
-			public override bool SupportsCapability05() { return true; }
 			public override bool SupportsCapability06() { return true; }
 			public override bool SupportsCapability07() { return true; }
 			public override bool SupportsCapability08() { return true; }
@@ -55,6 +53,7 @@ internal sealed partial class ApplicationHost
 			public override bool SupportsCapability16() { return true; }
 			public override bool SupportsCapability17() { return true; }
 			public override bool SupportsCapability18() { return true; }
+			public override CapabilityHandler GetCapabilityHandler() { return new ToneCapabilities(); }
 			public override bool CanEdit() { return true; }
 			public override bool CanDelete() { return true; }
 			public override bool CanCreate() { return true; }

@@ -139,6 +139,7 @@ internal sealed partial class ApplicationHost : ControlFactory
 
 			public DefaultOptions()
 			{
+				this.m_held = this.toggle;
 			}
 		}
 
@@ -428,8 +429,8 @@ internal sealed partial class ApplicationHost : ControlFactory
 				PrimaryItems[1].SetFirstValue(13);
 				PrimaryItems[1].SetSecondValue(13);
 				Secondary = new NumericState();
-				Primary.SetFirstValue(0);
-				Primary.SetSecondValue(0);
+				Secondary.SetFirstValue(0);
+				Secondary.SetSecondValue(0);
 				SecondaryItems = new NumericState[secondaryCount];
 				for (var i = 0; i < secondaryCount; i++) {
 					SecondaryItems[i] = new NumericState();

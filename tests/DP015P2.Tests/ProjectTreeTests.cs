@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+/// <summary>
+/// The project window's tree: the nodes a new project of each family shows, the entries of its list nodes,
+/// and the tree's Add operations on the document's lists, with a full list refusing an entry.
+/// </summary>
+public class ProjectTreeTests : IDisposable
+{
+    private readonly List<MainForm3> windows = new List<MainForm3>();
+
+    public ProjectTreeTests()
+    {
+        ProgramFolder.Prepare();
+    }
+
+    public void Dispose()
+    {
+        foreach (MainForm3 window in windows)
+        {
+            // Unchanged as far as closing goes: the window does not ask to save.
+            typeof(MainForm3).GetField("currentKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(window, string.Empty);
+            window.Dispose();
+        }
+    }
+
+    private static ControlFactory NewDocument(RadioModel model)
+    {
+        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones() == null ? null : model.GetZones()[0], true, null);
+    }
+
+    private MainForm3 Open(ControlFactory document)
+    {
+        MainForm3 window = new MainForm3(document);
+        windows.Add(window);
+        window.Show();
+        Application.DoEvents();
+        return window;
+    }
+
+    private static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+    }
+
+    private static void Call(object owner, string name, params object[] args)
+    {
+        owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+    }
+
+    private static TreeNode Node(MainForm3 window, string name)
+    {
+        TreeNode[] found = Field<TreeView>(window, "navigationTree").Nodes.Find(name, true);
+        return found.Length == 0 ? null : found[0];
+    }
+
+    private static List<string> Texts(TreeNode node)
+    {
+        List<string> texts = new List<string>();
+        foreach (TreeNode child in node.Nodes)
+        {
+            texts.Add(child.Text);
+        }
+        return texts;
+    }
+
+    // Selects a node and runs a context menu item's handler on it.
+    private static void Run(MainForm3 window, TreeNode node, string handler, string menuItem)
+    {
+        Field<TreeView>(window, "navigationTree").SelectedNode = node;
+        Call(window, handler, menuItem == null ? null : Field<ToolStripMenuItem>(window, menuItem), EventArgs.Empty);
+    }
+
+    // Runs an action that shows a message box, closes the box and hands back the texts the box keeps.
+    private static List<string> CloseNextMessage(Action action)
+    {
+        List<string> texts = new List<string>();
+        Timer timer = new Timer();
+        timer.Interval = 100;
+        timer.Tick += delegate
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.GetType().DeclaringType == typeof(MessageBox))
+                {
+                    foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                    {
+                        if (field.FieldType == typeof(string))
+                        {
+                            texts.Add((string)field.GetValue(form));
+                        }
+                    }
+                    timer.Stop();
+                    form.Close();
+                    return;
+                }
+            }
+        };
+        timer.Start();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
+        return texts;
+    }
+
+    [Theory]
+    [InlineData("GetStorageProfile")]
+    [InlineData("GetPrinterProfile")]
+    [InlineData("GetBootProfile")]
+    [InlineData("GetChargerProfile")]
+    [InlineData("GetGamepadProfile")]
+    public void TheTreeOfANewProjectHoldsTheNodesOfItsFamilysPartsAndTheirEntries(string profile)
+    {
+        RadioModel model = (RadioModel)typeof(ProfileRegistry).GetMethod(profile).Invoke(null, null);
+        ControlFactory document = NewDocument(model);
+        DataFilter data = document.GetData();
+        MainForm3 window = Open(document);
+
+        TreeView tree = Field<TreeView>(window, "navigationTree");
+        Assert.Equal(model.ProductName, tree.Nodes[0].Text);
+        Dictionary<string, bool> parts = new Dictionary<string, bool>
+        {
+            { "licinfonode", data.BasicSettings != null },
+            { "backup", data.Flags != null },
+            { "libinfonode", data.Signals != null },
+            { "updateinfonode", data.Columns != null },
+            { "pluginnode", data.SignalGroups != null },
+            { "yakkanode", data.ChannelItems != null },
+            { "usermanual", data.NamedGroups != null },
+            { "webrte_maintenance", data.Orders != null },
+            { "transferstreamdata", data.Products != null },
+            { "transferfilesftpwayslistfile", data.Tickets != null },
+            { "advanced_rec", data.PhoneBook != null },
+            { "spec_w_ack", data.Monitor != null },
+        };
+        foreach (KeyValuePair<string, bool> part in parts)
+        {
+            Assert.True(part.Value == (Node(window, part.Key) != null), part.Key);
+        }
+
+        List<string> zones = new List<string>();
+        foreach (Slot zone in data.SignalGroups)
+        {
+            zones.Add(zone.GetLabel());
+        }
+        Assert.Equal(zones, Texts(Node(window, "pluginnode")));
+        Assert.Equal(data.SignalGroups.GetGroup(0).GetItems().Count, Node(window, "pluginnode").Nodes[0].Nodes.Count);
+        Assert.Equal(data.Signals.GetAnalogCount(), Node(window, "libcontentnode").Nodes.Count);
+        Assert.Equal(data.Signals.GetDigitalCount(), Node(window, "liblognode").Nodes.Count);
+        Assert.Equal(data.Columns.Count, Node(window, "updateinfonode").Nodes.Count);
+    }
+
+    [Fact]
+    public void TheTreesAddItemsAddAnEntryToTheDocumentsListUnderTheNode()
+    {
+        ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile());
+        DataFilter data = document.GetData();
+        MainForm3 window = Open(document);
+
+        TreeNode groups = Node(window, "updateinfonode");
+        int count = data.Columns.Count;
+        Run(window, groups, "OnAddNodeClick", null);
+        Assert.Equal(count + 1, data.Columns.Count);
+        Assert.Equal(data.Columns.GetColumns()[count].Name, groups.Nodes[count].Text);
+
+        TreeNode analog = Node(window, "libcontentnode");
+        count = data.Signals.GetAnalogCount();
+        Run(window, analog, "OnCallTypeMenuClick", "RenameMenuItem");
+        Assert.Equal(count + 1, data.Signals.GetAnalogCount());
+        Assert.Equal(BFDX.DP015P2.BaseClass.Datas.CallTypes.Private, data.Signals.CopyAnalogSignals()[count].GetCallType());
+        Assert.Equal(data.Signals.CopyAnalogSignals()[count].Name, analog.Nodes[count].Text);
+
+        TreeNode zone = Node(window, "pluginnode").Nodes[0];
+        Slot slot = data.SignalGroups[zone.Text];
+        count = slot.GetItems().Count;
+        Run(window, zone, "OnSignalTypeMenuClick", "ImportMenuItem");
+        Assert.Equal(count + 1, slot.GetItems().Count);
+        Assert.Equal(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, slot.GetItems()[count].GetSignalType());
+        Assert.Equal(slot.GetItems()[count].GetName(), zone.Nodes[count].Text);
+    }
+
+    [Fact]
+    public void AFullListHidesAddAndRefusesAnEntryWithItsMessage()
+    {
+        ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile());
+        DataFilter data = document.GetData();
+        MainForm3 window = Open(document);
+        TreeNode roam = Node(window, "usermanual");
+        ToolStripMenuItem add = Field<ToolStripMenuItem>(window, "GroupMenuItem");
+
+        Field<TreeView>(window, "navigationTree").SelectedNode = roam;
+        Call(window, "OnMenuOpening", null, new CancelEventArgs());
+        Assert.True(add.Enabled);
+
+        while (data.NamedGroups.acf(new Entry()))
+        {
+        }
+        Call(window, "PopulateChildren", roam);
+        int count = data.NamedGroups.Count;
+        Call(window, "OnMenuOpening", null, new CancelEventArgs());
+        Assert.False(add.Enabled);
+
+        List<string> message = CloseNextMessage(() => Run(window, roam, "OnAddNodeClick", null));
+        Assert.Contains(Localizer.GetTextByCode(5651), message);
+        Assert.Equal(count, data.NamedGroups.Count);
+        Assert.Equal(count, roam.Nodes.Count);
+    }
+}
