@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using BFDX.Windows.Forms;
 
@@ -20,27 +19,15 @@ public sealed class ChannelEditor : UserControl
 
 	private TableLayoutPanel layoutTable;
 
-	private Label hitsLabel;
-
 	private ExNumericUpDown hitsValue;
-
-	private Label priorityLabel;
 
 	private ExNumericUpDown priorityValue;
 
-	private Label weightLabel;
-
 	private ComboBox weightCombo;
-
-	private Label levelLabel;
 
 	private ExNumericUpDown levelValue;
 
-	private Label retriesLabel;
-
 	private ExNumericUpDown retriesValue;
-
-	private Label delayLabel;
 
 	private ExNumericUpDown delayValue;
 
@@ -137,164 +124,24 @@ public sealed class ChannelEditor : UserControl
 	private void InitializeComponent()
 	{
 		titleLabel = new Label();
-		layoutTable = new TableLayoutPanel();
-		hitsLabel = new Label();
-		hitsValue = new ExNumericUpDown();
-		priorityLabel = new Label();
-		priorityValue = new ExNumericUpDown();
-		weightLabel = new Label();
-		weightCombo = new ComboBox();
-		levelLabel = new Label();
-		levelValue = new ExNumericUpDown();
-		retriesLabel = new Label();
-		retriesValue = new ExNumericUpDown();
-		delayLabel = new Label();
-		delayValue = new ExNumericUpDown();
-		layoutTable.SuspendLayout();
-		((ISupportInitialize)hitsValue).BeginInit();
-		((ISupportInitialize)priorityValue).BeginInit();
-		((ISupportInitialize)levelValue).BeginInit();
-		((ISupportInitialize)retriesValue).BeginInit();
-		((ISupportInitialize)delayValue).BeginInit();
+		hitsValue = PageRows.Number("hitsValue", 0m, 3m);
+		priorityValue = PageRows.Number("priorityValue", 0m, 2m);
+		weightCombo = PageRows.Combo("weightCombo", true);
+		levelValue = PageRows.Number("levelValue", 1m, 15m);
+		retriesValue = PageRows.Number("retriesValue", 0m, 15m);
+		delayValue = PageRows.Number("delayValue", 10m, 120m);
 		SuspendLayout();
-
-		titleLabel.BackColor = Color.Silver;
-		titleLabel.Dock = DockStyle.Top;
-		titleLabel.Font = new Font(ObfuscatedStrings.ResolveString(-162131569), 15.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
-		titleLabel.Location = new Point(0, 0);
-		titleLabel.Name = ObfuscatedStrings.ResolveString(-162131560);
-		titleLabel.Size = new Size(423, 21);
-		titleLabel.TabIndex = 0;
-		titleLabel.TextAlign = ContentAlignment.MiddleCenter;
-
-		layoutTable.AutoScroll = true;
-		layoutTable.ColumnCount = 4;
-		layoutTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
-		layoutTable.ColumnStyles.Add(new ColumnStyle());
-		layoutTable.ColumnStyles.Add(new ColumnStyle());
-		layoutTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
-		layoutTable.Controls.Add(hitsLabel, 1, 1);
-		layoutTable.Controls.Add(hitsValue, 2, 1);
-		layoutTable.Controls.Add(priorityLabel, 1, 2);
-		layoutTable.Controls.Add(priorityValue, 2, 2);
-		layoutTable.Controls.Add(weightLabel, 1, 3);
-		layoutTable.Controls.Add(weightCombo, 2, 3);
-		layoutTable.Controls.Add(levelLabel, 1, 4);
-		layoutTable.Controls.Add(levelValue, 2, 4);
-		layoutTable.Controls.Add(retriesLabel, 1, 5);
-		layoutTable.Controls.Add(retriesValue, 2, 5);
-		layoutTable.Controls.Add(delayLabel, 1, 6);
-		layoutTable.Controls.Add(delayValue, 2, 6);
-		layoutTable.Dock = DockStyle.Fill;
-		layoutTable.Location = new Point(0, 21);
-		layoutTable.Name = ObfuscatedStrings.ResolveString(-162131949);
-		layoutTable.RowCount = 8;
-		layoutTable.RowStyles.Add(new RowStyle(SizeType.Absolute, 20f));
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle(SizeType.Absolute, 20f));
-		layoutTable.Size = new Size(423, 202);
-		layoutTable.TabIndex = 1;
-
-		hitsLabel.Anchor = AnchorStyles.Right;
-		hitsLabel.AutoSize = true;
-		hitsLabel.Name = "hitsLabel";
-		hitsLabel.TabIndex = 0;
-		hitsLabel.Text = "Hits";
-
-		hitsValue.Arithmetic = false;
-		hitsValue.Maximum = 3m;
-		hitsValue.Minimum = 0m;
-		hitsValue.Name = "hitsValue";
-		hitsValue.Size = new Size(125, 21);
-		hitsValue.TabIndex = 1;
-
-		priorityLabel.Anchor = AnchorStyles.Right;
-		priorityLabel.AutoSize = true;
-		priorityLabel.Name = "priorityLabel";
-		priorityLabel.TabIndex = 2;
-		priorityLabel.Text = "Priority";
-
-		priorityValue.Arithmetic = false;
-		priorityValue.Maximum = 2m;
-		priorityValue.Minimum = 0m;
-		priorityValue.Name = "priorityValue";
-		priorityValue.Size = new Size(125, 21);
-		priorityValue.TabIndex = 3;
-
-		weightLabel.Anchor = AnchorStyles.Right;
-		weightLabel.AutoSize = true;
-		weightLabel.Name = "weightLabel";
-		weightLabel.TabIndex = 4;
-		weightLabel.Text = "Channel";
-
-		weightCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-		weightCombo.FormattingEnabled = true;
-		weightCombo.DisplayMember = ObfuscatedStrings.ResolveString(-162131953);
-		weightCombo.ValueMember = ObfuscatedStrings.ResolveString(-162131944);
-		weightCombo.Name = "weightCombo";
-		weightCombo.Size = new Size(164, 20);
-		weightCombo.TabIndex = 5;
-
-		levelLabel.Anchor = AnchorStyles.Right;
-		levelLabel.AutoSize = true;
-		levelLabel.Name = "levelLabel";
-		levelLabel.TabIndex = 6;
-		levelLabel.Text = "Level";
-
-		levelValue.Arithmetic = false;
-		levelValue.Maximum = 15m;
-		levelValue.Minimum = 1m;
-		levelValue.Name = "levelValue";
-		levelValue.Size = new Size(125, 21);
-		levelValue.TabIndex = 7;
-
-		retriesLabel.Anchor = AnchorStyles.Right;
-		retriesLabel.AutoSize = true;
-		retriesLabel.Name = "retriesLabel";
-		retriesLabel.TabIndex = 8;
-		retriesLabel.Text = "Retries";
-
-		retriesValue.Arithmetic = false;
-		retriesValue.Maximum = 15m;
-		retriesValue.Minimum = 0m;
-		retriesValue.Name = "retriesValue";
-		retriesValue.Size = new Size(125, 21);
-		retriesValue.TabIndex = 9;
-
-		delayLabel.Anchor = AnchorStyles.Right;
-		delayLabel.AutoSize = true;
-		delayLabel.Name = "delayLabel";
-		delayLabel.TabIndex = 10;
-		delayLabel.Text = "Delay";
-
-		delayValue.Arithmetic = false;
-		delayValue.Maximum = 120m;
-		delayValue.Minimum = 10m;
-		delayValue.Name = "delayValue";
-		delayValue.Size = new Size(125, 21);
-		delayValue.TabIndex = 11;
-
-		AutoScaleDimensions = new SizeF(6f, 12f);
-		AutoScaleMode = AutoScaleMode.Font;
-		Controls.Add(layoutTable);
-		Controls.Add(titleLabel);
+		layoutTable = PageRows.Layout(this, titleLabel, 6);
+		PageRows.Add(layoutTable, "Hits", hitsValue);
+		PageRows.Add(layoutTable, "Priority", priorityValue);
+		PageRows.Add(layoutTable, "Channel", weightCombo);
+		PageRows.Add(layoutTable, "Level", levelValue);
+		PageRows.Add(layoutTable, "Retries", retriesValue);
+		PageRows.Add(layoutTable, "Delay", delayValue);
 		DoubleBuffered = true;
 		Name = "ChannelEditor";
-		Size = new Size(423, 223);
 		Load += new EventHandler(OnPanelLoad);
 		Validated += new EventHandler(OnPanelValidated);
-		layoutTable.ResumeLayout(false);
-		layoutTable.PerformLayout();
-		((ISupportInitialize)hitsValue).EndInit();
-		((ISupportInitialize)priorityValue).EndInit();
-		((ISupportInitialize)levelValue).EndInit();
-		((ISupportInitialize)retriesValue).EndInit();
-		((ISupportInitialize)delayValue).EndInit();
 		ResumeLayout(false);
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using BFDX.DP015P2.BaseClass.Datas;
 using BFDX.Windows.Forms;
@@ -21,19 +20,13 @@ public sealed class MeasurePanel : UserControl
 
 	private TableLayoutPanel layoutTable;
 
-	private Label callTypeLabel;
-
 	private ComboBox callTypeCombo;
-
-	private Label encodedValueLabel;
 
 	private ExNumericUpDown encodedValueValue;
 
 	private Label sortKeyLabel;
 
 	private ComboBox sortKeyCombo;
-
-	private Label priorityLabel;
 
 	private ExNumericUpDown priorityValue;
 
@@ -196,122 +189,21 @@ public sealed class MeasurePanel : UserControl
 	private void InitializeComponent()
 	{
 		titleLabel = new Label();
-		layoutTable = new TableLayoutPanel();
-		callTypeLabel = new Label();
-		callTypeCombo = new ComboBox();
-		encodedValueLabel = new Label();
-		encodedValueValue = new ExNumericUpDown();
-		sortKeyLabel = new Label();
-		sortKeyCombo = new ComboBox();
-		priorityLabel = new Label();
-		priorityValue = new ExNumericUpDown();
-		layoutTable.SuspendLayout();
-		((ISupportInitialize)encodedValueValue).BeginInit();
-		((ISupportInitialize)priorityValue).BeginInit();
-		SuspendLayout();
-
-		titleLabel.BackColor = Color.Silver;
-		titleLabel.Dock = DockStyle.Top;
-		titleLabel.Font = new Font(ObfuscatedStrings.ResolveString(-162131569), 15.75f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
-		titleLabel.Location = new Point(0, 0);
-		titleLabel.Name = ObfuscatedStrings.ResolveString(-162131560);
-		titleLabel.Size = new Size(423, 21);
-		titleLabel.TabIndex = 0;
-		titleLabel.TextAlign = ContentAlignment.MiddleCenter;
-
-		layoutTable.AutoScroll = true;
-		layoutTable.ColumnCount = 4;
-		layoutTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
-		layoutTable.ColumnStyles.Add(new ColumnStyle());
-		layoutTable.ColumnStyles.Add(new ColumnStyle());
-		layoutTable.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50f));
-		layoutTable.Controls.Add(callTypeLabel, 1, 1);
-		layoutTable.Controls.Add(callTypeCombo, 2, 1);
-		layoutTable.Controls.Add(encodedValueLabel, 1, 2);
-		layoutTable.Controls.Add(encodedValueValue, 2, 2);
-		layoutTable.Controls.Add(sortKeyLabel, 1, 3);
-		layoutTable.Controls.Add(sortKeyCombo, 2, 3);
-		layoutTable.Controls.Add(priorityLabel, 1, 4);
-		layoutTable.Controls.Add(priorityValue, 2, 4);
-		layoutTable.Dock = DockStyle.Fill;
-		layoutTable.Location = new Point(0, 21);
-		layoutTable.Name = ObfuscatedStrings.ResolveString(-162131949);
-		layoutTable.RowCount = 6;
-		layoutTable.RowStyles.Add(new RowStyle(SizeType.Absolute, 20f));
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle());
-		layoutTable.RowStyles.Add(new RowStyle(SizeType.Absolute, 20f));
-		layoutTable.Size = new Size(423, 148);
-		layoutTable.TabIndex = 1;
-
-		callTypeLabel.Anchor = AnchorStyles.Right;
-		callTypeLabel.AutoSize = true;
-		callTypeLabel.Name = "callTypeLabel";
-		callTypeLabel.TabIndex = 0;
-		callTypeLabel.Text = "Call type";
-
-		callTypeCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-		callTypeCombo.FormattingEnabled = true;
+		callTypeCombo = PageRows.Combo("callTypeCombo", false);
 		callTypeCombo.SelectedIndexChanged += new EventHandler(OnCallTypeChanged);
-		callTypeCombo.Name = "callTypeCombo";
-		callTypeCombo.Size = new Size(164, 20);
-		callTypeCombo.TabIndex = 1;
-
-		encodedValueLabel.Anchor = AnchorStyles.Right;
-		encodedValueLabel.AutoSize = true;
-		encodedValueLabel.Name = "encodedValueLabel";
-		encodedValueLabel.TabIndex = 2;
-		encodedValueLabel.Text = "Call ID";
-
-		encodedValueValue.Arithmetic = false;
-		encodedValueValue.Maximum = 16777215m;
-		encodedValueValue.Minimum = 1m;
-		encodedValueValue.Name = "encodedValueValue";
-		encodedValueValue.Size = new Size(125, 21);
-		encodedValueValue.TabIndex = 3;
-
-		sortKeyLabel.Anchor = AnchorStyles.Right;
-		sortKeyLabel.AutoSize = true;
-		sortKeyLabel.Name = "sortKeyLabel";
-		sortKeyLabel.TabIndex = 4;
-		sortKeyLabel.Text = "MDC system";
-
-		sortKeyCombo.DropDownStyle = ComboBoxStyle.DropDownList;
-		sortKeyCombo.FormattingEnabled = true;
-		sortKeyCombo.DisplayMember = ObfuscatedStrings.ResolveString(-162131953);
-		sortKeyCombo.ValueMember = ObfuscatedStrings.ResolveString(-162131944);
-		sortKeyCombo.Name = "sortKeyCombo";
-		sortKeyCombo.Size = new Size(164, 20);
-		sortKeyCombo.TabIndex = 5;
-
-		priorityLabel.Anchor = AnchorStyles.Right;
-		priorityLabel.AutoSize = true;
-		priorityLabel.Name = "priorityLabel";
-		priorityLabel.TabIndex = 6;
-		priorityLabel.Text = "Priority";
-
-		priorityValue.Arithmetic = false;
-		priorityValue.Maximum = 255m;
-		priorityValue.Minimum = 0m;
-		priorityValue.Name = "priorityValue";
-		priorityValue.Size = new Size(125, 21);
-		priorityValue.TabIndex = 7;
-
-		AutoScaleDimensions = new SizeF(6f, 12f);
-		AutoScaleMode = AutoScaleMode.Font;
-		Controls.Add(layoutTable);
-		Controls.Add(titleLabel);
+		encodedValueValue = PageRows.Number("encodedValueValue", 1m, 16777215m);
+		sortKeyCombo = PageRows.Combo("sortKeyCombo", true);
+		priorityValue = PageRows.Number("priorityValue", 0m, 255m);
+		SuspendLayout();
+		layoutTable = PageRows.Layout(this, titleLabel, 4);
+		PageRows.Add(layoutTable, "Call type", callTypeCombo);
+		PageRows.Add(layoutTable, "Call ID", encodedValueValue);
+		sortKeyLabel = PageRows.Add(layoutTable, "MDC system", sortKeyCombo);
+		PageRows.Add(layoutTable, "Priority", priorityValue);
 		DoubleBuffered = true;
 		Name = "MeasurePanel";
-		Size = new Size(423, 169);
 		Load += new EventHandler(OnPanelLoad);
 		Validated += new EventHandler(OnPanelValidated);
-		layoutTable.ResumeLayout(false);
-		layoutTable.PerformLayout();
-		((ISupportInitialize)encodedValueValue).EndInit();
-		((ISupportInitialize)priorityValue).EndInit();
 		ResumeLayout(false);
 	}
 }

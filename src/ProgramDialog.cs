@@ -10,6 +10,7 @@ internal sealed class ProgramDialog : Form
     private readonly ProductOptionsPanel optionsPanel = new ProductOptionsPanel();
     private readonly Button okButton = new Button();
     private readonly Button cancelButton = new Button();
+    private readonly FlowLayoutPanel buttonPanel = new FlowLayoutPanel();
     private readonly RadioModel model;
     private readonly IntRange range;
     private readonly FunctionDefinition functions;
@@ -22,25 +23,32 @@ internal sealed class ProgramDialog : Form
         this.MinimizeBox = false;
         this.ShowInTaskbar = false;
         this.StartPosition = FormStartPosition.CenterParent;
-        this.AutoSize = true;
-        this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 
         this.optionsPanel.Location = new Point(12, 12);
+        this.optionsPanel.SizeChanged += new EventHandler(this.OnOptionsResize);
 
-        FlowLayoutPanel buttonPanel = new FlowLayoutPanel();
-        buttonPanel.FlowDirection = FlowDirection.RightToLeft;
-        buttonPanel.Dock = DockStyle.Bottom;
-        buttonPanel.AutoSize = true;
+        this.buttonPanel.FlowDirection = FlowDirection.RightToLeft;
+        this.buttonPanel.Dock = DockStyle.Bottom;
+        this.buttonPanel.Height = 35;
         this.cancelButton.Text = Localizer.GetTextByCode(5121);
         this.cancelButton.DialogResult = DialogResult.Cancel;
         this.okButton.Text = Localizer.GetTextByCode(5122);
         this.okButton.DialogResult = DialogResult.OK;
-        buttonPanel.Controls.AddRange(new Control[] { this.cancelButton, this.okButton });
+        this.buttonPanel.Controls.AddRange(new Control[] { this.cancelButton, this.okButton });
 
         this.AcceptButton = this.okButton;
         this.CancelButton = this.cancelButton;
-        this.Controls.AddRange(new Control[] { this.optionsPanel, buttonPanel });
+        this.Controls.AddRange(new Control[] { this.optionsPanel, this.buttonPanel });
         this.optionsPanel.Load += new EventHandler(this.OnLoad);
+        this.OnOptionsResize(this, EventArgs.Empty);
+    }
+
+    /// <summary>
+    /// 选项面板随型号变高变矮, 按钮留在其下
+    /// </summary>
+    private void OnOptionsResize(object sender, EventArgs e)
+    {
+        this.ClientSize = new Size(this.optionsPanel.Right + 12, this.optionsPanel.Bottom + 12 + this.buttonPanel.Height);
     }
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using BFDX.Windows.Forms;
 
@@ -24,8 +23,6 @@ public sealed class SettingsPanel7 : UserControl
     private TableLayoutPanel bodyTable;
 
     private Label titleLabel;
-
-    private Label[] numberLabels;
 
     private ExNumericUpDown[] numberNumerics;
 
@@ -100,55 +97,21 @@ public sealed class SettingsPanel7 : UserControl
 
     private void InitializeComponent()
     {
-        bodyTable = new TableLayoutPanel();
         titleLabel = new Label();
-        numberLabels = new Label[NumberTexts.Length];
         numberNumerics = new ExNumericUpDown[NumberTexts.Length];
-        checkedCheckBox = new CheckBox();
-        bodyTable.SuspendLayout();
+        checkedCheckBox = PageRows.Check("chk_checked");
         SuspendLayout();
-        bodyTable.AutoScroll = true;
-        bodyTable.ColumnCount = 2;
-        bodyTable.ColumnStyles.Add(new ColumnStyle());
-        bodyTable.ColumnStyles.Add(new ColumnStyle());
-        bodyTable.Controls.Add(titleLabel, 0, 0);
+        bodyTable = PageRows.Layout(this, titleLabel, NumberTexts.Length + 1);
         for (int i = 0; i < numberNumerics.Length; i++)
         {
-            numberLabels[i] = new Label();
-            numberLabels[i].Anchor = AnchorStyles.Right;
-            numberLabels[i].AutoSize = true;
-            numberLabels[i].Name = "lb_number" + i;
-            numberLabels[i].Text = NumberTexts[i];
-            numberNumerics[i] = new ExNumericUpDown();
-            numberNumerics[i].Increment = new decimal(NumberSteps[i]);
-            numberNumerics[i].Maximum = new decimal(NumberMaximums[i]);
-            numberNumerics[i].Name = "num_number" + i;
-            numberNumerics[i].Size = new Size(100, 21);
-            numberNumerics[i].TabIndex = i;
-            bodyTable.Controls.Add(numberLabels[i], 0, i + 1);
-            bodyTable.Controls.Add(numberNumerics[i], 1, i + 1);
+            numberNumerics[i] = PageRows.Number("num_number" + i, 0m, NumberMaximums[i]);
+            numberNumerics[i].Increment = NumberSteps[i];
+            PageRows.Add(bodyTable, NumberTexts[i], numberNumerics[i]);
         }
-        bodyTable.Controls.Add(checkedCheckBox, 0, numberNumerics.Length + 1);
-        bodyTable.Dock = DockStyle.Fill;
-        bodyTable.Name = "tb_body";
-        bodyTable.RowCount = numberNumerics.Length + 2;
-        bodyTable.TabIndex = 0;
-        titleLabel.AutoSize = true;
-        titleLabel.Name = "lb_title";
-        checkedCheckBox.AutoSize = true;
-        checkedCheckBox.Name = "chk_checked";
-        checkedCheckBox.TabIndex = numberNumerics.Length;
-        checkedCheckBox.Text = "Enabled";
-        checkedCheckBox.UseVisualStyleBackColor = true;
-        AutoScaleDimensions = new SizeF(6f, 12f);
-        AutoScaleMode = AutoScaleMode.Font;
-        Controls.Add(bodyTable);
+        PageRows.Add(bodyTable, "Enabled", checkedCheckBox);
         Name = "SettingsPanel7";
-        Size = new Size(314, 200);
         Load += new EventHandler(SettingsPanel7_Load);
         Validated += new EventHandler(SettingsPanel7_Validated);
-        bodyTable.ResumeLayout(false);
-        bodyTable.PerformLayout();
         ResumeLayout(false);
     }
 }

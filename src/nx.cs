@@ -131,7 +131,7 @@ sealed class Int64Value : ValueBase
                 break;
 
             case ValueKind.Object:
-                SetValue((long)((ObjectVariant)source).fyb());
+                SetValue((long)((ReferenceValueHolder)source).fyb());
                 break;
 
             case ValueKind.Empty:

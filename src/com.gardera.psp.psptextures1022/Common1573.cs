@@ -70,7 +70,7 @@ using System;
 		        case ValueKind.UIntPtr:
 					this.SetValue((uint)((NativeIntValue)source).NativeValue());break;
 		        case ValueKind.Object:
-		            this.SetValue((uint)((ObjectVariant)source).readByte());break;
+		            this.SetValue((uint)((ReferenceValueHolder)source).readByte());break;
 		        case ValueKind.Empty:
 		            this.SetValue((uint)((EmptyVariant)source).GetValue());break;
 		        default:throw new ArgumentOutOfRangeException();

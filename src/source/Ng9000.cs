@@ -96,7 +96,7 @@ internal sealed class UInt16Variant : ValueBase {
             SetValue((ushort)(uint)(System.UIntPtr)((NativeIntValue)source).NativeValue());
             break;
         case ValueKind.Object:
-            SetValue((ushort)((ObjectVariant)source).GetValue());
+            SetValue((ushort)((ReferenceValueHolder)source).GetValue());
             break;
         case ValueKind.Empty:
             SetValue((ushort)((EmptyVariant)source).GetValue());

@@ -30,6 +30,16 @@ using System;
             }
             this._value = value;
         }
+
+        public object fyb()
+        {
+            return this.GetValue();
+        }
+
+        public object readByte()
+        {
+            return this.GetValue();
+        }
 		#endregion
 
 		#endregion

@@ -106,7 +106,7 @@ internal sealed class IntegerVariant : ValueBase
                 this.SetIntegerValue((int)(uint)((NativeIntValue)obj1).NativeValue());
                 break;
             case ValueKind.Object:
-                this.SetIntegerValue((int)((ObjectVariant)obj1).fyb());
+                this.SetIntegerValue((int)((ReferenceValueHolder)obj1).fyb());
                 break;
             case ValueKind.Empty:
                 this.SetIntegerValue((int)((EmptyVariant)obj1).enm());
