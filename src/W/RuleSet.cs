@@ -1,4 +1,5 @@
 #pragma warning disable 0612
+using Item = HeaderInfo;
 
 internal sealed class RuleSet
 {
