@@ -373,6 +373,10 @@ internal abstract class DataFilter
 	public Blocks GetArcOptions() { return GetArcFeatures(); }
 	public Blocks GetAesOptions() { return GetAesFeatures(); }
 	public int GetMaxActiveZones() { return gws() ? __n0e89816ec197487734f3945e() : __n8a821a7d86e5efc1fb928007(); }
+	// The programmer form's names: the general settings that hold the radio's ID and password, and the radio
+	// model's blocks, whose write mode says whether a write sends the device ID list.
+	public PropertyBag GetIdentity() { return BasicSettings; }
+	public Blocks GetSettings() { return GetFeatures(); }
 
 	public void Add(ControlFactory owner) { Owner = owner; }
 	public void Add(DeviceProfile profile) { Profile = profile; }
@@ -721,6 +725,7 @@ internal abstract class DataFilter
 		public bool HasPatrol() { return Monitor.Patrol != null; }
 		public bool HasRfid() { return Monitor.Rfid != null; }
 		public bool HasDeviceIdList() { return data.Ids != null; }
+		public bool GetWriteMode() { return HasDeviceIdList(); }
 
 		// The project window's names: it makes the page of a part when the data holds that part.
 		public bool HasDeviceInfo() { return data.Profile != null; }

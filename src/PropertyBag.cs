@@ -617,4 +617,20 @@ public class PropertyBag
     {
         return Label;
     }
+
+    // The programmer form's names: the radio's ID and the password (Label) a read project takes.
+    public int GetId()
+    {
+        return RadioId;
+    }
+
+    public void SetId(int value)
+    {
+        RadioId = value;
+    }
+
+    public void SetPassword(string value)
+    {
+        Label = value;
+    }
 }

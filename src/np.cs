@@ -71,7 +71,7 @@ static class PackageExtractor
         DeviceProfile profile = UsbSecureChannel.ReadSettingsBlock(usb, false);
         if (profile != null)
         {
-            if (ProfileRegistry.IsVersionAtLeast(profile.GetConfig().bzt(), false))
+            if (ProfileRegistry.IsVersionAtLeast(profile.GetFirmwareVersion(), false))
             {
                 return DownloadFiles(bgw, usb, list, out file_list);
             }

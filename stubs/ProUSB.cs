@@ -1,4 +1,6 @@
-// Stand-in for ProUSB of the maker's BFDX.IO.USB library (not available): the USB link to a radio, with what was written into it and what can be read back.
+// Stand-in for ProUSB of the maker's BFDX.IO.USB library (not available): the USB link to a radio. It is open to the
+// simulated radio that DP015P2_SIM_RADIO attaches (see SimulatedRadio), which answers what is sent at once; without one
+// there is no radio. Opened by hand (Open) with no radio, its other end is the caller's (TakeWritten, Answer).
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -11,7 +13,7 @@ namespace BFDX.IO.USB
         private const int WM_DEVICECHANGE = 0x0219;
 
         private readonly object sync = new object();
-        private readonly List<byte> written = new List<byte>();           // sent by the program, not yet taken by the device
+        private readonly List<byte> written = new List<byte>();           // sent by the program, not yet taken by the device (no radio)
         private readonly LinkedList<byte[]> readable = new LinkedList<byte[]>(); // sent by the device, not yet read by the program
 
         /// <summary>Raised when Windows reports that a device was plugged in or removed.</summary>
@@ -23,7 +25,12 @@ namespace BFDX.IO.USB
         {
             Info = info;
             Timeout = timeout;
+            Radio = SimulatedRadio.Attach();
+            IsOpen = Radio != null;
         }
+
+        /// <summary>The simulated radio at the other end, or null where none is attached.</summary>
+        internal SimulatedRadio Radio { get; private set; }
 
         /// <summary>Which USB device the link is for.</summary>
         public DeviceInfo Info { get; private set; }
@@ -67,7 +74,17 @@ namespace BFDX.IO.USB
             }
             lock (sync)
             {
-                written.AddRange(data);
+                if (Radio == null)
+                {
+                    written.AddRange(data);
+                }
+                else
+                {
+                    foreach (byte[] answer in Radio.Handle(data))
+                    {
+                        readable.AddLast(answer);
+                    }
+                }
             }
             return true;
         }

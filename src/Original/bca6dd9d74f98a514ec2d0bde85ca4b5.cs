@@ -52,6 +52,9 @@ public sealed class IntRange
     // the channel page's names of the lower and upper limit
     internal int hhs() { return this.GetMinimum(); }
     internal int dmi() { return this.GetMaximum(); }
+    // the programmer form's names of the lower and upper limit
+    internal int GetLowerBound() { return this.GetMinimum(); }
+    internal int GetUpperBound() { return this.GetMaximum(); }
 
     public override string ToString()
     {

@@ -21,6 +21,13 @@ public sealed class FontPickerForm : Form
     List<CharsetInfo> m_charsets;
     #endregion
 
+    public FontPickerForm(Font font)
+    {
+        this.InitializeComponent();
+        this.m_Font = font;
+        this.m_charsets = CharsetInfo.GetCharsets();
+    }
+
     #region Methods - Event handlers
     void OnFormLoad(Object sender, EventArgs e)
     {
