@@ -132,12 +132,12 @@ public sealed class ChannelEditor : UserControl
 		delayValue = PageRows.Number("delayValue", 10m, 120m);
 		SuspendLayout();
 		layoutTable = PageRows.Layout(this, titleLabel, 6);
-		PageRows.Add(layoutTable, "Hits", hitsValue);
-		PageRows.Add(layoutTable, "Priority", priorityValue);
-		PageRows.Add(layoutTable, "Channel", weightCombo);
-		PageRows.Add(layoutTable, "Level", levelValue);
-		PageRows.Add(layoutTable, "Retries", retriesValue);
-		PageRows.Add(layoutTable, "Delay", delayValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x2100), hitsValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x192C), priorityValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x1959), weightCombo);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x192B), levelValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x2101), retriesValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x2102), delayValue);
 		DoubleBuffered = true;
 		Name = "ChannelEditor";
 		Load += new EventHandler(OnPanelLoad);

@@ -129,7 +129,7 @@ public sealed class ExportPanel : UserControl
             optionCheckBoxes[i].AutoSize = true;
             optionCheckBoxes[i].Name = "chk_option" + (i + 1);
             optionCheckBoxes[i].TabIndex = i + 1;
-            optionCheckBoxes[i].Text = "Menu option " + (i + 1);
+            optionCheckBoxes[i].Text = string.Format(Localizer.GetTextByCode(0x211C), i + 1);
             optionCheckBoxes[i].UseVisualStyleBackColor = true;
             bodyTable.Controls.Add(optionCheckBoxes[i], i % 2, i / 2 + 1);
         }
@@ -140,7 +140,7 @@ public sealed class ExportPanel : UserControl
         levelLabel.Anchor = AnchorStyles.Right;
         levelLabel.AutoSize = true;
         levelLabel.Name = "lb_level";
-        levelLabel.Text = "Status level";
+        levelLabel.Text = Localizer.GetTextByCode(0x211D);
         levelNumeric.Maximum = new decimal(255);
         levelNumeric.Name = "num_level";
         levelNumeric.Size = new Size(100, 21);

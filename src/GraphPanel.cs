@@ -9,9 +9,9 @@ using BFDX.Windows.Forms;
 /// </summary>
 public sealed class GraphPanel : UserControl
 {
-    private static readonly string[] FlagTexts = { "Enabled", "Locked", "Visible", "Synchronized", "Read only", "Compressed", "Archived" };
+    private static readonly string[] FlagTexts = { Localizer.GetTextByCode(0x1944), Localizer.GetTextByCode(0x2110), Localizer.GetTextByCode(0x211E), Localizer.GetTextByCode(0x211F), Localizer.GetTextByCode(0x2120), Localizer.GetTextByCode(0x2121), Localizer.GetTextByCode(0x2122) };
 
-    private static readonly string[] NumberTexts = { "Batch size", "Timeout (s)", "Retry count", "Page index", "Cache limit", "Flush interval", "Min size", "Max size", "Growth step" };
+    private static readonly string[] NumberTexts = { Localizer.GetTextByCode(0x2105), Localizer.GetTextByCode(0x2123), Localizer.GetTextByCode(0x2103), Localizer.GetTextByCode(0x2124), Localizer.GetTextByCode(0x2125), Localizer.GetTextByCode(0x2126), Localizer.GetTextByCode(0x2127), Localizer.GetTextByCode(0x2128), Localizer.GetTextByCode(0x2129) };
 
     private static readonly int[] NumberMaximums = { 255, 255, 255, 255, 255, 255, 15, 3, 3 };
 
@@ -156,7 +156,7 @@ public sealed class GraphPanel : UserControl
         labelLabel.Anchor = AnchorStyles.Right;
         labelLabel.AutoSize = true;
         labelLabel.Name = "lb_label";
-        labelLabel.Text = "Label";
+        labelLabel.Text = Localizer.GetTextByCode(0x212A);
         labelTextBox.MaxLength = 16;
         labelTextBox.Name = "tb_label";
         labelTextBox.Size = new Size(100, 21);

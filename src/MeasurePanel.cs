@@ -196,10 +196,10 @@ public sealed class MeasurePanel : UserControl
 		priorityValue = PageRows.Number("priorityValue", 0m, 255m);
 		SuspendLayout();
 		layoutTable = PageRows.Layout(this, titleLabel, 4);
-		PageRows.Add(layoutTable, "Call type", callTypeCombo);
-		PageRows.Add(layoutTable, "Call ID", encodedValueValue);
-		sortKeyLabel = PageRows.Add(layoutTable, "MDC system", sortKeyCombo);
-		PageRows.Add(layoutTable, "Priority", priorityValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x2111), callTypeCombo);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x2112), encodedValueValue);
+		sortKeyLabel = PageRows.Add(layoutTable, Localizer.GetTextByCode(0x0E3D), sortKeyCombo);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x192C), priorityValue);
 		DoubleBuffered = true;
 		Name = "MeasurePanel";
 		Load += new EventHandler(OnPanelLoad);

@@ -97,9 +97,9 @@ public sealed class ProbePanel : UserControl
 		enabledCheck = PageRows.Check("enabledCheck");
 		SuspendLayout();
 		layoutTable = PageRows.Layout(this, titleLabel, 3);
-		PageRows.Add(layoutTable, "Priority", priorityValue);
-		PageRows.Add(layoutTable, "Delay (ms)", weightValue);
-		PageRows.Add(layoutTable, "On", enabledCheck);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x192C), priorityValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x2113), weightValue);
+		PageRows.Add(layoutTable, Localizer.GetTextByCode(0x0E4A), enabledCheck);
 		DoubleBuffered = true;
 		Name = "ProbePanel";
 		Load += new EventHandler(OnPanelLoad);

@@ -9,7 +9,7 @@ using BFDX.Windows.Forms;
 /// </summary>
 public sealed class SettingsEditor : UserControl
 {
-    private static readonly string[] NumberTexts = { "Capacity", "Offset" };
+    private static readonly string[] NumberTexts = { Localizer.GetTextByCode(0x212B), Localizer.GetTextByCode(0x212C) };
 
     private static readonly int[] NumberMaximums = { 2550, 2550 };
 
@@ -142,7 +142,7 @@ public sealed class SettingsEditor : UserControl
         labelLabel.Anchor = AnchorStyles.Right;
         labelLabel.AutoSize = true;
         labelLabel.Name = "lb_label";
-        labelLabel.Text = "Label";
+        labelLabel.Text = Localizer.GetTextByCode(0x212A);
         labelTextBox.MaxLength = 16;
         labelTextBox.Name = "tb_label";
         labelTextBox.Size = new Size(100, 21);

@@ -97,12 +97,12 @@ public sealed class SettingsPanel : UserControl
         flagCheckBox.AutoSize = true;
         flagCheckBox.Name = "chk_flag";
         flagCheckBox.TabIndex = 0;
-        flagCheckBox.Text = "Roaming";
+        flagCheckBox.Text = Localizer.GetTextByCode(0x0E63);
         flagCheckBox.UseVisualStyleBackColor = true;
         levelLabel.Anchor = AnchorStyles.Right;
         levelLabel.AutoSize = true;
         levelLabel.Name = "lb_level";
-        levelLabel.Text = "Level";
+        levelLabel.Text = Localizer.GetTextByCode(0x192B);
         levelNumeric.Maximum = new decimal(255);
         levelNumeric.Name = "num_level";
         levelNumeric.Size = new Size(100, 21);

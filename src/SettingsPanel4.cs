@@ -8,7 +8,7 @@ using BFDX.Windows.Forms;
 /// </summary>
 public sealed class SettingsPanel4 : UserControl
 {
-    private static readonly string[] NumberTexts = { "Page", "Category", "Subcategory", "Secondary", "Limit", "Orientation" };
+    private static readonly string[] NumberTexts = { Localizer.GetTextByCode(0x2114), Localizer.GetTextByCode(0x2115), Localizer.GetTextByCode(0x2116), Localizer.GetTextByCode(0x2117), Localizer.GetTextByCode(0x202B), Localizer.GetTextByCode(0x2118) };
 
     private static readonly int[] NumberMaximums = { 255, 255, 255, 255, 2550, 255 };
 
@@ -105,7 +105,7 @@ public sealed class SettingsPanel4 : UserControl
             numberNumerics[i].Increment = NumberSteps[i];
             PageRows.Add(bodyTable, NumberTexts[i], numberNumerics[i]);
         }
-        PageRows.Add(bodyTable, "Checked", checkedCheckBox);
+        PageRows.Add(bodyTable, Localizer.GetTextByCode(0x2119), checkedCheckBox);
         Name = "SettingsPanel4";
         Load += new EventHandler(SettingsPanel4_Load);
         Validated += new EventHandler(SettingsPanel4_Validated);

@@ -8,7 +8,7 @@ using BFDX.Windows.Forms;
 /// </summary>
 public sealed class SettingsPanel7 : UserControl
 {
-    private static readonly string[] NumberTexts = { "Order", "Duration (ms)" };
+    private static readonly string[] NumberTexts = { Localizer.GetTextByCode(0x211A), Localizer.GetTextByCode(0x211B) };
 
     private static readonly int[] NumberMaximums = { 255, 5100 };
 
@@ -108,7 +108,7 @@ public sealed class SettingsPanel7 : UserControl
             numberNumerics[i].Increment = NumberSteps[i];
             PageRows.Add(bodyTable, NumberTexts[i], numberNumerics[i]);
         }
-        PageRows.Add(bodyTable, "Enabled", checkedCheckBox);
+        PageRows.Add(bodyTable, Localizer.GetTextByCode(0x1944), checkedCheckBox);
         Name = "SettingsPanel7";
         Load += new EventHandler(SettingsPanel7_Load);
         Validated += new EventHandler(SettingsPanel7_Validated);
