@@ -488,6 +488,8 @@ internal abstract class DataFilter
 			item.SignalId = 0;
 			item.ChannelId = 0;
 			item.IsReceiveLocked = false;
+			// the frequencies start at the range's lower end, where the channel page and the check put a 0
+			item.ReceiveFrequency = item.TransmitFrequency = Profile.GetTransport().GetMinimum();
 			slot.GetItems().Add(item);
 		}
 		if (NamedGroups != null) NamedGroups.TryAdd(new Entry());

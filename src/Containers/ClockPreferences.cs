@@ -78,7 +78,7 @@ public sealed class ClockPreferences
 
 	// The radio keeps the time zone as its index in the system's list.
 	public int GetDateFormat() { return timeZoneIndex; }
-	public void SetTimeZoneIndex(int value) { timeZoneIndex = value; }
+	public void SetTimeZoneIndex(int value) { SetTimeZone(value); }
 
 	public void SetTimeZone(int index)
 	{

@@ -15,7 +15,8 @@ public sealed class RecordItem : IComparable
 
     private int batchSize;
 
-    private int cacheLimit;
+    // No channel, as the document's check sets it while the retry count is 0.
+    private int cacheLimit = SignalItem.GetNoneIndex();
 
     private int maxRetries;
 

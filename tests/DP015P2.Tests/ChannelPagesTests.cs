@@ -384,8 +384,14 @@ public class ChannelPagesTests : IDisposable
             }
         };
         timer.Start();
-        action();
-        timer.Stop();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
         return texts;
     }
 }

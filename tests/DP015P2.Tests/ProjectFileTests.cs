@@ -92,8 +92,15 @@ public class ProjectFileTests : IDisposable
             }
         };
         timer.Start();
-        action();
-        timer.Dispose();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            // A timer left running would answer the dialogs of the tests that follow.
+            timer.Dispose();
+        }
         Assert.Empty(pending);
     }
 
