@@ -28,11 +28,6 @@ internal sealed partial class DocumentController
             return ComponentRegistry.sharedListBinder;
         }
 
-        public override FlagChecker ProvideFlagChecker()
-        {
-            return ComponentRegistry.extraFlagSetC;
-        }
-
         public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
         {
             return ComponentRegistry.readOnlyFlagSet;
@@ -58,11 +53,6 @@ internal sealed partial class DocumentController
             return ComponentRegistry.flagSetV;
         }
 
-        public override PolicyBase ProvidePolicy()
-        {
-            return ComponentRegistry.DefaultPolicy;
-        }
-
         public override FeatureFlags9 ProvideLockFlags()
         {
             return ComponentRegistry.flagSetH;
@@ -71,11 +61,6 @@ internal sealed partial class DocumentController
         public override FeatureFlags6 ProvideFeatureFlags()
         {
             return ComponentRegistry.flagSetT;
-        }
-
-        public override OptionFlags ProvideOptionSupport()
-        {
-            return ComponentRegistry.flagSetA;
         }
 
         public override FeatureSupport2 ProvideFeatureSupport()
@@ -149,11 +134,6 @@ internal sealed partial class DocumentController
         public override FilterBase ProvideFilter()
         {
             return LayoutComponentSet.listBinder;
-        }
-
-        public override FlagChecker ProvideFlagChecker()
-        {
-            return LayoutComponentSet.flagSet;
         }
     }
 }

@@ -9,33 +9,7 @@ internal sealed partial class DocumentController
             public override bool HasRoleEditor() { return true; }
             public override bool HasRoleViewer() { return true; }
             public override bool HasRoleGuest() { return true; }
-            public override bool CanReadPages() { return true; }
-            public override bool CanWritePages() { return true; }
-            public override bool CanDeletePages() { return true; }
-            public override bool CanPublishPages() { return true; }
-            public override bool CanArchivePages() { return true; }
-            public override bool CanExportPages() { return true; }
-            public override bool CanImportPages() { return true; }
-            public override bool CanSharePages() { return true; }
-            public override bool CanLockPages() { return true; }
-            public override bool CanRevertPages() { return true; }
-            public override bool CanCommentPages() { return true; }
-            public override bool CanRatePages() { return true; }
-            public override bool CanTagPages() { return true; }
-            public override bool CanMovePages() { return true; }
-            public override bool CanCopyPages() { return true; }
-            public override bool CanHidePages() { return true; }
-            public override bool CanPinPages() { return true; }
-            public override bool CanSortPages() { return true; }
-            public override bool CanSubscribePages() { return true; }
-            public override bool CanNotifyPages() { return true; }
-            public override bool CanPrintPages() { return true; }
-            public override bool CanEmbedPages() { return true; }
-            public override bool CanLinkPages() { return true; }
             public override bool CanCachePages() { return true; }
-            public override bool CanRefreshPages() { return true; }
-            public override bool CanPreviewPages() { return true; }
-            public override bool CanIndexPages() { return true; }
             public override bool CanOpenPage() { return true; }
             public override bool CanEditPage() { return true; }
             public override bool CanViewPage() { return true; }

@@ -350,11 +350,9 @@ public sealed class SignalItem : ICloneable
     public int GetToneMode() { return this.toneMode; }
     public void SetToneMode(int value) { this.toneMode = value; }
 
-    public int GetScrambleMode() { return this.scrambleMode; }
     public void SetScrambleMode(int value) { this.scrambleMode = value; }
     public int GetScramblerMode() { return this.scrambleMode; }
 
-    public int GetCompandMode() { return this.compandMode; }
     public void SetCompandMode(int value) { this.compandMode = value; }
     public int GetCompanderMode() { return this.compandMode; }
 
@@ -366,21 +364,17 @@ public sealed class SignalItem : ICloneable
     public void SetReverseBurst(bool value) { this.reverseBurst = value; }
     public bool IsTailToneEnabled() { return this.reverseBurst; }
 
-    public bool GetNarrowBand() { return this.narrowBand; }
     public void SetNarrowBand(bool value) { this.narrowBand = value; }
     // writer: analog flags bit 7 and digital flags bit 0
     public bool IsRxOnly() { return this.narrowBand; }
 
-    public bool GetEmphasis() { return this.emphasis; }
     public void SetEmphasis(bool value) { this.emphasis = value; }
     // writer: analog signalling bit 0
     public bool IsSignalingEnabled() { return this.emphasis; }
 
-    public int GetSignalingMode() { return this.signalingMode; }
     public void SetSignalingMode(int value) { this.signalingMode = value; }
     public int GetDecodeMode() { return this.signalingMode; }
 
-    public int GetPttIdMode() { return this.pttIdMode; }
     public void SetPttIdMode(int value) { this.pttIdMode = value; }
     public int GetEncodeMode() { return this.pttIdMode; }
 
@@ -393,28 +387,22 @@ public sealed class SignalItem : ICloneable
     public int GetScrambleCode() { return this.scrambleCode; }
     public void SetScrambleCode(int value) { this.scrambleCode = value; }
 
-    public int GetSquelchOpen() { return this.squelchOpen; }
     public void SetSquelchOpen(int value) { this.squelchOpen = value; }
     // writer: first analog level byte
     public int GetRxGain() { return this.squelchOpen; }
 
-    public int GetSquelchClose() { return this.squelchClose; }
     public void SetSquelchClose(int value) { this.squelchClose = value; }
     public int GetTxGain() { return this.squelchClose; }
 
-    public int GetToneOpen() { return this.toneOpen; }
     public void SetToneOpen(int value) { this.toneOpen = value; }
     public int GetMicGain() { return this.toneOpen; }
 
-    public int GetToneClose() { return this.toneClose; }
     public void SetToneClose(int value) { this.toneClose = value; }
     public int GetSquelchOpenLevel() { return this.toneClose; }
 
-    public int GetNoiseOpen() { return this.noiseOpen; }
     public void SetNoiseOpen(int value) { this.noiseOpen = value; }
     public int GetSquelchCloseLevel() { return this.noiseOpen; }
 
-    public int GetNoiseClose() { return this.noiseClose; }
     public void SetNoiseClose(int value) { this.noiseClose = value; }
     public int GetDeviation() { return this.noiseClose; }
 
@@ -430,7 +418,6 @@ public sealed class SignalItem : ICloneable
     // writer: digital flags bit 1
     public int GetTimeSlotMode() { return this.timeSlot; }
 
-    public bool GetCallConfirm() { return this.callConfirm; }
     public void SetCallConfirm(bool value) { this.callConfirm = value; }
     // writer: digital flags bit 2
     public bool IsDualSlot() { return this.callConfirm; }
@@ -440,112 +427,89 @@ public sealed class SignalItem : ICloneable
     // writer: digital flags bit 3
     public bool IsEmergencyEnabled() { return this.encryption; }
 
-    public bool GetEmergencyAlarm() { return this.emergencyAlarm; }
     public void SetEmergencyAlarm(bool value) { this.emergencyAlarm = value; }
     // writer: digital flags bit 4
     public bool IsTimeoutEnabled() { return this.emergencyAlarm; }
 
-    public bool GetDataCall() { return this.dataCall; }
     public void SetDataCall(bool value) { this.dataCall = value; }
     // writer: digital flags bit 5
     public bool IsPrivacyEnabled() { return this.dataCall; }
 
-    public int GetVoiceCodec() { return this.voiceCodec; }
     public void SetVoiceCodec(int value) { this.voiceCodec = value; }
     // writer: digital flags bit 5 of the short block
     public int GetPrivacyType() { return this.voiceCodec; }
 
-    public int GetEncryptionType() { return this.encryptionType; }
     public void SetEncryptionType(int value) { this.encryptionType = value; }
     // writer: digital flags bits 6-7
     public int GetEmergencyMode() { return this.encryptionType; }
 
-    public int GetEncryptionKey() { return this.encryptionKey; }
     public void SetEncryptionKey(int value) { this.encryptionKey = value; }
     public int GetPrivacyKeyIndex() { return this.encryptionKey; }
 
-    public int GetContactId() { return this.contactId; }
     public void SetContactId(int value) { this.contactId = value; }
     public int GetContactIndex() { return this.contactId; }
 
-    public int GetGroupListId() { return this.groupListId; }
     public void SetGroupListId(int value) { this.groupListId = value; }
     public int GetGroupListIndex() { return this.groupListId; }
 
-    public bool GetDualSlot() { return this.dualSlot; }
     public void SetDualSlot(bool value) { this.dualSlot = value; }
     // writer: short block second flags bit 0
     public bool IsColorCodeEnabled() { return this.dualSlot; }
 
-    public bool GetMessageEnabled() { return this.messageEnabled; }
     public void SetMessageEnabled(bool value) { this.messageEnabled = value; }
     public bool IsTextMessageEnabled() { return this.messageEnabled; }
 
-    public bool GetRoaming() { return this.roaming; }
     public void SetRoaming(bool value) { this.roaming = value; }
     // writer: second flags bit 0
     public bool IsAlertEnabled() { return this.roaming; }
 
-    public bool GetVox() { return this.vox; }
     public void SetVox(bool value) { this.vox = value; }
     // writer: second flags bit 2
     public bool IsCallConfirmEnabled() { return this.vox; }
 
-    public bool GetDirectMode() { return this.directMode; }
     public void SetDirectMode(bool value) { this.directMode = value; }
     // writer: second flags bit 3
     public bool IsDataConfirmEnabled() { return this.directMode; }
 
-    public int GetRoamingMode() { return this.roamingMode; }
     public void SetRoamingMode(int value) { this.roamingMode = value; }
     // writer: second flags bits 8-9
     public int GetAlertMode() { return this.roamingMode; }
 
-    public int GetVoxLevel() { return this.voxLevel; }
     public void SetVoxLevel(int value) { this.voxLevel = value; }
     // writer: second flags bits 10-11
     public int GetCallConfirmMode() { return this.voxLevel; }
 
-    public int GetDirectModeSlot() { return this.directModeSlot; }
     public void SetDirectModeSlot(int value) { this.directModeSlot = value; }
     // writer: second flags bits 12-13
     public int GetDataConfirmMode() { return this.directModeSlot; }
 
-    public int GetMessageMode() { return this.messageMode; }
     public void SetMessageMode(int value) { this.messageMode = value; }
     // writer: second flags bits 14-15
     public int GetTextMessageMode() { return this.messageMode; }
 
-    public bool GetGpsEnabled() { return this.gpsEnabled; }
     public void SetGpsEnabled(bool value) { this.gpsEnabled = value; }
     // writer: third flags bit 0
     public bool IsContactFixed() { return this.gpsEnabled; }
 
-    public int GetReverseBurstMode() { return this.reverseBurstMode; }
     public void SetReverseBurstMode(int value) { this.reverseBurstMode = value; }
     // writer: third flags bit 1
     public int GetTailToneMode() { return this.reverseBurstMode; }
 
-    public int GetBusyLockMode() { return this.busyLockMode; }
     public void SetBusyLockMode(int value) { this.busyLockMode = value; }
     public int GetBusyLockoutMode() { return this.busyLockMode; }
 
-    public bool GetGpsReport() { return this.gpsReport; }
     public void SetGpsReport(bool value) { this.gpsReport = value; }
     // writer: third flags bit 5
     public bool IsGroupListFixed() { return this.gpsReport; }
 
-    public bool GetEncryptionLock() { return this.encryptionLock; }
     public void SetEncryptionLock(bool value) { this.encryptionLock = value; }
     // writer: third flags bit 6
     public bool IsPrivacyKeyFixed() { return this.encryptionLock; }
 
-    public bool GetAliasEnabled() { return this.aliasEnabled; }
     public void SetAliasEnabled(bool value) { this.aliasEnabled = value; }
     // writer: third flags bit 7
     public bool IsKeyRequired() { return this.aliasEnabled; }
 
-    public int GetAliasId() { return this.aliasId; }
     public void SetAliasId(int value) { this.aliasId = value; }
     // writer: byte after the third flags
     public int GetEncryptionAlgorithm() { return this.aliasId; }
@@ -570,17 +534,14 @@ public sealed class SignalItem : ICloneable
     // writer: scan flags bits 3-7 (4-7 from V6)
     public int GetLoneWorkerMode() { return this.scanListId; }
 
-    public bool GetTxAllowed() { return this.txAllowed; }
     public void SetTxAllowed(bool value) { this.txAllowed = value; }
     // writer: scan flags bit 8
     public bool IsRoamingEnabled() { return this.txAllowed; }
 
-    public bool GetOffsetEnabled() { return this.offsetEnabled; }
     public void SetOffsetEnabled(bool value) { this.offsetEnabled = value; }
     // writer: scan flags bit 9
     public bool IsAutoScanEnabled() { return this.offsetEnabled; }
 
-    public bool GetDecodeEnabled() { return this.decodeEnabled; }
     public void SetDecodeEnabled(bool value) { this.decodeEnabled = value; }
     // writer: scan flags bit 10
     public bool IsPriorityScanEnabled() { return this.decodeEnabled; }
@@ -593,7 +554,6 @@ public sealed class SignalItem : ICloneable
     public void SetTimeoutTimer(int value) { this.timeoutTimer = value; }
     public int GetTimeoutSeconds() { return this.timeoutTimer; }
 
-    public int GetRepeaterSlot() { return this.repeaterSlot; }
     public void SetRepeaterSlot(int value) { this.repeaterSlot = value; }
     // writer: the scan list byte
     public int GetScanListIndex() { return this.repeaterSlot; }
@@ -641,12 +601,12 @@ public sealed class SignalItem : ICloneable
     public SignalTypes SignalType { get { return this.signalType; } set { this.signalType = value; } }
     public SignalTypes SignalKind() { return this.signalType; }
     public void SignalKind(SignalTypes value) { this.signalType = value; }
-    public int PolarityId { get { return this.groupListId; } set { this.groupListId = value; } }        // list of Columns
-    public int BusId { get { return this.contactId; } set { this.contactId = value; } }                 // contacts, none = ChannelInfo.GetEmptyId()
-    public int MeasureId { get { return this.entryId; } set { this.entryId = value; } }                 // Record2 list, none = Record2.DefaultLimit()
-    public int ResetId { get { return this.groupIndex; } set { this.groupIndex = value; } }             // none, selected or a channel
-    public int StrobeId { get { return this.primaryRecordId; } set { this.primaryRecordId = value; } }  // first RecordItem list
-    public int LevelId { get { return this.secondaryRecordId; } set { this.secondaryRecordId = value; } } // second RecordItem list
+    public int PolarityId { get { return this.groupListId; } }        // list of Columns
+    public int BusId { get { return this.contactId; } }                 // contacts, none = ChannelInfo.GetEmptyId()
+    public int MeasureId { get { return this.entryId; } }                 // Record2 list, none = Record2.DefaultLimit()
+    public int ResetId { get { return this.groupIndex; } }             // none, selected or a channel
+    public int StrobeId { get { return this.primaryRecordId; } }  // first RecordItem list
+    public int LevelId { get { return this.secondaryRecordId; } } // second RecordItem list
     // values every channel type shows: the scan/roam list, RX only, talk around, frequencies, power, time-out
     public bool Extended { get { return this.pageRoamListSelected; } set { this.pageRoamListSelected = value; } } // ChannelId is a roam list
     public bool IsShared() { return this.pageRoamListSelected; }
@@ -686,102 +646,102 @@ public sealed class SignalItem : ICloneable
     public int GetThreshold() { return this.rekeyDelay; }
 
     // digital values
-    public int MinimumSetting { get { return this.colorCode; } set { this.colorCode = value; } }
+    public int MinimumSetting { get { return this.colorCode; } }
     public int MinValue() { return this.colorCode; }
     public void MinValue(int value) { this.colorCode = value; }
     public void __n806dbe0891f6686c08c5c9f7(int value) { this.colorCode = value; }
-    public int PulseIndex { get { return this.timeSlot; } set { this.timeSlot = value; } }
+    public int PulseIndex { get { return this.timeSlot; } }
     public void __n1aac7f439a852a8ca394d773(int value) { this.timeSlot = value; }
-    public bool FilterEnabled { get { return this.emergencyAlarm; } set { this.emergencyAlarm = value; } }
-    public bool PulseEnabled { get { return this.pagePulseEnabled; } set { this.pagePulseEnabled = value; } }
+    public bool FilterEnabled { get { return this.emergencyAlarm; } }
+    public bool PulseEnabled { get { return this.pagePulseEnabled; } }
     public void __n806dbe0891f6686c08c5c9f7(bool value) { this.pagePulseEnabled = value; }
-    public int LengthIndex { get { return this.pageLengthIndex; } set { this.pageLengthIndex = value; } }
+    public int LengthIndex { get { return this.pageLengthIndex; } }
     public void __naebb76ec53c3e37a4c9d0025(int value) { this.pageLengthIndex = value; }
-    public bool Bypass { get { return this.pageBypass; } set { this.pageBypass = value; } }
+    public bool Bypass { get { return this.pageBypass; } }
     public void __n1aac7f439a852a8ca394d773(bool value) { this.pageBypass = value; }
     public bool IsDelayEnabled() { return this.dualSlot; }                                              // color code 15 not allowed
     public void __ne56ae25166ba9961f9a17ddc(bool value) { this.dualSlot = value; }
-    public int LeftIndex { get { return this.pageLeftIndex; } set { this.pageLeftIndex = value; } }
+    public int LeftIndex { get { return this.pageLeftIndex; } }
     public void __ne56ae25166ba9961f9a17ddc(int value) { this.pageLeftIndex = value; }
-    public int DelayIndex { get { return this.pageDelayIndex; } set { this.pageDelayIndex = value; } }
+    public int DelayIndex { get { return this.pageDelayIndex; } }
     public void __nda1c74570b3d01767262347d(int value) { this.pageDelayIndex = value; }
-    public int CenterIndex { get { return this.pageCenterIndex; } set { this.pageCenterIndex = value; } }
+    public int CenterIndex { get { return this.pageCenterIndex; } }
     public void __ne155826ff02afa5ba1b66009(int value) { this.pageCenterIndex = value; }
-    public int DelayItemIndex { get { return this.directModeSlot; } set { this.directModeSlot = value; } }
+    public int DelayItemIndex { get { return this.directModeSlot; } }
     public void __n5be9d0365fe74e06f063b0a8(int value) { this.directModeSlot = value; }
-    public bool Apply { get { return this.pageApply; } set { this.pageApply = value; } }
+    public bool Apply { get { return this.pageApply; } }
     public void __nda1c74570b3d01767262347d(bool value) { this.pageApply = value; }
-    public bool Extra { get { return this.pageExtra; } set { this.pageExtra = value; } }
+    public bool Extra { get { return this.pageExtra; } }
     public void __ne155826ff02afa5ba1b66009(bool value) { this.pageExtra = value; }
-    public bool Enabled { get { return this.pageEnabled; } set { this.pageEnabled = value; } }
+    public bool Enabled { get { return this.pageEnabled; } }
     public void __n9c759d650be62f54e948c94a(bool value) { this.pageEnabled = value; }
-    public bool High { get { return this.pageHigh; } set { this.pageHigh = value; } }
+    public bool High { get { return this.pageHigh; } }
     public void __nf6ae4fdf094a6c1258917c0f(bool value) { this.pageHigh = value; }
     public void __nf6ae4fdf094a6c1258917c0f(int value) { this.admitCriteria = value; }
-    public bool Latch { get { return this.pageLatch; } set { this.pageLatch = value; } }
+    public bool Latch { get { return this.pageLatch; } }
     public void __n38a981a31062f19b278e2226(bool value) { this.pageLatch = value; }
-    public bool Skip { get { return this.pageSkip; } set { this.pageSkip = value; } }
+    public bool Skip { get { return this.pageSkip; } }
     public void __n5be9d0365fe74e06f063b0a8(bool value) { this.pageSkip = value; }
     public SignalTypes NativeSignalKind() { return SignalTypes.Digital; }                             // the type with dual-slot direct mode
     // privacy: on, type (basic, enhanced), algorithm, key, fixed key, key required
-    public bool HasOption { get { return this.dataCall; } set { this.dataCall = value; } }
+    public bool HasOption { get { return this.dataCall; } }
     public void __nbc1d65c6f829e08b979050c1(bool value) { this.dataCall = value; }
-    public int CategoryId { get { return this.voiceCodec; } set { this.voiceCodec = value; } }
+    public int CategoryId { get { return this.voiceCodec; } }
     public void __nd4d015ef48119b81943a37bc(int value) { this.voiceCodec = value; }
-    public int DisplayId { get { return this.aliasId; } set { this.aliasId = value; } }
+    public int DisplayId { get { return this.aliasId; } }
     public int DisplayMode() { return this.aliasId; }
     public void DisplayMode(int value) { this.aliasId = value; }
     public void __na0fcd884a60504e8cc8112af(int value) { this.aliasId = value; }
     public int GridValue() { return this.encryptionKey; }
     public void __n51964f3453b1c149c380cc89(int value) { this.encryptionKey = value; }
-    public bool ShowGrid { get { return this.encryptionLock; } set { this.encryptionLock = value; } }
+    public bool ShowGrid { get { return this.encryptionLock; } }
     public void __nc78e405e28abf1984fca6c60(bool value) { this.encryptionLock = value; }
-    public bool OptionA { get { return this.aliasEnabled; } set { this.aliasEnabled = value; } }
+    public bool OptionA { get { return this.aliasEnabled; } }
     public void __n087a51ffdffdae75c00e6b6c(bool value) { this.aliasEnabled = value; }
-    public bool OptionB { get { return this.pageOptionB; } set { this.pageOptionB = value; } }
+    public bool OptionB { get { return this.pageOptionB; } }
     public void __n1105b7327b6a83c8b73a2792(bool value) { this.pageOptionB = value; }
 
     // analog values: signalling system and its lists, bandwidth, squelch, tones, scrambler, busy lock
-    public int SourceId { get { return this.signalingMode; } set { this.signalingMode = value; } }
-    public int SubSourceId { get { return this.pttIdMode; } set { this.pttIdMode = value; } }
+    public int SourceId { get { return this.signalingMode; } }
+    public int SubSourceId { get { return this.pttIdMode; } }
     public void __ne1ab0a9ba879f03b2fe22c5b(int value) { this.pttIdMode = value; }
-    public int DecimalId { get { return this.pageDecimalId; } set { this.pageDecimalId = value; } }
+    public int DecimalId { get { return this.pageDecimalId; } }
     public void __n404a0ad9cc7b5d7d9573d12e(int value) { this.pageDecimalId = value; }
-    public int UnitIndex { get { return this.squelchMode; } set { this.squelchMode = value; } }            // bandwidth
+    public int UnitIndex { get { return this.squelchMode; } }            // bandwidth
     public void __n19a304eb313fc352d030a97c(int value) { this.squelchMode = value; }
-    public int MeasureTypeIndex { get { return this.compandMode; } set { this.compandMode = value; } }
+    public int MeasureTypeIndex { get { return this.compandMode; } }
     public void __n77c5492c94a2adaa5c9c8362(int value) { this.compandMode = value; }
     public bool SecondEnabled { get { return this.scrambleMode != 0; } set { this.scrambleMode = value ? 1 : 0; } }
     public bool __nd4d015ef48119b81943a37bc() { return this.SecondEnabled; }
     public void __nd4d015ef48119b81943a37bc(bool value) { this.SecondEnabled = value; }
-    public int PollInterval { get { return this.scrambleCode; } set { this.scrambleCode = value; } }
+    public int PollInterval { get { return this.scrambleCode; } }
     public void __nf9f95fd02288156c43fb3619(int value) { this.scrambleCode = value; }
-    public bool Loop { get { return this.pageLoop; } set { this.pageLoop = value; } }
+    public bool Loop { get { return this.pageLoop; } }
     public void __na0fcd884a60504e8cc8112af(bool value) { this.pageLoop = value; }
-    public int FormatIndex { get { return this.pageFormatIndex; } set { this.pageFormatIndex = value; } }
+    public int FormatIndex { get { return this.pageFormatIndex; } }
     public void __nf3cfbc8ea65a69ec7f14813d(int value) { this.pageFormatIndex = value; }
-    public int OrderIndex { get { return this.busyLockMode; } set { this.busyLockMode = value; } }        // busy lock: off, carrier, tone
+    public int OrderIndex { get { return this.busyLockMode; } }        // busy lock: off, carrier, tone
     public void __n8dd4dc304ee9c4eabae785f8(int value) { this.busyLockMode = value; }
     public string CountText { get { return this.rxTone; } set { this.rxTone = value; } }
     public void __nbc53a06cae7f273d5b9c8260(string value) { this.rxTone = value; }
     public string SecondaryCountText { get { return this.txTone; } set { this.txTone = value; } }
     public void __n9f5ad7fb37143b34da80566e(string value) { this.txTone = value; }
-    public int BandIndex { get { return this.pageBandIndex; } set { this.pageBandIndex = value; } }
+    public int BandIndex { get { return this.pageBandIndex; } }
     public void __n461fea5de52bb5102a814818(int value) { this.pageBandIndex = value; }
-    public int SecondaryBandIndex { get { return this.reverseBurstMode; } set { this.reverseBurstMode = value; } }
+    public int SecondaryBandIndex { get { return this.reverseBurstMode; } }
     public void __nccec2cb70660e5912d5dfacf(int value) { this.reverseBurstMode = value; }
     public void __n5808feb20d9eae8605ba257d(bool value) { this.reverseBurst = value; }
-    public int HysteresisIndex { get { return this.pageHysteresisIndex; } set { this.pageHysteresisIndex = value; } }
+    public int HysteresisIndex { get { return this.pageHysteresisIndex; } }
     public void __ncc3a26c1159fc56b769f434a(int value) { this.pageHysteresisIndex = value; }
-    public bool Auto { get { return this.pageAuto; } set { this.pageAuto = value; } }
+    public bool Auto { get { return this.pageAuto; } }
     public void __n51964f3453b1c149c380cc89(bool value) { this.pageAuto = value; }
-    public int ScaleIndex { get { return this.pageScaleIndex; } set { this.pageScaleIndex = value; } }
+    public int ScaleIndex { get { return this.pageScaleIndex; } }
     public void __n68c2305537dd695b613b51e2(int value) { this.pageScaleIndex = value; }
-    public int Amount { get { return this.pageAmount; } set { this.pageAmount = value; } }
+    public int Amount { get { return this.pageAmount; } }
     public void __ned7e19c951e987e21afa4b29(int value) { this.pageAmount = value; }
-    public int FilterIndex { get { return this.pageFilterIndex; } set { this.pageFilterIndex = value; } }
+    public int FilterIndex { get { return this.pageFilterIndex; } }
     public void __n2e50b5005fb1cac72287ecad(int value) { this.pageFilterIndex = value; }
-    public int BaseId { get { return this.pageBaseId; } set { this.pageBaseId = value; } }
+    public int BaseId { get { return this.pageBaseId; } }
     public void __n5808feb20d9eae8605ba257d(int value) { this.pageBaseId = value; }
 
     // the XML file's names (ProgramCodec)

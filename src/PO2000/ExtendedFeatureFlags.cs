@@ -246,11 +246,8 @@ public class ExtendedFeatureFlags : FeatureFlags
     public virtual bool HasLevel() { return AllowsMerge(); }
     public bool Level { get { return HasLevel(); } }
     public virtual bool HasSource() { return AllowsSplit(); }
-    public bool Source { get { return HasSource(); } }
     public virtual bool HasStep() { return AllowsReversal(); }
-    public bool SubSource { get { return HasStep(); } }
     public virtual bool HasDecimal() { return AllowsBackdate(); }
-    public bool DecimalPlaces { get { return HasDecimal(); } }
     public virtual bool HasChannel() { return AllowsDiscount(); }
     public bool Unit { get { return HasChannel(); } }
     public bool Char { get { return AllowsRefund(); } }

@@ -21,10 +21,6 @@ internal sealed partial class CacheHost {
             return ruleHolder;
         }
 
-        public override FlagChecker ProvideFlagChecker() {
-            return formatFlags;
-        }
-
         public override DefaultCapabilityPolicy ProvideCapabilityPolicy() {
             return widthRules;
         }
@@ -45,20 +41,12 @@ internal sealed partial class CacheHost {
             return backupFlags;
         }
 
-        public override PolicyBase ProvidePolicy() {
-            return disabledFlags;
-        }
-
         public override FeatureFlags9 ProvideLockFlags() {
             return sortFlags;
         }
 
         public override FeatureFlags6 ProvideFeatureFlags() {
             return retryFlags;
-        }
-
-        public override OptionFlags ProvideOptionSupport() {
-            return themeFlags;
         }
 
         public override FeatureSupport2 ProvideFeatureSupport() {

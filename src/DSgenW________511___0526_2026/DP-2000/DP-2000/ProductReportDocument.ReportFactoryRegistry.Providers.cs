@@ -28,11 +28,6 @@ sealed partial class ProductReportDocument
 			return displayOptions;
 		}
 
-		public override FlagChecker ProvideFlagChecker()
-		{
-			return optionFlags;
-		}
-
 		public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
 		{
 			return defaultsF;
@@ -58,11 +53,6 @@ sealed partial class ProductReportDocument
 			return defaultFlags;
 		}
 
-		public override PolicyBase ProvidePolicy()
-		{
-			return ReportFactoryRegistry.Localizer;
-		}
-
 		public override FeatureFlags9 ProvideLockFlags()
 		{
 			return Validator;
@@ -71,11 +61,6 @@ sealed partial class ProductReportDocument
 		public override FeatureFlags6 ProvideFeatureFlags()
 		{
 			return Binder;
-		}
-
-		public override OptionFlags ProvideOptionSupport()
-		{
-			return Resolver;
 		}
 
 		public override FeatureSupport2 ProvideFeatureSupport()

@@ -34,11 +34,6 @@ internal sealed partial class DeviceSettings2
 			return runtimeOptions;
 		}
 
-		public override FlagChecker ProvideFlagChecker()
-		{
-			return flagSettings;
-		}
-
 		public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
 		{
 			return allowAllFlags;
@@ -64,11 +59,6 @@ internal sealed partial class DeviceSettings2
 			return defaultFlagValues;
 		}
 
-		public override PolicyBase ProvidePolicy()
-		{
-			return NumberFormatter;
-		}
-
 		public override FeatureFlags9 ProvideLockFlags()
 		{
 			return TimeFormatter;
@@ -77,11 +67,6 @@ internal sealed partial class DeviceSettings2
 		public override FeatureFlags6 ProvideFeatureFlags()
 		{
 			return TextFormatter;
-		}
-
-		public override OptionFlags ProvideOptionSupport()
-		{
-			return Options;
 		}
 
 		public override FeatureSupport2 ProvideFeatureSupport()

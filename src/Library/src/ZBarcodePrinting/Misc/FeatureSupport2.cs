@@ -3,11 +3,9 @@
 /// </summary>
 public class FeatureSupport2 : FeatureFlags5
 {
-    public override bool IsFeatureOneEnabled() { return SupportsRange(); }
     public override bool IsFeatureTwoEnabled() { return SupportsStep(); }
     public override bool IsFeatureThreeEnabled() { return SupportsTrim(); }
     public override bool IsFeatureFourEnabled() { return SupportsScale(); }
-    public override bool IsFeatureFiveEnabled() { return SupportsReset(); }
 
     public virtual bool SupportsRange()
     {

@@ -28,11 +28,6 @@ internal sealed partial class ReportDocument
             return F_modelHolder;
         }
 
-        public override FlagChecker ProvideFlagChecker()
-        {
-            return F_extendedCapabilities;
-        }
-
         public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
         {
             return F_miscCapabilities;
@@ -58,11 +53,6 @@ internal sealed partial class ReportDocument
             return F_defaultFlags;
         }
 
-        public override PolicyBase ProvidePolicy()
-        {
-            return SharedPolicyBase;
-        }
-
         public override FeatureFlags9 ProvideLockFlags()
         {
             return SharedFeatureFlags9;
@@ -71,11 +61,6 @@ internal sealed partial class ReportDocument
         public override FeatureFlags6 ProvideFeatureFlags()
         {
             return SharedFeatureFlags6;
-        }
-
-        public override OptionFlags ProvideOptionSupport()
-        {
-            return SharedOptionFlags;
         }
 
         public override FeatureSupport2 ProvideFeatureSupport()

@@ -35,9 +35,7 @@ public sealed class FrequencyRange
     public int GetIndex() { return this.GetLowerLimit(); }
     public void SetIndex(int value) { this.SetLowerLimit(value); }
     public int GetStart() { return this.GetUpperLimit(); }
-    public int GetStartValue() { return this.GetUpperLimit(); }
     public void SetStartValue(int value) { this.SetUpperLimit(value); }
     public int GetEnd() { return this.GetLowerLimit(); }
-    public int GetEndValue() { return this.GetLowerLimit(); }
     public void SetEndValue(int value) { this.SetLowerLimit(value); }
 }

@@ -32,11 +32,6 @@ internal sealed partial class ApplicationHost
 			return defaultOptions;
 		}
 
-		public override FlagChecker ProvideFlagChecker()
-		{
-			return strictRules;
-		}
-
 		public override DefaultCapabilityPolicy ProvideCapabilityPolicy()
 		{
 			return extendedOptions;
@@ -62,11 +57,6 @@ internal sealed partial class ApplicationHost
 			return defaultFlags;
 		}
 
-		public override PolicyBase ProvidePolicy()
-		{
-			return NodeSet;
-		}
-
 		public override FeatureFlags9 ProvideLockFlags()
 		{
 			return ViewSet;
@@ -75,11 +65,6 @@ internal sealed partial class ApplicationHost
 		public override FeatureFlags6 ProvideFeatureFlags()
 		{
 			return FilterSet;
-		}
-
-		public override OptionFlags ProvideOptionSupport()
-		{
-			return RunSet;
 		}
 
 		public override FeatureSupport2 ProvideFeatureSupport()
