@@ -200,33 +200,27 @@ internal sealed class MainForm2 : Form
             Dialogs.ShowMessage(this, Localizer.GetTextByCode(5659));
             return;
         }
+        bool done = false;
+        int state = 0;
+        List<string> failed = null;
         BackgroundWorker worker = new BackgroundWorker();
         worker.WorkerReportsProgress = true;
-        worker.DoWork += delegate(object s, DoWorkEventArgs args)
+        worker.DoWork += delegate
         {
-            int state = 0;
-            List<string> failed = new List<string>();
-            bool done = ProUsbGate.CheckDevice(this, usb) && PackageExtractor.ExtractFromUsb(files[0], worker, usb, files, out state, out failed);
-            args.Result = new object[] { done, state, failed };
+            done = ProUsbGate.CheckDevice(this, usb) && PackageExtractor.ExtractFromUsb(files[0], worker, usb, files, out state, out failed);
         };
-        worker.RunWorkerCompleted += delegate(object s, RunWorkerCompletedEventArgs args)
+        worker.RunWorkerCompleted += delegate
         {
             usb.Dispose();
             worker.Dispose();
-            object[] result = args.Error == null ? (object[])args.Result : new object[] { false, 0, null };
-            List<string> failed = (List<string>)result[2];
-            string message;
-            if ((bool)result[0])
+            string message = Localizer.GetTextByCode(state != 0 ? state : 5673);
+            if (done)
             {
                 message = Localizer.GetTextByCode(37);
                 if (failed.Count > 0)
                 {
                     message = message + Environment.NewLine + Localizer.GetTextByCode(38) + Environment.NewLine + string.Join(Environment.NewLine, failed.ToArray());
                 }
-            }
-            else
-            {
-                message = Localizer.GetTextByCode((int)result[1] != 0 ? (int)result[1] : 5673);
             }
             Dialogs.ShowMessage(this, message);
         };

@@ -7,11 +7,9 @@ using BFDX.IO.USB;
 
 public class Dispatcher
 {
-    private readonly SymbolTable symbols;
-
+    // symbols: the runtime's table (see SymbolTable); nothing here reads it.
     public Dispatcher(SymbolTable symbols)
     {
-        this.symbols = symbols;
     }
 
     /// <summary>Sets up the runtime for its caller; there is nothing to set up here.</summary>

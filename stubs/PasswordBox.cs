@@ -1,7 +1,6 @@
 // Stand-in for BFDX.Windows.Forms.PasswordBox (the maker's control library): a TextBox for a password.
-// PasswordType says which characters it takes (control keys always pass); with PasswordFixedLength a
-// password must be empty or exactly MaxLength characters long, else the box refuses to give up the focus.
-using System.ComponentModel;
+// PasswordType says which characters it takes (control keys always pass); the program only ever turns
+// PasswordFixedLength off, so the box keeps no length rule.
 using System.Windows.Forms;
 
 namespace BFDX.Windows.Forms
@@ -33,15 +32,6 @@ namespace BFDX.Windows.Forms
                 }
             }
             base.OnKeyPress(e);
-        }
-
-        protected override void OnValidating(CancelEventArgs e)
-        {
-            if (PasswordFixedLength && TextLength > 0 && TextLength != MaxLength)
-            {
-                e.Cancel = true;
-            }
-            base.OnValidating(e);
         }
     }
 }

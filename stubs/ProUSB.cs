@@ -19,11 +19,10 @@ namespace BFDX.IO.USB
         /// <summary>Raised when Windows reports that a device was plugged in or removed.</summary>
         public event EventHandler DeviceChange;
 
-        // handle: the window whose messages come in through UsbWndProc; index and flag: options of the maker's
-        // library that this link does not use.
+        // handle: the window whose messages come in through UsbWndProc; info (which USB device), index and flag:
+        // options of the maker's library that this link does not use.
         public ProUSB(IntPtr handle, DeviceInfo info, int timeout, int index, bool flag)
         {
-            Info = info;
             Timeout = timeout;
             Radio = SimulatedRadio.Attach();
             IsOpen = Radio != null;
@@ -31,9 +30,6 @@ namespace BFDX.IO.USB
 
         /// <summary>The simulated radio at the other end, or null where none is attached.</summary>
         internal SimulatedRadio Radio { get; private set; }
-
-        /// <summary>Which USB device the link is for.</summary>
-        public DeviceInfo Info { get; private set; }
 
         /// <summary>How long a read waits for the device, in milliseconds.</summary>
         public int Timeout { get; private set; }
