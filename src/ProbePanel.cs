@@ -8,8 +8,6 @@ using BFDX.Windows.Forms;
 /// </summary>
 public sealed class ProbePanel : UserControl
 {
-	private ControlFactory controlFactory;
-
 	private RankedEntry item;
 
 	private IContainer components;
@@ -26,7 +24,6 @@ public sealed class ProbePanel : UserControl
 
 	internal ProbePanel(ref ControlFactory factory)
 	{
-		controlFactory = factory;
 		InitializeComponent();
 	}
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using BFDX.Windows.Forms;
 
@@ -13,10 +12,6 @@ public sealed class RecordEditor : UserControl
 
     private static readonly int[] NumberMaximums = { 255, 255, ushort.MaxValue, ushort.MaxValue, ushort.MaxValue };
 
-    private static readonly int[] NumberSteps = { 1, 1, 1, 1, 1 };
-
-    private ControlFactory factory;
-
     private LimitSettings settings;
 
     private IContainer components;
@@ -25,14 +20,11 @@ public sealed class RecordEditor : UserControl
 
     private Label titleLabel;
 
-    private Label[] numberLabels;
-
     private ExNumericUpDown[] numberNumerics;
 
 
     internal RecordEditor(ref ControlFactory parameterT)
     {
-        factory = parameterT;
         InitializeComponent();
     }
 
@@ -93,48 +85,18 @@ public sealed class RecordEditor : UserControl
 
     private void InitializeComponent()
     {
-        bodyTable = new TableLayoutPanel();
         titleLabel = new Label();
-        numberLabels = new Label[NumberTexts.Length];
         numberNumerics = new ExNumericUpDown[NumberTexts.Length];
-        bodyTable.SuspendLayout();
         SuspendLayout();
-        bodyTable.AutoScroll = true;
-        bodyTable.ColumnCount = 2;
-        bodyTable.ColumnStyles.Add(new ColumnStyle());
-        bodyTable.ColumnStyles.Add(new ColumnStyle());
-        bodyTable.Controls.Add(titleLabel, 0, 0);
+        bodyTable = PageRows.Layout(this, titleLabel, NumberTexts.Length);
         for (int i = 0; i < numberNumerics.Length; i++)
         {
-            numberLabels[i] = new Label();
-            numberLabels[i].Anchor = AnchorStyles.Right;
-            numberLabels[i].AutoSize = true;
-            numberLabels[i].Name = "lb_number" + i;
-            numberLabels[i].Text = NumberTexts[i];
-            numberNumerics[i] = new ExNumericUpDown();
-            numberNumerics[i].Increment = new decimal(NumberSteps[i]);
-            numberNumerics[i].Maximum = new decimal(NumberMaximums[i]);
-            numberNumerics[i].Name = "num_number" + i;
-            numberNumerics[i].Size = new Size(100, 21);
-            numberNumerics[i].TabIndex = i;
-            bodyTable.Controls.Add(numberLabels[i], 0, i + 1);
-            bodyTable.Controls.Add(numberNumerics[i], 1, i + 1);
+            numberNumerics[i] = PageRows.Number("num_number" + i, 0m, NumberMaximums[i]);
+            PageRows.Add(bodyTable, NumberTexts[i], numberNumerics[i]);
         }
-        bodyTable.Dock = DockStyle.Fill;
-        bodyTable.Name = "tb_body";
-        bodyTable.RowCount = numberNumerics.Length + 1;
-        bodyTable.TabIndex = 0;
-        titleLabel.AutoSize = true;
-        titleLabel.Name = "lb_title";
-        AutoScaleDimensions = new SizeF(6f, 12f);
-        AutoScaleMode = AutoScaleMode.Font;
-        Controls.Add(bodyTable);
         Name = "RecordEditor";
-        Size = new Size(314, 200);
         Load += new EventHandler(RecordEditor_Load);
         Validated += new EventHandler(RecordEditor_Validated);
-        bodyTable.ResumeLayout(false);
-        bodyTable.PerformLayout();
         ResumeLayout(false);
     }
 }

@@ -14,8 +14,6 @@ public sealed class SettingsPanel4 : UserControl
 
     private static readonly int[] NumberSteps = { 1, 1, 1, 1, 10, 1 };
 
-    private ControlFactory factory;
-
     private PageSettings settings;
 
     private IContainer components;
@@ -30,7 +28,6 @@ public sealed class SettingsPanel4 : UserControl
 
     internal SettingsPanel4(ref ControlFactory parameterT)
     {
-        factory = parameterT;
         InitializeComponent();
     }
 

@@ -14,8 +14,6 @@ public sealed class SettingsPanel7 : UserControl
 
     private static readonly int[] NumberSteps = { 1, 20 };
 
-    private ControlFactory factory;
-
     private LabeledItem settings;
 
     private IContainer components;
@@ -30,7 +28,6 @@ public sealed class SettingsPanel7 : UserControl
 
     internal SettingsPanel7(ref ControlFactory parameterT)
     {
-        factory = parameterT;
         InitializeComponent();
     }
 
