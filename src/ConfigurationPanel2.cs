@@ -9,17 +9,17 @@ using BFDX.Windows.Forms;
 /// </summary>
 public sealed class ConfigurationPanel2 : UserControl
 {
-    private static readonly string[] TextTexts = { "Title", "Caption", "Path" };
+    private static readonly string[] TextTexts = { Localizer.GetTextByCode(0x2131), Localizer.GetTextByCode(0x2132), Localizer.GetTextByCode(0x2133) };
 
     private static readonly int[] TextLengths = { 16, 10, 6 };
 
-    private static readonly string[] NumberTexts = { "Number", "Width", "Margin", "Padding", "Offset", "Rank", "Score", "Weight", "Limit", "Index", "Timeout", "Delay" };
+    private static readonly string[] NumberTexts = { Localizer.GetTextByCode(0x0D02), Localizer.GetTextByCode(0x2134), Localizer.GetTextByCode(0x2135), Localizer.GetTextByCode(0x2136), Localizer.GetTextByCode(0x212C), Localizer.GetTextByCode(0x2137), Localizer.GetTextByCode(0x2138), Localizer.GetTextByCode(0x2139), Localizer.GetTextByCode(0x202B), Localizer.GetTextByCode(0x213A), Localizer.GetTextByCode(0x2104), Localizer.GetTextByCode(0x2102) };
 
     private static readonly int[] NumberMaximums = { int.MaxValue, int.MaxValue, 255, 255 * 500, 255, 255 * 240, 255 * 500, 255 * 500, 255, 1, 7, 255 * 5 };
 
     private static readonly int[] NumberSteps = { 1, 1, 1, 500, 1, 240, 500, 500, 1, 1, 1, 5 };
 
-    private static readonly string[] FlagTexts = { "Aux enabled", "Hidden", "Expanded", "Checked", "Required", "Selectable", "Pinned", "Open", "Muted" };
+    private static readonly string[] FlagTexts = { Localizer.GetTextByCode(0x213B), Localizer.GetTextByCode(0x213C), Localizer.GetTextByCode(0x213D), Localizer.GetTextByCode(0x2119), Localizer.GetTextByCode(0x213E), Localizer.GetTextByCode(0x213F), Localizer.GetTextByCode(0x2140), Localizer.GetTextByCode(0x2141), Localizer.GetTextByCode(0x2142) };
 
     private ControlFactory factory;
 

@@ -8,7 +8,7 @@ using BFDX.Windows.Forms;
 /// </summary>
 public sealed class RecordEditor : UserControl
 {
-    private static readonly string[] NumberTexts = { "Initial delay", "Jitter", "Timeout", "Backoff", "Max delay" };
+    private static readonly string[] NumberTexts = { Localizer.GetTextByCode(0x212D), Localizer.GetTextByCode(0x212E), Localizer.GetTextByCode(0x2104), Localizer.GetTextByCode(0x212F), Localizer.GetTextByCode(0x2130) };
 
     private static readonly int[] NumberMaximums = { 255, 255, ushort.MaxValue, ushort.MaxValue, ushort.MaxValue };
 
