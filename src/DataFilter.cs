@@ -140,8 +140,8 @@ internal abstract class DataFilter
 	public NamedItemList __n802a09270851526cee4b6cdc() { return SortableItems; }
 	public IdAllocator GetMachineIdSetting() { return Ids; }
 	public PropertyBag GetBasicSetting() { return BasicSettings; }
-	public event MethodInvoker UpdateDesLanguageTextEvent { add { redrawed += value; } remove { redrawed -= value; } }
-	public event MethodInvoker UpdateCurrentLanguageTextEvent { add { displayUpdated += value; } remove { displayUpdated -= value; } }
+	public event MethodInvoker UpdateDesLanguageTextEvent { add { RegisterRedrawed(value); } remove { redrawed -= value; } }
+	public event MethodInvoker UpdateCurrentLanguageTextEvent { add { RegisterDisplayUpdated(value); } remove { displayUpdated -= value; } }
 
 	// The limits of the zones (signal groups), from the owner's metrics.
 	public int __n8a821a7d86e5efc1fb928007() { return Owner.GetMetricSource().GetLimit(); }

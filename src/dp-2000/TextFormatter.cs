@@ -90,21 +90,7 @@ internal static class TextFormatter
     /// </summary>
     public static List<KeyValuePair<int, string>> GetRateOptions(bool twoTone, bool fiveTone, bool dtmf)
     {
-        List<KeyValuePair<int, string>> items = new List<KeyValuePair<int, string>>();
-        items.Add(new KeyValuePair<int, string>(255, Localizer.GetTextByCode(1824)));
-        if (twoTone)
-        {
-            items.Add(new KeyValuePair<int, string>(0, "2-Tone"));
-        }
-        if (fiveTone)
-        {
-            items.Add(new KeyValuePair<int, string>(1, "5-Tone"));
-        }
-        if (dtmf)
-        {
-            items.Add(new KeyValuePair<int, string>(2, "DTMF"));
-        }
-        return items;
+        return GetFunctionList(twoTone, fiveTone, dtmf);
     }
 
     /// <summary>
