@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using BFDX.IO.USB;
 using Xunit;
+using static TestWindows;
 
 public class BlockTests
 {
@@ -12,17 +13,6 @@ public class BlockTests
         ProgramFolder.Prepare();
         Logger.LogSessionStart();
         UsbSecureChannel.SetCipherKey("12345678");
-    }
-
-    private static ControlFactory NewDocument()
-    {
-        return NewDocument("GetChargerProfile");
-    }
-
-    private static ControlFactory NewDocument(string profile)
-    {
-        RadioModel model = (RadioModel)typeof(ProfileRegistry).GetMethod(profile).Invoke(null, null);
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null);
     }
 
     // The radio's end of the link: takes each packet the program writes, answers it with an acknowledgement.
@@ -71,14 +61,14 @@ public class BlockTests
     [InlineData("GetBatteryProfile")]
     public void EveryBlockWrittenForAProjectIsReadBackIntoEqualData(string profile)
     {
-        ControlFactory source = NewDocument(profile);
+        ControlFactory source = NewDocument(Model(profile), null);
         source.GetData().BasicSettings.RadioId = 4321;
         source.GetData().BasicSettings.Title = "Fleet 7";
         source.GetData().Signals.TryAddSignal(source.GetData().Signals.CreateSignal(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, BFDX.DP015P2.BaseClass.Datas.CallTypes.Private));
         List<byte[]> written = SendAll(source);
         Assert.True(written.Count > 20);
 
-        ControlFactory target = NewDocument(profile);
+        ControlFactory target = NewDocument(Model(profile), null);
         foreach (byte[] packet in written.Where(p => p[1] == ByteCodes.CodeEightySeven() && p[4] != (byte)BlockTypes.Password))
         {
             Assert.True(UsbSecureChannel.ApplySettingsBlock(AsReadBlock(packet), target.GetData()), ((BlockTypes)packet[4]).ToString());
@@ -128,7 +118,7 @@ public class BlockTests
     [Fact]
     public void TheReaderRefusesATruncatedBlockOrAnUnknownFormat()
     {
-        DataFilter data = NewDocument().GetData();
+        DataFilter data = NewDocument(ProfileRegistry.GetChargerProfile(), null).GetData();
         byte[] payload = PacketSerializer.SerializeDeviceConfigByKind(0, data.BasicSettings, true, false);
         byte[] block = PacketBuilder.BuildDataPacket(ByteCodes.CodeSixtyEight(), PacketBuilder.BuildFramedPacket(BlockTypes.GeneralSettings, 0, payload));
         Assert.True(UsbSecureChannel.ApplySettingsBlock(block, data));

@@ -1,51 +1,19 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using BFDX.DP015P2.BaseClass.Datas;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The one-touch pages, the 2-tone, 5-tone and DTMF property pages, the DTMF decode page and the phone book
 /// entry page, each on a new document of a family that shows it (DocumentController has all their parts).
 /// </summary>
-public class ChannelPagesTests : IDisposable
+public class ChannelPagesTests : PageTests
 {
-    private readonly Form host = new Form();
-
-    public ChannelPagesTests()
-    {
-        ProgramFolder.Prepare();
-    }
-
-    public void Dispose()
-    {
-        host.Dispose();
-    }
-
     private static ControlFactory NewDocument()
     {
-        RadioModel model = ProfileRegistry.GetGamepadProfile();
-        FunctionDefinition[] zones = model.GetZones();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], zones == null ? null : zones[0], true, new Version(1, 0, 22, 0));
-    }
-
-    private T Show<T>(T page) where T : Control
-    {
-        host.Controls.Add(page);
-        host.Show();
-        Application.DoEvents();
-        return page;
-    }
-
-    private static T Find<T>(Control page, string name) where T : Control
-    {
-        return (T)page.Controls.Find(name, true)[0];
-    }
-
-    private static T Field<T>(object page, string name)
-    {
-        return (T)page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+        return TestWindows.NewDocument(ProfileRegistry.GetGamepadProfile(), new Version(1, 0, 22, 0));
     }
 
     private static T First<T>(System.Collections.IEnumerable list)
@@ -55,11 +23,6 @@ public class ChannelPagesTests : IDisposable
             return item;
         }
         throw new InvalidOperationException();
-    }
-
-    private static void Validate(Control page)
-    {
-        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { EventArgs.Empty });
     }
 
     [Fact]
@@ -296,8 +259,8 @@ public class ChannelPagesTests : IDisposable
         number.Text = "5678#";
         InvokeValidating(page, "ValidateLabel", name);
         InvokeValidating(page, "ValidateKey", number);
-        Invoke(page, "LabelValidated", name);
-        Invoke(page, "KeyValidated", number);
+        Call(page, "LabelValidated", name, EventArgs.Empty);
+        Call(page, "KeyValidated", number, EventArgs.Empty);
         Validate(page);
 
         Assert.Equal("Home", entry.GetLabel());
@@ -318,9 +281,8 @@ public class ChannelPagesTests : IDisposable
         foreach (string text in new[] { "   ", "" })
         {
             name.Text = text;
-            List<string> message = null;
             bool cancel = false;
-            message = CloseNextMessage(() => cancel = InvokeValidating(page, "ValidateLabel", name));
+            List<string> message = CloseMessages(() => cancel = InvokeValidating(page, "ValidateLabel", name));
             Assert.True(cancel);
             Assert.Contains(Localizer.GetTextByCode(text.Length == 0 ? 5645 : 5658), message);
         }
@@ -332,7 +294,7 @@ public class ChannelPagesTests : IDisposable
         foreach (char c in "1a*#-9")
         {
             KeyPressEventArgs press = new KeyPressEventArgs(c);
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(number, new object[] { press });
+            Call(number, "OnKeyPress", press);
             if (!press.Handled)
             {
                 number.AppendText(c.ToString());
@@ -341,57 +303,10 @@ public class ChannelPagesTests : IDisposable
         Assert.Equal("1*#9", number.Text);
     }
 
-    private static void Invoke(Control page, string method, object sender)
-    {
-        page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { sender, EventArgs.Empty });
-    }
-
     private static bool InvokeValidating(Control page, string method, object sender)
     {
         System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
-        page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { sender, e });
+        Call(page, method, sender, e);
         return e.Cancel;
-    }
-
-    // Runs an action that shows a message box, closes the box and hands back the texts it holds.
-    private List<string> CloseNextMessage(Action action)
-    {
-        List<string> texts = new List<string>();
-        Timer timer = new Timer();
-        timer.Interval = 100;
-        timer.Tick += delegate
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form != host)
-                {
-                    texts.Add(form.Text);
-                    foreach (Control control in form.Controls)
-                    {
-                        texts.Add(control.Text);
-                    }
-                    foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                    {
-                        if (field.FieldType == typeof(string))
-                        {
-                            texts.Add((string)field.GetValue(form));
-                        }
-                    }
-                    timer.Stop();
-                    form.Close();
-                    return;
-                }
-            }
-        };
-        timer.Start();
-        try
-        {
-            action();
-        }
-        finally
-        {
-            timer.Dispose();
-        }
-        return texts;
     }
 }

@@ -1,18 +1,12 @@
 using System;
-using System.Reflection;
 using Xunit;
+using static TestWindows;
 
 public class DocumentModelTests
 {
     public DocumentModelTests()
     {
         ProgramFolder.Prepare();
-    }
-
-    private static ControlFactory Create(RadioModel model)
-    {
-        FunctionDefinition[] zones = model.GetZones();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], zones == null ? null : zones[0], true, new Version(1, 0, 22, 0));
     }
 
     [Theory]
@@ -24,8 +18,8 @@ public class DocumentModelTests
     [InlineData("GetGamepadProfile", "DocumentController")]
     public void EachFamilyBuildsItsDocumentWithTheModelsDefaults(string profile, string family)
     {
-        RadioModel model = (RadioModel)typeof(ProfileRegistry).GetMethod(profile).Invoke(null, null);
-        ControlFactory document = Create(model);
+        RadioModel model = Model(profile);
+        ControlFactory document = NewDocument(model, new Version(1, 0, 22, 0));
 
         Assert.Equal(family, document.GetType().Name);
         DataFilter data = document.GetData();
@@ -46,7 +40,7 @@ public class DocumentModelTests
     {
         foreach (RadioModel model in ProfileRegistry.SortedProfiles())
         {
-            ControlFactory document = Create(model);
+            ControlFactory document = NewDocument(model, new Version(1, 0, 22, 0));
             Assert.NotNull(document);
             Assert.Same(model, document.GetData().GetProfile().GetConfig());
         }
@@ -60,16 +54,10 @@ public class DocumentRulesTests
         ProgramFolder.Prepare();
     }
 
-    private static DataFilter NewData()
-    {
-        RadioModel model = ProfileRegistry.GetChargerProfile();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null).GetData();
-    }
-
     [Fact]
     public void AListTakesItemsUpToItsLimitAndFindsThemByNameAndId()
     {
-        NamedEntryCollection columns = NewData().Columns;
+        NamedEntryCollection columns = NewDocument(ProfileRegistry.GetChargerProfile(), null).GetData().Columns;
         while (columns.Count < columns.GetMaxCount())
         {
             Assert.True(columns.TryAdd(new Column()));
@@ -85,8 +73,8 @@ public class DocumentRulesTests
     [Fact]
     public void LoadFromTakesTheOtherDataAndPutsItsValuesBackInRange()
     {
-        DataFilter source = NewData();
-        DataFilter target = NewData();
+        DataFilter source = NewDocument(ProfileRegistry.GetChargerProfile(), null).GetData();
+        DataFilter target = NewDocument(ProfileRegistry.GetChargerProfile(), null).GetData();
         source.BasicSettings.RadioId = 0;
         source.BasicSettings.Adjustment = 99;
 
@@ -102,8 +90,8 @@ public class DocumentRulesTests
     public void AnOlderFirmwareGetsTheFamilysPlainServices()
     {
         RadioModel model = ProfileRegistry.GetRootProfile();
-        ControlFactory older = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, new Version(1, 0, 0, 0));
-        ControlFactory newer = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, new Version(1, 0, 22, 0));
+        ControlFactory older = NewDocument(model, new Version(1, 0, 0, 0));
+        ControlFactory newer = NewDocument(model, new Version(1, 0, 22, 0));
 
         Assert.Equal("ServiceRegistry", older.GetComponentFactory().GetType().Name);
         Assert.Equal("BaseSet", newer.GetComponentFactory().GetType().Name);

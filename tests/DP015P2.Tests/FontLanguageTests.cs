@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using BFDX.DP015P2.Properties;
 using BFDX.PO.UIText;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The main window's Options menu: the font dialog and the language choice.
@@ -43,14 +44,20 @@ public class FontLanguageTests
                     if (picker != null && picker.Visible)
                     {
                         timer.Stop();
-                        ComboBox fonts = (ComboBox)picker.Controls.Find("cmbFont", true)[0];
+                        ComboBox fonts = Find<ComboBox>(picker, "cmbFont");
                         fonts.SelectedIndex = fonts.FindStringExact(family);
-                        ((Button)picker.Controls.Find("btnApply", true)[0]).PerformClick();
+                        Find<Button>(picker, "btnApply").PerformClick();
                     }
                 };
                 timer.Start();
-                OptionsItem(main, 0).PerformClick();
-                timer.Dispose();
+                try
+                {
+                    OptionsItem(main, 0).PerformClick();
+                }
+                finally
+                {
+                    timer.Dispose();
+                }
 
                 Assert.Equal(family, Settings.Default.CurFont.Name);
                 Assert.Equal(family, main.MainMenuStrip.Font.Name);

@@ -1,56 +1,21 @@
 using System;
-using System.Reflection;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using BFDX.DP015P2.BaseClass.Datas;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The grid pages of the project window (short messages, zones, a zone's channels, a DTMF contact,
 /// the encryption switch and keys), each on a new document of a family that shows it, then their list
 /// and input rules.
 /// </summary>
-public class GridPagesTests : IDisposable
+public class GridPagesTests : PageTests
 {
-    private readonly Form host = new Form();
-
-    public GridPagesTests()
-    {
-        ProgramFolder.Prepare();
-    }
-
-    public void Dispose()
-    {
-        host.Dispose();
-    }
-
     // A family with DTMF contacts, encryption keys and channels moved by dragging.
     private static ControlFactory NewDocument()
     {
-        RadioModel model = ProfileRegistry.GetGamepadProfile();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones() == null ? null : model.GetZones()[0], true, null);
-    }
-
-    private T Show<T>(T page) where T : Control
-    {
-        host.Controls.Add(page);
-        host.Show();
-        Application.DoEvents();
-        return page;
-    }
-
-    private static T Field<T>(object page, string name)
-    {
-        return (T)page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
-    }
-
-    private static void Call(object page, string name, params object[] args)
-    {
-        page.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, args);
-    }
-
-    private static void Validate(Control control)
-    {
-        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        return TestWindows.NewDocument(ProfileRegistry.GetGamepadProfile(), null);
     }
 
     // Types a text into a grid cell as the user does: enter the cell, change it, end the edit.
@@ -60,46 +25,6 @@ public class GridPagesTests : IDisposable
         grid.CurrentCell = grid[column, row];
         grid[column, row].Value = value;
         Call(page, "grid_CellEndEdit", grid, new DataGridViewCellEventArgs(column, row));
-    }
-
-    // Runs an action that shows a message box, closes the box and hands back its text.
-    private string CloseNextMessage(Action action)
-    {
-        string text = null;
-        Timer timer = new Timer();
-        timer.Interval = 100;
-        timer.Tick += delegate
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form != host)
-                {
-                    foreach (Control control in form.Controls)
-                    {
-                        if (control is Label || control.GetType().Name.Contains("Label"))
-                        {
-                            text = control.Text;
-                        }
-                    }
-                    FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (string.IsNullOrEmpty(text) && message != null)
-                    {
-                        text = (string)message.GetValue(form);
-                    }
-                    if (text == null)
-                    {
-                        text = form.Text;
-                    }
-                    timer.Stop();
-                    form.Close();
-                    return;
-                }
-            }
-        };
-        timer.Start();
-        action();
-        timer.Dispose();
-        return text;
     }
 
     [Fact]
@@ -274,14 +199,14 @@ public class GridPagesTests : IDisposable
         Assert.NotEqual(first.Name, second.Name);
         Assert.Equal(second.Name, grid[2, 1].Value);
 
-        string message = CloseNextMessage(() => Edit(page, grid, 1, 1, first.ID.ToString()));
-        Assert.Equal(ObfuscatedStrings.ResolveString(-162120607), message);
+        List<string> message = CloseMessages(() => Edit(page, grid, 1, 1, first.ID.ToString()));
+        Assert.Equal(new[] { ObfuscatedStrings.ResolveString(-162120607) }, message);
         Assert.NotEqual(first.ID, second.ID);
 
         Field<Button>(page, "addButton").PerformClick();
         Assert.Equal(keys.GetCapacity(), keys.Count);
-        message = CloseNextMessage(() => Call(page, "addButton_Click", page, EventArgs.Empty));
-        Assert.Equal(Localizer.GetTextByCode(5651), message);
+        message = CloseMessages(() => Call(page, "addButton_Click", page, EventArgs.Empty));
+        Assert.Equal(new[] { Localizer.GetTextByCode(5651) }, message);
         Assert.Equal(keys.GetCapacity(), keys.Count);
     }
 
@@ -301,16 +226,16 @@ public class GridPagesTests : IDisposable
         TextBox code = Field<TextBox>(page, "titleTextBox");
 
         code.Text = string.Empty;
-        string message = CloseNextMessage(() => Validate(code));
+        List<string> message = CloseMessages(() => Validate(code));
         Validate(page);
-        Assert.Equal(Localizer.GetTextByCode(5695), message);
+        Assert.Equal(new[] { Localizer.GetTextByCode(5695) }, message);
         Assert.Equal("123", code.Text);
         Assert.Equal("123", contact.Title());
 
         code.Text = "999";
-        message = CloseNextMessage(() => Validate(code));
+        message = CloseMessages(() => Validate(code));
         Validate(page);
-        Assert.Equal(Localizer.GetTextByCode(5696), message);
+        Assert.Equal(new[] { Localizer.GetTextByCode(5696) }, message);
         Assert.Equal("123", contact.Title());
     }
 }

@@ -1,31 +1,18 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The pages of roam lists, scan lists, device IDs, unit information, 5-tone contacts and 5-tone decodes,
 /// each on a new document of a family that shows it.
 /// </summary>
-public class PageEditorsTests : IDisposable
+public class PageEditorsTests : PageTests
 {
-    private readonly Form host = new Form();
-
-    public PageEditorsTests()
-    {
-        ProgramFolder.Prepare();
-    }
-
-    public void Dispose()
-    {
-        host.Dispose();
-    }
-
     private static ControlFactory NewDocument()
     {
-        RadioModel model = ProfileRegistry.GetChargerProfile();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null);
+        return TestWindows.NewDocument(ProfileRegistry.GetChargerProfile(), null);
     }
 
     // Fills the first zone with new channels up to the given count of channels.
@@ -38,29 +25,6 @@ public class PageEditorsTests : IDisposable
         }
     }
 
-    private T Show<T>(T page) where T : Control
-    {
-        host.Controls.Add(page);
-        host.Show();
-        Application.DoEvents();
-        return page;
-    }
-
-    private static T Find<T>(Control page, string name) where T : Control
-    {
-        return (T)page.Controls.Find(name, true)[0];
-    }
-
-    private static void Validate(Control control)
-    {
-        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-    }
-
-    private static void Call(Control page, string handler, params object[] args)
-    {
-        page.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, args);
-    }
-
     private static List<int> Ids(ListBox list)
     {
         List<int> ids = new List<int>();
@@ -69,44 +33,6 @@ public class PageEditorsTests : IDisposable
             ids.Add(item.ID);
         }
         return ids;
-    }
-
-    // Runs an action that shows a message box, closes the box and hands back the texts the box keeps.
-    private List<string> CloseNextMessage(Action action)
-    {
-        List<string> texts = new List<string>();
-        Timer timer = new Timer();
-        timer.Interval = 100;
-        timer.Tick += delegate
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form.GetType().DeclaringType == typeof(MessageBox))
-                {
-                    texts.Add(form.Text);
-                    foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                    {
-                        if (field.FieldType == typeof(string))
-                        {
-                            texts.Add((string)field.GetValue(form));
-                        }
-                    }
-                    timer.Stop();
-                    form.Close();
-                    return;
-                }
-            }
-        };
-        timer.Start();
-        try
-        {
-            action();
-        }
-        finally
-        {
-            timer.Dispose();
-        }
-        return texts;
     }
 
     [Fact]
@@ -147,7 +73,7 @@ public class PageEditorsTests : IDisposable
 
         PageSelectorPanel page = Show(new PageSelectorPanel(ref document));
         page.Page(roam);
-        List<string> message = CloseNextMessage(() => Find<Button>(page, "addButton").PerformClick());
+        List<string> message = CloseMessages(() => Find<Button>(page, "addButton").PerformClick());
         Validate(page);
 
         Assert.Contains(Localizer.GetTextByCode(5647), message);
@@ -196,7 +122,7 @@ public class PageEditorsTests : IDisposable
 
         PageEditor page = Show(new PageEditor(ref document));
         page.SetTarget(scan);
-        List<string> message = CloseNextMessage(() => Find<Button>(page, "addButton").PerformClick());
+        List<string> message = CloseMessages(() => Find<Button>(page, "addButton").PerformClick());
         Validate(page);
 
         Assert.Contains(Localizer.GetTextByCode(5647), message);
@@ -233,7 +159,7 @@ public class PageEditorsTests : IDisposable
         DataGridView grid = Find<DataGridView>(page, "grid");
         int first = ids.GetIds()[0];
 
-        Func<string, List<string>> enter = text => CloseNextMessage(() =>
+        Func<string, List<string>> enter = text => CloseMessages(() =>
         {
             grid.CurrentCell = grid.Rows[0].Cells[1];
             grid.Rows[0].Cells[1].Value = text;
@@ -309,10 +235,10 @@ public class PageEditorsTests : IDisposable
         TextBox code = Find<TextBox>(page, "codeTextBox");
 
         code.Text = string.Empty;
-        Assert.Contains(ObfuscatedStrings.ResolveString(-162120448), CloseNextMessage(() => Validate(code)));
+        Assert.Contains(ObfuscatedStrings.ResolveString(-162120448), CloseMessages(() => Validate(code)));
         Assert.Equal("12345", code.Text);
         code.Text = "777";
-        Assert.Contains(ObfuscatedStrings.ResolveString(-162120343), CloseNextMessage(() => Validate(code)));
+        Assert.Contains(ObfuscatedStrings.ResolveString(-162120343), CloseMessages(() => Validate(code)));
         Assert.Equal("12345", code.Text);
         Validate(page);
 

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The project file and the XML file as the main window's menu runs them: ProgramCodec's Save, Open, Export and
@@ -46,7 +46,7 @@ public class ProjectFileTests : IDisposable
         // A model of the New dialog's list whose product name no other model has (Import's dialog finds it by that name).
         RadioModel[] models = ProfileRegistry.SortedProfiles();
         RadioModel model = models.First(one => models.Count(other => other.ProductName == one.ProductName) == 1);
-        ControlFactory document = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null);
+        ControlFactory document = NewDocument(model, null);
         // Checked as an opened document is, so that both hold the checked values.
         document.GetData().LoadFrom(null);
         document.GetData().GetGeneralSettings().Label = password;
@@ -63,11 +63,6 @@ public class ProjectFileTests : IDisposable
     private MainForm3 NewestWindow()
     {
         return (MainForm3)owner.MdiChildren.Last();
-    }
-
-    private static string Payload(MainForm3 window)
-    {
-        return ByteConverter.ComputeMd5Hex(ProgramCodec.BuildPayload(window.GetAppContext()));
     }
 
     // Runs an action that shows dialogs; each dialog, as it shows, gets the next answer.
@@ -139,8 +134,7 @@ public class ProjectFileTests : IDisposable
     {
         return delegate(Form form)
         {
-            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
+            messages.Add(MessageText(form));
             form.Close();
         };
     }
@@ -176,7 +170,7 @@ public class ProjectFileTests : IDisposable
         Slot zone = opened.GetAppContext().GetData().GetZones().Cast<Slot>().First();
         Assert.Equal("NORTH", zone.GetLabel());
         Assert.Equal("GATE", zone.GetItems().Cast<SignalItem>().First().GetName());
-        Assert.Equal(Payload(first), Payload(opened));
+        Assert.Equal(Payload(first.GetAppContext()), Payload(opened.GetAppContext()));
     }
 
     [Fact]

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The project window's tree: the nodes a new project of each family shows, the entries of its list nodes,
@@ -28,11 +29,6 @@ public class ProjectTreeTests : IDisposable
         }
     }
 
-    private static ControlFactory NewDocument(RadioModel model)
-    {
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones() == null ? null : model.GetZones()[0], true, null);
-    }
-
     private MainForm3 Open(ControlFactory document)
     {
         MainForm3 window = new MainForm3(document);
@@ -40,16 +36,6 @@ public class ProjectTreeTests : IDisposable
         window.Show();
         Application.DoEvents();
         return window;
-    }
-
-    private static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-    }
-
-    private static void Call(object owner, string name, params object[] args)
-    {
-        owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
     }
 
     private static TreeNode Node(MainForm3 window, string name)
@@ -75,43 +61,6 @@ public class ProjectTreeTests : IDisposable
         Call(window, handler, menuItem == null ? null : Field<ToolStripMenuItem>(window, menuItem), EventArgs.Empty);
     }
 
-    // Runs an action that shows a message box, closes the box and hands back the texts the box keeps.
-    private static List<string> CloseNextMessage(Action action)
-    {
-        List<string> texts = new List<string>();
-        Timer timer = new Timer();
-        timer.Interval = 100;
-        timer.Tick += delegate
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form.GetType().DeclaringType == typeof(MessageBox))
-                {
-                    foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                    {
-                        if (field.FieldType == typeof(string))
-                        {
-                            texts.Add((string)field.GetValue(form));
-                        }
-                    }
-                    timer.Stop();
-                    form.Close();
-                    return;
-                }
-            }
-        };
-        timer.Start();
-        try
-        {
-            action();
-        }
-        finally
-        {
-            timer.Dispose();
-        }
-        return texts;
-    }
-
     [Theory]
     [InlineData("GetStorageProfile")]
     [InlineData("GetPrinterProfile")]
@@ -120,8 +69,8 @@ public class ProjectTreeTests : IDisposable
     [InlineData("GetGamepadProfile")]
     public void TheTreeOfANewProjectHoldsTheNodesOfItsFamilysPartsAndTheirEntries(string profile)
     {
-        RadioModel model = (RadioModel)typeof(ProfileRegistry).GetMethod(profile).Invoke(null, null);
-        ControlFactory document = NewDocument(model);
+        RadioModel model = Model(profile);
+        ControlFactory document = NewDocument(model, null);
         DataFilter data = document.GetData();
         MainForm3 window = Open(document);
 
@@ -162,7 +111,7 @@ public class ProjectTreeTests : IDisposable
     [Fact]
     public void TheTreesAddItemsAddAnEntryToTheDocumentsListUnderTheNode()
     {
-        ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile());
+        ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile(), null);
         DataFilter data = document.GetData();
         MainForm3 window = Open(document);
 
@@ -191,7 +140,7 @@ public class ProjectTreeTests : IDisposable
     [Fact]
     public void AFullListHidesAddAndRefusesAnEntryWithItsMessage()
     {
-        ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile());
+        ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile(), null);
         DataFilter data = document.GetData();
         MainForm3 window = Open(document);
         TreeNode roam = Node(window, "usermanual");
@@ -209,7 +158,7 @@ public class ProjectTreeTests : IDisposable
         Call(window, "OnMenuOpening", null, new CancelEventArgs());
         Assert.False(add.Enabled);
 
-        List<string> message = CloseNextMessage(() => Run(window, roam, "OnAddNodeClick", null));
+        List<string> message = CloseMessages(() => Run(window, roam, "OnAddNodeClick", null));
         Assert.Contains(Localizer.GetTextByCode(5651), message);
         Assert.Equal(count, data.NamedGroups.Count);
         Assert.Equal(count, roam.Nodes.Count);

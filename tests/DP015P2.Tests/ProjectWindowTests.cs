@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The project window: made on a new document of a family as the New menu makes it, its tree opens a page
@@ -16,11 +16,6 @@ public class ProjectWindowTests
         ProgramFolder.Prepare();
         // ProgramCodec.BuildPayload logs: with the log started, as Program.Main starts it, the window keeps its key.
         Logger.LogSessionStart();
-    }
-
-    private static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
     }
 
     private static IEnumerable<TreeNode> AllNodes(TreeNodeCollection nodes)
@@ -37,42 +32,10 @@ public class ProjectWindowTests
 
     private static MainForm3 Open(string profile)
     {
-        RadioModel model = (RadioModel)typeof(ProfileRegistry).GetMethod(profile).Invoke(null, null);
-        ControlFactory document = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones() == null ? null : model.GetZones()[0], true, new Version(0, 0, 0));
-        MainForm3 window = new MainForm3(document);
+        MainForm3 window = new MainForm3(NewDocument(Model(profile), new Version(0, 0, 0)));
         window.Show();
         Application.DoEvents();
         return window;
-    }
-
-    // Closes the window; each message box that shows meanwhile is answered, and its text kept.
-    private static List<string> Close(MainForm3 window, DialogResult answer)
-    {
-        List<string> texts = new List<string>();
-        Timer timer = new Timer();
-        timer.Interval = 50;
-        timer.Tick += delegate
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form.Modal && form.Visible && form.GetType().DeclaringType == typeof(MessageBox))
-                {
-                    texts.Add(Field<string>(form, "msgbox_text"));
-                    form.DialogResult = answer;
-                    return;
-                }
-            }
-        };
-        timer.Start();
-        try
-        {
-            window.Close();
-        }
-        finally
-        {
-            timer.Dispose();
-        }
-        return texts;
     }
 
     [Theory]
@@ -104,7 +67,7 @@ public class ProjectWindowTests
             // Mono validates every page on closing. The pages keep a fresh document as it is, but for the
             // code boxes of the last two families, which refuse their empty code, and their 5-tone system
             // page, which stores its standard's tones: those windows ask to save. Not saved here.
-            asked = Close(window, DialogResult.No);
+            asked = CloseMessages(window.Close, DialogResult.No);
         }
         Assert.True(window.IsDisposed);
         Assert.Equal(closesWithoutAsking, asked.Count == 0);
@@ -116,11 +79,11 @@ public class ProjectWindowTests
         MainForm3 window = Open("GetPrinterProfile");
         window.GetAppContext().GetData().GetZones().Cast<Slot>().First().SetLabel("NORTH");
 
-        List<string> asked = Close(window, DialogResult.Cancel);
+        List<string> asked = CloseMessages(window.Close, DialogResult.Cancel);
         Assert.Equal(new[] { Localizer.GetTextByCode(5678) + window.Text + "?" }, asked);
         Assert.False(window.IsDisposed);
 
-        Assert.Single(Close(window, DialogResult.No));
+        Assert.Single(CloseMessages(window.Close, DialogResult.No));
         Assert.True(window.IsDisposed);
     }
 

@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using BFDX.IO.USB;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The radio forms of the main window's Radio menu: their Send, Start and download buttons stop at the licence,
@@ -29,7 +30,7 @@ public class RadioFormsTests : IDisposable
         main = new MainForm2();
         main.Show();
         RadioModel model = ProfileRegistry.SortedProfiles().First(one => one.IsSupported());
-        document = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null);
+        document = NewDocument(model, null);
         document.GetData().LoadFrom(null);
         document.GetData().GetGeneralSettings().Label = "1234";
         document.GetData().GetZones().Cast<Slot>().First().SetLabel("NORTH");
@@ -55,36 +56,16 @@ public class RadioFormsTests : IDisposable
         using (UsbDeviceForm usb = new UsbDeviceForm())
         {
             programmer.SetMode(ConnectionMode.Read);
-            CloseMessages(() => Call(programmer, "SendButton_Click", null, EventArgs.Empty));
-            CloseMessages(() => Call(usb, "StartButton_Click", null, EventArgs.Empty));
-            CloseMessages(() => Call(main, "OnDownloadClick", null, EventArgs.Empty));
-            Assert.False(((BackgroundWorker)Field(usb, "worker")).IsBusy);
+            messages.AddRange(CloseMessages(() => Call(programmer, "SendButton_Click", null, EventArgs.Empty)));
+            messages.AddRange(CloseMessages(() => Call(usb, "StartButton_Click", null, EventArgs.Empty)));
+            messages.AddRange(CloseMessages(() => Call(main, "OnDownloadClick", null, EventArgs.Empty)));
+            Assert.False(Field<BackgroundWorker>(usb, "worker").IsBusy);
         }
         Assert.Equal(Enumerable.Repeat(Localizer.GetTextByCode(5662), 3), messages);
     }
 
     [Fact]
-    public void ReadTakesTheRadiosConfigurationIntoANewProjectWindow()
-    {
-        // The radio holds the document (written as the link writes it).
-        DeviceProfile profile = document.GetData().GetProfile();
-        Attach(profile, null);
-        ProUSB port;
-        Assert.True(UsbSecureChannel.FindDevice(IntPtr.Zero, out port));
-        UsbSecureChannel.SetCipherKey(string.Empty);
-        Assert.True(UsbSecureChannel.VerifyLinkB(port));
-        DeviceProfile device = UsbSecureChannel.ReadSettingsBlock(port, false);
-        ControlFactory target = ControlFactory.CreateControl(device.GetConfig(), device.GetTransport(), device.GetCommand(), true, device.GetFirmwareVersion());
-        Assert.True(UsbSecureChannel.WriteDocumentSettings(null, document, target.GetData(), port, false, target.GetData().GetSettings().GetWriteMode()));
-
-        Assert.True(Run(ConnectionMode.Read, "1234", false));
-        MainForm3 window = Assert.Single(main.MdiChildren.Cast<MainForm3>());
-        Assert.Equal(Payload(document), Payload(window.GetAppContext()));
-        Assert.Equal(Localizer.GetTextByCode(5634), messages.Last());
-    }
-
-    [Fact]
-    public void WritePutsTheProjectIntoTheRadioAndIncrementsTheId()
+    public void WritePutsTheProjectIntoTheRadioAndIncrementsTheIdAndReadTakesItIntoANewWindow()
     {
         Attach(document.GetData().GetProfile(), null);
         MainForm3 window = new MainForm3(document);
@@ -101,6 +82,7 @@ public class RadioFormsTests : IDisposable
         window.Dispose();
         Assert.True(Run(ConnectionMode.Read, "1234", false));
         Assert.Equal(written, Payload(Assert.Single(main.MdiChildren.Cast<MainForm3>()).GetAppContext()));
+        Assert.Equal(Localizer.GetTextByCode(5634), messages.Last());
     }
 
     [Fact]
@@ -108,7 +90,7 @@ public class RadioFormsTests : IDisposable
     {
         // A model of another family.
         ControlFactory other = ProfileRegistry.SortedProfiles().Where(one => one.IsSupported())
-            .Select(one => ControlFactory.CreateControl(one, one.GetChannels()[0], one.GetZones()[0], true, null))
+            .Select(one => NewDocument(one, null))
             .First(one => one.GetType() != document.GetType());
         Attach(other.GetData().GetProfile(), null);
         MainForm3 window = new MainForm3(document);
@@ -127,7 +109,7 @@ public class RadioFormsTests : IDisposable
         {
             form.Show();
             DoWorkEventArgs work = new DoWorkEventArgs(null);
-            CloseMessages(() => Call(form, "Worker_DoWork", null, work));
+            messages.AddRange(CloseMessages(() => Call(form, "Worker_DoWork", null, work)));
             Assert.True((bool)work.Result);
         }
         Assert.Equal(new[] { Localizer.GetTextByCode(5455) }, messages);
@@ -177,10 +159,10 @@ public class RadioFormsTests : IDisposable
             form.SetMode(mode);
             form.AddChildCreatedHandler(delegate(MainForm3 child) { ProgramCodec.AttachChildWindow(main, child); });
             form.Show();
-            ((CheckBox)Field(form, "idIncrementCheckBox")).Checked = increment;
+            Field<CheckBox>(form, "idIncrementCheckBox").Checked = increment;
             typeof(ProgrammerForm).GetField("_password", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, password);
             DoWorkEventArgs work = new DoWorkEventArgs(null);
-            CloseMessages(() => Call(form, "bgWorker_DoWork", null, work));
+            messages.AddRange(CloseMessages(() => Call(form, "bgWorker_DoWork", null, work)));
             Call(form, "bgWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(work.Result, null, false));
             return (bool)work.Result;
         }
@@ -195,40 +177,5 @@ public class RadioFormsTests : IDisposable
         bytes.AddRange(new byte[] { 0, 0, 0, (byte)data.Length });
         bytes.AddRange(data);
         return bytes.ToArray();
-    }
-
-    private static string Payload(ControlFactory factory)
-    {
-        return ByteConverter.ComputeMd5Hex(ProgramCodec.BuildPayload(factory));
-    }
-
-    private static object Field(object target, string name)
-    {
-        return target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
-    }
-
-    private static void Call(object target, string name, params object[] arguments)
-    {
-        target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, arguments);
-    }
-
-    // Runs an action that shows message boxes; each is closed as it shows, and its text kept.
-    private void CloseMessages(Action action)
-    {
-        HashSet<Form> closed = new HashSet<Form>();
-        Timer timer = new Timer();
-        timer.Interval = 20;
-        timer.Tick += delegate
-        {
-            foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.Modal && form.Visible && closed.Add(form)).ToList())
-            {
-                FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                messages.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                form.DialogResult = DialogResult.OK;
-            }
-        };
-        timer.Start();
-        action();
-        timer.Dispose();
     }
 }

@@ -4,10 +4,11 @@ using System.Linq;
 using System.Text;
 using BFDX.IO.USB;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
-/// The radio link: the licence gate, and behind it UsbSecureChannel against the simulated radio that
-/// DP015P2_SIM_RADIO attaches: what it finds and what it refuses (the read and write themselves: RadioFormsTests).
+/// The radio link behind the licence gate: UsbSecureChannel against the simulated radio that DP015P2_SIM_RADIO
+/// attaches, what it finds and what it refuses (the gate and the read and write themselves: RadioFormsTests).
 /// </summary>
 public class RadioLinkTests : IDisposable
 {
@@ -19,7 +20,7 @@ public class RadioLinkTests : IDisposable
         ProgramFolder.Prepare();
         Logger.LogSessionStart();
         RadioModel model = ProfileRegistry.SortedProfiles().First(one => one.IsSupported());
-        document = ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null);
+        document = NewDocument(model, null);
         document.GetData().LoadFrom(null);
     }
 
@@ -40,11 +41,6 @@ public class RadioLinkTests : IDisposable
             "firmware=" + profile.GetFirmwareVersion(),
         });
         Environment.SetEnvironmentVariable("DP015P2_SIM_RADIO", state);
-        return Find();
-    }
-
-    private static ProUSB Find()
-    {
         ProUSB port;
         Assert.True(UsbSecureChannel.FindDevice(IntPtr.Zero, out port));
         return port;
@@ -57,13 +53,6 @@ public class RadioLinkTests : IDisposable
         UsbSecureChannel.SetCipherKey(password);
         Assert.True(write ? UsbSecureChannel.VerifyLinkB(port) : UsbSecureChannel.VerifyLinkA(port));
         return UsbSecureChannel.ReadSettingsBlock(port, false);
-    }
-
-    [Fact]
-    public void TheGateRefusesWithARadioAttached()
-    {
-        Assert.True(ProUsbGate.CheckDevice(null, Attach(null)));
-        Assert.False(ProUsbGate.IsLicensed());
     }
 
     [Fact]

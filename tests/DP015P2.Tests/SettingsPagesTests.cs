@@ -1,55 +1,19 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using BFDX.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The settings pages of the 2-tone systems and contacts, the DTMF and 5-tone signal, the scan settings,
 /// the DTMF encodes and the monitor blocks, each on a new document of a family that shows it.
 /// </summary>
-public class SettingsPagesTests : IDisposable
+public class SettingsPagesTests : PageTests
 {
-    private readonly Form host = new Form();
-
-    public SettingsPagesTests()
-    {
-        ProgramFolder.Prepare();
-    }
-
-    public void Dispose()
-    {
-        host.Dispose();
-    }
-
     private static ControlFactory NewDocument(RadioModel model)
     {
-        FunctionDefinition[] zones = model.GetZones();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], zones == null ? null : zones[0], true, new Version(1, 0, 22, 0));
-    }
-
-    private T Show<T>(T page) where T : Control
-    {
-        host.Controls.Add(page);
-        host.Show();
-        Application.DoEvents();
-        return page;
-    }
-
-    private static T Get<T>(object page, string field)
-    {
-        return (T)page.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
-    }
-
-    private static void Call(object page, string method)
-    {
-        page.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { page, EventArgs.Empty });
-    }
-
-    private static void Validate(Control page)
-    {
-        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { EventArgs.Empty });
+        return TestWindows.NewDocument(model, new Version(1, 0, 22, 0));
     }
 
     [Fact]
@@ -61,19 +25,19 @@ public class SettingsPagesTests : IDisposable
 
         ParameterEditor page = Show(new ParameterEditor(ref document));
         page.SetParameters(order);
-        Assert.Equal("Fire", Get<Label>(page, "lblSelectInfo").Text);
-        Assert.Equal(order.TaxRate(), Get<ExNumericUpDown>(page, "numWiFiUser").Value);
-        Assert.Equal(order.MaxLoad(), Get<ExNumericUpDown>(page, "nudY1").Value);
+        Assert.Equal("Fire", Field<Label>(page, "lblSelectInfo").Text);
+        Assert.Equal(order.TaxRate(), Field<ExNumericUpDown>(page, "numWiFiUser").Value);
+        Assert.Equal(order.MaxLoad(), Field<ExNumericUpDown>(page, "nudY1").Value);
 
-        Get<ExNumericUpDown>(page, "numUsbStickUser").Value = 2.5m;
-        Get<ExNumericUpDown>(page, "nudX3").Value = 1500.5m;
-        Get<DataGridView>(page, "dgvPrinterPorts")[0, 1].Value = 13;
+        Field<ExNumericUpDown>(page, "numUsbStickUser").Value = 2.5m;
+        Field<ExNumericUpDown>(page, "nudX3").Value = 1500.5m;
+        Field<DataGridView>(page, "dgvPrinterPorts")[0, 1].Value = 13;
         Validate(page);
 
         Assert.Equal(2.5m, order.UnitPrice());
         Assert.Equal(1500.5m, order.Floor());
         Assert.Equal(13, order.Items()[1].Port());
-        Assert.Equal(Localizer.GetTextByCode(1824), Get<List<KeyValuePair<int, string>>>(page, "portItems")[0].Value);
+        Assert.Equal(Localizer.GetTextByCode(1824), Field<List<KeyValuePair<int, string>>>(page, "portItems")[0].Value);
     }
 
     [Fact]
@@ -85,7 +49,7 @@ public class SettingsPagesTests : IDisposable
 
         ParameterEditor page = Show(new ParameterEditor(ref document));
         page.SetParameters(order);
-        CheckBox autoReset = Get<CheckBox>(page, "chkPrintWidthSetting");
+        CheckBox autoReset = Field<CheckBox>(page, "chkPrintWidthSetting");
         Assert.False(autoReset.Enabled);
         Assert.False(autoReset.Checked);
         Validate(page);
@@ -108,17 +72,17 @@ public class SettingsPagesTests : IDisposable
 
         SettingsPanel2 page = Show(new SettingsPanel2(ref document));
         page.Current(contact);
-        ComboBox systems = Get<ComboBox>(page, "optionCombo");
-        ComboBox mode = Get<ComboBox>(page, "modeCombo");
-        Assert.Equal(contact.GetTierName(), Get<Label>(page, "titleLabel").Text);
+        ComboBox systems = Field<ComboBox>(page, "optionCombo");
+        ComboBox mode = Field<ComboBox>(page, "modeCombo");
+        Assert.Equal(contact.GetTierName(), Field<Label>(page, "titleLabel").Text);
         Assert.Equal(data.Orders.Count + 1, systems.Items.Count);
-        Assert.Equal(contact.GetLowerPrice(), Get<ExNumericUpDown>(page, "lowerValue").Value);
-        Assert.False(Get<ExNumericUpDown>(page, "upperValue").Enabled);
+        Assert.Equal(contact.GetLowerPrice(), Field<ExNumericUpDown>(page, "lowerValue").Value);
+        Assert.False(Field<ExNumericUpDown>(page, "upperValue").Enabled);
 
         mode.SelectedIndex = 1;
-        Assert.True(Get<ExNumericUpDown>(page, "upperValue").Enabled);
+        Assert.True(Field<ExNumericUpDown>(page, "upperValue").Enabled);
         systems.SelectedValue = data.Orders.FindById(0).Quantity();
-        Get<ExNumericUpDown>(page, "upperValue").Value = 1234.5m;
+        Field<ExNumericUpDown>(page, "upperValue").Value = 1234.5m;
         Validate(page);
 
         Assert.Equal(1, contact.GetMinQuantity());
@@ -134,12 +98,12 @@ public class SettingsPagesTests : IDisposable
         data.CacheSettings.Capacity(300);
 
         SettingsPanel3 page = Show(new SettingsPanel3(ref document));
-        ExNumericUpDown capacity = Get<ExNumericUpDown>(page, "nudCapacity");
+        ExNumericUpDown capacity = Field<ExNumericUpDown>(page, "nudCapacity");
         Assert.Equal(300m, capacity.Value);
 
-        Get<ExNumericUpDown>(page, "nudTimeout").Value = Get<ExNumericUpDown>(page, "nudTimeout").Maximum;
+        Field<ExNumericUpDown>(page, "nudTimeout").Value = Field<ExNumericUpDown>(page, "nudTimeout").Maximum;
         Validate(page);
-        Assert.Equal((int)Get<ExNumericUpDown>(page, "nudTimeout").Maximum, data.CacheSettings.Timeout());
+        Assert.Equal((int)Field<ExNumericUpDown>(page, "nudTimeout").Maximum, data.CacheSettings.Timeout());
 
         CacheSettings loaded = new CacheSettings();
         loaded.Capacity(500);
@@ -156,9 +120,9 @@ public class SettingsPagesTests : IDisposable
         gauge.SetWeightFa(2500);
 
         SettingsPanel5 page = Show(new SettingsPanel5(ref document));
-        ExNumericUpDown hangTime = Get<ExNumericUpDown>(page, "weightFaNumeric");
+        ExNumericUpDown hangTime = Field<ExNumericUpDown>(page, "weightFaNumeric");
         Assert.True(hangTime.Visible);
-        Assert.False(Get<CheckBox>(page, "styleCheckBox").Visible);
+        Assert.False(Field<CheckBox>(page, "styleCheckBox").Visible);
         Assert.Equal(2500m, hangTime.Value);
 
         hangTime.Value = hangTime.Maximum;
@@ -174,13 +138,13 @@ public class SettingsPagesTests : IDisposable
         policy.Level(3);
 
         SettingsPanel6 page = Show(new SettingsPanel6(ref document));
-        Assert.Equal(3m, Get<ExNumericUpDown>(page, "nud_typeHeight").Value);
+        Assert.Equal(3m, Field<ExNumericUpDown>(page, "nud_typeHeight").Value);
 
-        Get<ExNumericUpDown>(page, "nud_barcodes").Value = 7;
-        Get<ExNumericUpDown>(page, "nud_typeWidth").Value = Get<ExNumericUpDown>(page, "nud_typeWidth").Minimum;
+        Field<ExNumericUpDown>(page, "nud_barcodes").Value = 7;
+        Field<ExNumericUpDown>(page, "nud_typeWidth").Value = Field<ExNumericUpDown>(page, "nud_typeWidth").Minimum;
         Validate(page);
         Assert.Equal(7, policy.Retries());
-        Assert.Equal((int)Get<ExNumericUpDown>(page, "nud_typeWidth").Minimum, policy.TimeoutSeconds());
+        Assert.Equal((int)Field<ExNumericUpDown>(page, "nud_typeWidth").Minimum, policy.TimeoutSeconds());
     }
 
     [Fact]
@@ -193,15 +157,15 @@ public class SettingsPagesTests : IDisposable
 
         SettingsPanel9 page = Show(new SettingsPanel9(ref document));
         page.SetSettings(encode);
-        ComboBox systems = Get<ComboBox>(page, "comboBoxWorkMode");
-        Assert.Equal(encode.GetTitle(), Get<Label>(page, "labelTitle").Text);
+        ComboBox systems = Field<ComboBox>(page, "comboBoxWorkMode");
+        Assert.Equal(encode.GetTitle(), Field<Label>(page, "labelTitle").Text);
         Assert.Equal(data.LimitSettingsItems.Count + 1, systems.Items.Count);
         Assert.Equal(255, systems.SelectedValue);
-        Assert.Equal(encode.GetCaption(), Get<TextBox>(page, "textBoxRemarks").Text);
+        Assert.Equal(encode.GetCaption(), Field<TextBox>(page, "textBoxRemarks").Text);
 
         systems.SelectedIndex = 1;
-        Get<ExNumericUpDown>(page, "numericUpDownWorkWeight").Value = 2000;
-        Get<TextBox>(page, "textBoxRemarks").Text = "12*#AB";
+        Field<ExNumericUpDown>(page, "numericUpDownWorkWeight").Value = 2000;
+        Field<TextBox>(page, "textBoxRemarks").Text = "12*#AB";
         Validate(page);
 
         Assert.Equal(data.LimitSettingsItems.FindById(0).GetMaxAttempts(), encode.GetHeight());
@@ -214,14 +178,14 @@ public class SettingsPagesTests : IDisposable
     {
         ControlFactory document = NewDocument(ProfileRegistry.GetBootProfile());
         SettingsPanel9 page = Show(new SettingsPanel9(ref document));
-        TextBox code = Get<TextBox>(page, "textBoxRemarks");
+        TextBox code = Field<TextBox>(page, "textBoxRemarks");
 
         code.Text = "1x2-E3b";
-        Call(page, "textBoxRemarks_Validated");
+        Call(page, "textBoxRemarks_Validated", page, EventArgs.Empty);
         Assert.Equal("123B", code.Text);
 
         code.Text = "0123456789ABCD*#0123";
-        Call(page, "textBoxRemarks_Validated");
+        Call(page, "textBoxRemarks_Validated", page, EventArgs.Empty);
         Assert.Equal("0123456789ABCD*#", code.Text);
     }
 
@@ -231,7 +195,7 @@ public class SettingsPagesTests : IDisposable
         ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile());
 
         ProfileEditorPanel page = Show(new ProfileEditorPanel(ref document));
-        Assert.Empty(Get<TabControl>(page, "tabControl").TabPages);
-        Assert.Equal(Localizer.GetTextByCode(8192), Get<Label>(page, "lblTitle").Text);
+        Assert.Empty(Field<TabControl>(page, "tabControl").TabPages);
+        Assert.Equal(Localizer.GetTextByCode(8192), Field<Label>(page, "lblTitle").Text);
     }
 }
