@@ -1,51 +1,19 @@
-using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using BFDX.DP015P2.BaseClass.Datas;
 using BFDX.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The pages of RX groups, 5-tone systems, GPS, MDC and emergency systems, contacts and 5-tone auto replies,
 /// each on a new document of a family that shows it.
 /// </summary>
-public class ChannelEditorsTests : IDisposable
+public class ChannelEditorsTests : PageTests
 {
-    private readonly Form host = new Form();
-
-    public ChannelEditorsTests()
-    {
-        ProgramFolder.Prepare();
-    }
-
-    public void Dispose()
-    {
-        host.Dispose();
-    }
-
     private static ControlFactory NewDocument()
     {
-        RadioModel model = ProfileRegistry.GetChargerProfile();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones()[0], true, null);
-    }
-
-    private T Show<T>(T page) where T : Control
-    {
-        host.Controls.Add(page);
-        host.Show();
-        Application.DoEvents();
-        return page;
-    }
-
-    private static T Find<T>(Control page, string name) where T : Control
-    {
-        return (T)page.Controls.Find(name, true)[0];
-    }
-
-    private static void Validate(Control page)
-    {
-        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { EventArgs.Empty });
+        return TestWindows.NewDocument(ProfileRegistry.GetChargerProfile(), null);
     }
 
     private static void Type(NumericUpDown upDown, string text)
@@ -93,48 +61,11 @@ public class ChannelEditorsTests : IDisposable
 
         SignalPickerControl page = Show(new SignalPickerControl(ref document));
         page.Group(group);
-        List<string> message = CloseNextMessage(() => Find<Button>(page, "addButton").PerformClick());
+        List<string> message = CloseMessages(() => Find<Button>(page, "addButton").PerformClick());
         Validate(page);
 
         Assert.Contains(Localizer.GetTextByCode(5647), message);
         Assert.Equal(data.Columns.GetBaseValue(), group.GetValueCount());
-    }
-
-    // Runs an action that shows a message box, closes the box and hands back the texts it holds
-    // (its caption and, as the box of Mono draws its text itself, the strings it keeps).
-    private List<string> CloseNextMessage(Action action)
-    {
-        List<string> texts = new List<string>();
-        Timer timer = new Timer();
-        timer.Interval = 100;
-        timer.Tick += delegate
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form != host)
-                {
-                    texts.Add(form.Text);
-                    foreach (Control control in form.Controls)
-                    {
-                        texts.Add(control.Text);
-                    }
-                    foreach (FieldInfo field in form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                    {
-                        if (field.FieldType == typeof(string))
-                        {
-                            texts.Add((string)field.GetValue(form));
-                        }
-                    }
-                    timer.Stop();
-                    form.Close();
-                    return;
-                }
-            }
-        };
-        timer.Start();
-        action();
-        timer.Dispose();
-        return texts;
     }
 
     [Fact]

@@ -1,9 +1,8 @@
-using System;
 using System.Collections;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TestWindows;
 
 /// <summary>
 /// The pages that MainForm3 makes and that the first commit lacked: each shows the document's values
@@ -18,18 +17,12 @@ public class NewPagesTests
 
     private static ControlFactory NewDocument()
     {
-        RadioModel model = ProfileRegistry.GetBootProfile();
-        return ControlFactory.CreateControl(model, model.GetChannels()[0], model.GetZones() == null ? null : model.GetZones()[0], true, null);
+        return TestWindows.NewDocument(ProfileRegistry.GetBootProfile(), null);
     }
 
     private static T First<T>(IEnumerable list)
     {
         return list.Cast<T>().First();
-    }
-
-    private static T Field<T>(Control page, string name)
-    {
-        return (T)page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
     }
 
     /// <summary>
@@ -42,14 +35,6 @@ public class NewPagesTests
         form.Show();
         Application.DoEvents();
         return form;
-    }
-
-    /// <summary>
-    /// The user leaves the page: its Validated handler stores the values.
-    /// </summary>
-    private static void Leave(Control page)
-    {
-        typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { EventArgs.Empty });
     }
 
     [Fact]
@@ -97,7 +82,7 @@ public class NewPagesTests
 
             options[4].Checked = false;
             options[40].Checked = true;
-            Leave(page);
+            Validate(page);
             Assert.False(breaks.GetFlag04());
             Assert.True(breaks.GetFlag40());
         }
@@ -122,7 +107,7 @@ public class NewPagesTests
             Field<CheckBox[]>(page, "flagCheckBoxes")[0].Checked = !records.IsEnabled();
             bool enabled = !records.IsEnabled();
             Field<TextBox>(page, "labelTextBox").Text = "5678";
-            Leave(page);
+            Validate(page);
             Assert.Equal(3, records.GetMaxSize());
             Assert.Equal(enabled, records.IsEnabled());
             Assert.Equal("5678", records.GetLabel());
@@ -150,7 +135,7 @@ public class NewPagesTests
             texts[0].Text = "My radio";
             numbers[3].Value = 1500;
             Field<CheckBox[]>(page, "flagCheckBoxes")[8].Checked = true;
-            Leave(page);
+            Validate(page);
             Assert.Equal("My radio", header.Title);
             Assert.Equal(1500, header.Padding);
             Assert.True(header.IsMuted);
@@ -173,7 +158,7 @@ public class NewPagesTests
             Field<NumericUpDown[]>(page, "numberNumerics")[0].Value = 4;
             Field<CheckBox>(page, "checkedCheckBox").Checked = !encode.GetIsChecked();
             bool isChecked = !encode.GetIsChecked();
-            Leave(page);
+            Validate(page);
             Assert.Equal(4, encode.GetPage());
             Assert.Equal(isChecked, encode.GetIsChecked());
         }
@@ -194,7 +179,7 @@ public class NewPagesTests
 
             Field<NumericUpDown[]>(page, "numberNumerics")[1].Value = 400;
             Field<CheckBox>(page, "checkedCheckBox").Checked = true;
-            Leave(page);
+            Validate(page);
             Assert.Equal(400, reply.GetInterval());
             Assert.True(reply.IsEnabled());
         }
@@ -215,7 +200,7 @@ public class NewPagesTests
 
             Field<NumericUpDown[]>(page, "numberNumerics")[1].Value = 120;
             Field<TextBox>(page, "labelTextBox").Text = "12345";
-            Leave(page);
+            Validate(page);
             Assert.Equal(120, sequence.Offset());
             Assert.Equal("12345", sequence.Label());
         }
@@ -235,7 +220,7 @@ public class NewPagesTests
             Assert.Equal(40000m, Field<NumericUpDown[]>(page, "numberNumerics")[4].Value);
 
             Field<NumericUpDown[]>(page, "numberNumerics")[2].Value = 300;
-            Leave(page);
+            Validate(page);
             Assert.Equal(300, system.GetTimeout());
         }
     }
