@@ -15,6 +15,16 @@ namespace BFDX.DP015P2.Properties
             get { return defaultInstance; }
         }
 
+        public override void Save()
+        {
+            // Mono writes a setting that still has its default value as an empty value: each one is assigned first.
+            foreach (SettingsProperty property in this.Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("en-US")]
         public string Language

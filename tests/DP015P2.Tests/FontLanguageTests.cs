@@ -112,6 +112,27 @@ public class FontLanguageTests
     }
 
     [Fact]
+    public void TheSettingsKeepTheirValuesWhenTheRadioFormSavesItsOwn()
+    {
+        // a first start: no user settings file of the test host's yet, every setting at its default
+        string data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+        foreach (string file in Directory.GetFiles(data, "user.config", SearchOption.AllDirectories).Where(f => f.Contains("DP015P2.Tests_")))
+        {
+            File.Delete(file);
+        }
+        Settings.Default.Reload();
+        using (ProgrammerForm programmer = new ProgrammerForm())
+        {
+            programmer.Show();
+            programmer.Close();
+        }
+
+        Settings.Default.Reload();
+        Assert.Equal(0m, Settings.Default.FrequencyOffset);
+        Assert.Equal("en-US", Settings.Default.Language);
+    }
+
+    [Fact]
     public void ChineseFileHasEveryIdOfTheEnglishFileWithItsPlaceholders()
     {
         string folder = Path.Combine(Application.StartupPath, "language");
