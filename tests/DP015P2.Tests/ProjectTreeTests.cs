@@ -163,4 +163,30 @@ public class ProjectTreeTests : IDisposable
         Assert.Equal(count, data.NamedGroups.Count);
         Assert.Equal(count, roam.Nodes.Count);
     }
+
+    [Fact]
+    public void EachFamilysDeviceIdListAndMonitorNodesOpenTheirPages()
+    {
+        Dictionary<string, Type> pages = new Dictionary<string, Type>
+        {
+            { "next_paper", typeof(PageListControl) },
+            { "spec_w_ack", typeof(ProfileEditorPanel) },
+        };
+        // No family's new project holds Monitor data: its node is checked where a family shows it.
+        foreach (string profile in new[] { "GetRootProfile", "GetStorageProfile", "GetPrinterProfile", "GetBootProfile", "GetChargerProfile", "GetGamepadProfile" })
+        {
+            ControlFactory document = NewDocument(Model(profile), null);
+            MainForm3 window = Open(document);
+            Assert.True((document.GetData().Ids != null) == (Node(window, "next_paper") != null), profile);
+            foreach (KeyValuePair<string, Type> page in pages)
+            {
+                TreeNode node = Node(window, page.Key);
+                if (node != null)
+                {
+                    Field<TreeView>(window, "navigationTree").SelectedNode = node;
+                    Assert.IsType(page.Value, Field<Control>(window, "activeControl"));
+                }
+            }
+        }
+    }
 }
