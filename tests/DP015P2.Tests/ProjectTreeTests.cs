@@ -189,4 +189,23 @@ public class ProjectTreeTests : IDisposable
             }
         }
     }
+
+    [Fact]
+    public void TheDigitalEmergencyMenusFollowItsOwnEntriesNotTheMdcSystems()
+    {
+        ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile(), null);
+        MainForm3 window = Open(document);
+        TreeNode emergency = Node(window, "getscriptnode");
+        while (document.GetData().Records.TryAddRecord(new RecordItem()))
+        {
+        }
+
+        // The MDC systems are full and many: the one Digital Emergency entry stays, and more can be added.
+        Field<TreeView>(window, "navigationTree").SelectedNode = emergency;
+        Call(window, "OnMenuOpening", null, new CancelEventArgs());
+        Assert.True(Field<ToolStripMenuItem>(window, "GroupMenuItem").Enabled);
+        Field<TreeView>(window, "navigationTree").SelectedNode = emergency.Nodes[0];
+        Call(window, "OnMenuOpening", null, new CancelEventArgs());
+        Assert.False(Field<ToolStripMenuItem>(window, "PropertiesMenuItem").Enabled);
+    }
 }

@@ -618,8 +618,8 @@ public sealed class RecordStore
     // The project window's names: finding an entry by its tree node, sorting, and what its menu offers.
     public RecordItem hgl(string name) { return this.FindRecordByName(name); }
     public Record2 hgn(string name) { return this.FindEntryByName(name); }
-    public int dhm() { return this.RecordCount(); }
-    public bool hgr() { return this.CanAddRecord(); }
+    public int dhm() { return this.EntryCount(); }
+    public bool hgr() { return this.CanAddEntry(); }
     public void hgj() { this.SortRecords(); }
     public void hgs() { this.SortEntries(); }
 }
