@@ -132,6 +132,13 @@ internal sealed class MainForm2 : Form
         this.Close();
     }
 
+    // On closing, Mono validates every page of every project window; Windows validates the control that has the
+    // focus, in the active window.
+    public override bool ValidateChildren()
+    {
+        return ActiveMdiChild == null || ActiveMdiChild.ValidateChildren();
+    }
+
     private void OnReadClick(object sender, EventArgs e)
     {
         ShowProgrammer(ConnectionMode.Read);

@@ -257,6 +257,13 @@ public sealed partial class MainForm3 : Form
         isEditMode = ProfileRegistry.TestBit1(profileKey);
     }
 
+    // On closing, Windows validates the control that has the focus; Mono validates every page, also the hidden ones
+    // never shown. The page shown is validated when the user is in it; the others stored their values when left.
+    public override bool ValidateChildren()
+    {
+        return !splitContainer.Panel1.ContainsFocus || ValidateChildren(ValidationConstraints.Selectable | ValidationConstraints.Visible);
+    }
+
     private void OnFormClosing(object sender, FormClosingEventArgs e)
     {
         if (HasKeyChanged())

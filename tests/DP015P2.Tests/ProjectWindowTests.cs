@@ -39,12 +39,17 @@ public class ProjectWindowTests
     }
 
     [Theory]
-    [InlineData("GetStorageProfile", true)]
-    [InlineData("GetPrinterProfile", true)]
-    [InlineData("GetBootProfile", false)]
-    [InlineData("GetGamepadProfile", false)]
-    public void EveryNodeOfTheTreeOpensItsPage(string profile, bool closesWithoutAsking)
+    [InlineData("GetStorageProfile")]
+    [InlineData("GetPrinterProfile")]
+    [InlineData("GetBootProfile")]
+    [InlineData("GetGamepadProfile")]
+    public void EveryNodeOfTheTreeOpensItsPage(string profile)
     {
+        // Mono validates every page on closing, also those never shown: a new project closes without a message.
+        MainForm3 unshown = Open(profile);
+        Assert.Empty(CloseMessages(unshown.Close));
+        Assert.True(unshown.IsDisposed);
+
         List<string> asked = null;
         MainForm3 window = Open(profile);
         try
@@ -64,13 +69,11 @@ public class ProjectWindowTests
         }
         finally
         {
-            // Mono validates every page on closing. The pages keep a fresh document as it is, but for the
-            // code boxes of the last two families, which refuse their empty code, and their 5-tone system
-            // page, which stores its standard's tones: those windows ask to save. Not saved here.
+            // nor after the walk: the pages left are not validated again (not saved here if a message shows)
             asked = CloseMessages(window.Close, DialogResult.No);
         }
         Assert.True(window.IsDisposed);
-        Assert.Equal(closesWithoutAsking, asked.Count == 0);
+        Assert.Empty(asked);
     }
 
     [Fact]
