@@ -15,7 +15,10 @@ public sealed class ConfigurationPanel2 : UserControl
 
     private static readonly string[] NumberTexts = { Localizer.GetTextByCode(0x0D02), Localizer.GetTextByCode(0x2134), Localizer.GetTextByCode(0x2135), Localizer.GetTextByCode(0x2136), Localizer.GetTextByCode(0x212C), Localizer.GetTextByCode(0x2137), Localizer.GetTextByCode(0x2138), Localizer.GetTextByCode(0x2139), Localizer.GetTextByCode(0x202B), Localizer.GetTextByCode(0x213A), Localizer.GetTextByCode(0x2104), Localizer.GetTextByCode(0x2102) };
 
-    private static readonly int[] NumberMaximums = { int.MaxValue, int.MaxValue, 255, 255 * 500, 255, 255 * 240, 255 * 500, 255 * 500, 255, 1, 7, 255 * 5 };
+    // The ranges that the document's load rules keep (DeviceSettings2.ChannelSettings.ValidateBasicSettings).
+    private static readonly int[] NumberMinimums = { 1, 1, 0, 500, 0, 0, 0, 0, 0, 0, 0, 0 };
+
+    private static readonly int[] NumberMaximums = { 16776415, 16777215, 8, 10000, 4, 8640, 7000, 7000, 4, 1, 3, 635 };
 
     private static readonly int[] NumberSteps = { 1, 1, 1, 500, 1, 240, 500, 500, 1, 1, 1, 5 };
 
@@ -173,6 +176,7 @@ public sealed class ConfigurationPanel2 : UserControl
             numberNumerics[i] = new ExNumericUpDown();
             numberNumerics[i].Increment = new decimal(NumberSteps[i]);
             numberNumerics[i].Maximum = new decimal(NumberMaximums[i]);
+            numberNumerics[i].Minimum = new decimal(NumberMinimums[i]);
             numberNumerics[i].Name = "num_number" + i;
             numberNumerics[i].Size = new Size(120, 21);
             numberNumerics[i].TabIndex = row;

@@ -143,6 +143,39 @@ public class NewPagesTests
     }
 
     [Fact]
+    public void GeneralSettingsPageKeepsItsValuesInTheRangesThatOpeningAProjectKeeps()
+    {
+        // DP015P2-G, whose document puts a value outside its load rule's range back to its default when opened
+        Logger.LogSessionStart();
+        ControlFactory host = TestWindows.NewDocument(ProfileRegistry.GetKeyboardProfile(), null);
+        ConfigurationPanel2 page = new ConfigurationPanel2(ref host);
+        using (Show(page))
+        {
+            NumericUpDown[] numbers = Field<NumericUpDown[]>(page, "numberNumerics");
+            foreach (bool highest in new[] { true, false })
+            {
+                foreach (NumericUpDown number in numbers)
+                {
+                    number.Value = highest ? number.Maximum : number.Minimum;
+                }
+                Validate(page);
+
+                // saved and opened as File > Save and File > Open do
+                byte[] file;
+                ControlFactory opened;
+                Assert.True(ProgramCodec.EncodeProgram(host, out file));
+                Assert.True(ProgramCodec.LoadProtectedProgram(null, string.Empty, file, out opened));
+                Assert.True(opened.GetData().LoadFrom(null));
+                ConfigurationPanel2 again = new ConfigurationPanel2(ref opened);
+                using (Show(again))
+                {
+                    Assert.Equal(numbers.Select(number => number.Value), Field<NumericUpDown[]>(again, "numberNumerics").Select(number => number.Value));
+                }
+            }
+        }
+    }
+
+    [Fact]
     public void FiveToneEncodePageShowsTheEntryItIsHandedAndStoresAChange()
     {
         ControlFactory host = NewDocument();
