@@ -43,6 +43,7 @@ public class ProjectWindowTests
     [InlineData("GetPrinterProfile")]
     [InlineData("GetBootProfile")]
     [InlineData("GetGamepadProfile")]
+    [InlineData("GetKeyboardProfile")]
     public void EveryNodeOfTheTreeOpensItsPage(string profile)
     {
         // Mono validates every page on closing, also those never shown: a new project closes without a message.
