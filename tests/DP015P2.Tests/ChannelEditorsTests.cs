@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using BFDX.DP015P2.BaseClass.Datas;
 using BFDX.Windows.Forms;
@@ -212,6 +214,43 @@ public class ChannelEditorsTests : PageTests
 
         Assert.Equal(CallTypes.Private, contact.GetCallType());
         Assert.Equal(1, contact.GetEncodedValue());
+    }
+
+    [Fact]
+    public void TheTreesAddOfEachCallTypeAddsAContactAndShowsItsPage()
+    {
+        ControlFactory document = NewDocument();
+        CallPermissions permissions = document.GetComponentFactory().ProvideCallPermissions();
+        Dictionary<CallTypes, string> items = new Dictionary<CallTypes, string>
+        {
+            { CallTypes.Group, "AddGroupMenuItem" }, { CallTypes.Private, "RenameMenuItem" }, { CallTypes.All, "DeleteMenuItem" },
+            { CallTypes.Dispatch, "MoveUpMenuItem" }, { CallTypes.Repeater, "DuplicateMenuItem" }, { CallTypes.PC, "MoveDownMenuItem" },
+        };
+        MainForm3 window = new MainForm3(document);
+        try
+        {
+            window.Show();
+            TreeView tree = Field<TreeView>(window, "navigationTree");
+            foreach (SignalTypes kind in new[] { SignalTypes.Analog, SignalTypes.Digital })
+            {
+                TreeNode list = tree.Nodes.Find(kind == SignalTypes.Analog ? "libcontentnode" : "liblognode", true)[0];
+                foreach (CallTypes callType in kind == SignalTypes.Analog ? permissions.GetAnalogCallTypes() : permissions.GetDigitalCallTypes())
+                {
+                    tree.SelectedNode = list;
+                    Call(window, "OnCallTypeMenuClick", Field<ToolStripMenuItem>(window, items[callType]), EventArgs.Empty);
+
+                    ChannelInfo contact = document.GetData().Signals.FindByName(kind, tree.SelectedNode.Text);
+                    Assert.Equal(callType, contact.GetCallType());
+                    Assert.Equal(contact.GetEncodedValue(), Find<NumericUpDown>(Field<MeasurePanel>(window, "measurePanel"), "encodedValueValue").Value);
+                }
+            }
+        }
+        finally
+        {
+            // Unchanged as far as closing goes: the window does not ask to save.
+            typeof(MainForm3).GetField("currentKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(window, string.Empty);
+            window.Dispose();
+        }
     }
 
     [Fact]

@@ -229,11 +229,10 @@ public abstract class SignalCatalog
                         }
                     }
                 }
-                //按 1 开始查找未使用的编码值。
+                //按参考值开始查找未使用的编码值（模拟组呼从 57344 起，不落到单呼的范围里）。
                 if (ContainsEncodedValue(records, key))
                 {
-                    key = 1;
-                    for (; key < length; key++)
+                    for (int first = key; key < first + length; key++)
                     {
                         if (!ContainsEncodedValue(records, key))
                         {
