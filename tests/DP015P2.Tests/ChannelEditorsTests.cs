@@ -216,6 +216,22 @@ public class ChannelEditorsTests : PageTests
         Assert.Equal(1, contact.GetEncodedValue());
     }
 
+    // A project window on the document, closed unchanged at the end: it does not ask to save.
+    private static void InWindow(ControlFactory document, Action<MainForm3, TreeView> action)
+    {
+        MainForm3 window = new MainForm3(document);
+        try
+        {
+            window.Show();
+            action(window, Field<TreeView>(window, "navigationTree"));
+        }
+        finally
+        {
+            typeof(MainForm3).GetField("currentKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(window, string.Empty);
+            window.Dispose();
+        }
+    }
+
     [Fact]
     public void TheTreesAddOfEachCallTypeAddsAContactAndShowsItsPage()
     {
@@ -226,11 +242,8 @@ public class ChannelEditorsTests : PageTests
             { CallTypes.Group, "AddGroupMenuItem" }, { CallTypes.Private, "RenameMenuItem" }, { CallTypes.All, "DeleteMenuItem" },
             { CallTypes.Dispatch, "MoveUpMenuItem" }, { CallTypes.Repeater, "DuplicateMenuItem" }, { CallTypes.PC, "MoveDownMenuItem" },
         };
-        MainForm3 window = new MainForm3(document);
-        try
+        InWindow(document, (window, tree) =>
         {
-            window.Show();
-            TreeView tree = Field<TreeView>(window, "navigationTree");
             foreach (SignalTypes kind in new[] { SignalTypes.Analog, SignalTypes.Digital })
             {
                 TreeNode list = tree.Nodes.Find(kind == SignalTypes.Analog ? "libcontentnode" : "liblognode", true)[0];
@@ -244,13 +257,21 @@ public class ChannelEditorsTests : PageTests
                     Assert.Equal(contact.GetEncodedValue(), Find<NumericUpDown>(Field<MeasurePanel>(window, "measurePanel"), "encodedValueValue").Value);
                 }
             }
-        }
-        finally
+        });
+    }
+
+    [Fact]
+    public void ANewTwoToneContactIsNamedAfterItsList()
+    {
+        InWindow(NewDocument(), (window, tree) =>
         {
-            // Unchanged as far as closing goes: the window does not ask to save.
-            typeof(MainForm3).GetField("currentKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(window, string.Empty);
-            window.Dispose();
-        }
+            TreeNode list = tree.Nodes.Find("webrte_simulation", true)[0];
+            tree.SelectedNode = list;
+            Call(window, "OnAddNodeClick", null, EventArgs.Empty);
+
+            Assert.Same(list, tree.SelectedNode.Parent);
+            Assert.EndsWith(tree.SelectedNode.Text.TrimEnd("0123456789".ToCharArray()), list.Text);
+        });
     }
 
     [Fact]
