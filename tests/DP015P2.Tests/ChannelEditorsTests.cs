@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using BFDX.DP015P2.BaseClass.Datas;
 using BFDX.Windows.Forms;
@@ -214,64 +212,6 @@ public class ChannelEditorsTests : PageTests
 
         Assert.Equal(CallTypes.Private, contact.GetCallType());
         Assert.Equal(1, contact.GetEncodedValue());
-    }
-
-    // A project window on the document, closed unchanged at the end: it does not ask to save.
-    private static void InWindow(ControlFactory document, Action<MainForm3, TreeView> action)
-    {
-        MainForm3 window = new MainForm3(document);
-        try
-        {
-            window.Show();
-            action(window, Field<TreeView>(window, "navigationTree"));
-        }
-        finally
-        {
-            typeof(MainForm3).GetField("currentKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(window, string.Empty);
-            window.Dispose();
-        }
-    }
-
-    [Fact]
-    public void TheTreesAddOfEachCallTypeAddsAContactAndShowsItsPage()
-    {
-        ControlFactory document = NewDocument();
-        CallPermissions permissions = document.GetComponentFactory().ProvideCallPermissions();
-        Dictionary<CallTypes, string> items = new Dictionary<CallTypes, string>
-        {
-            { CallTypes.Group, "AddGroupMenuItem" }, { CallTypes.Private, "RenameMenuItem" }, { CallTypes.All, "DeleteMenuItem" },
-            { CallTypes.Dispatch, "MoveUpMenuItem" }, { CallTypes.Repeater, "DuplicateMenuItem" }, { CallTypes.PC, "MoveDownMenuItem" },
-        };
-        InWindow(document, (window, tree) =>
-        {
-            foreach (SignalTypes kind in new[] { SignalTypes.Analog, SignalTypes.Digital })
-            {
-                TreeNode list = tree.Nodes.Find(kind == SignalTypes.Analog ? "libcontentnode" : "liblognode", true)[0];
-                foreach (CallTypes callType in kind == SignalTypes.Analog ? permissions.GetAnalogCallTypes() : permissions.GetDigitalCallTypes())
-                {
-                    tree.SelectedNode = list;
-                    Call(window, "OnCallTypeMenuClick", Field<ToolStripMenuItem>(window, items[callType]), EventArgs.Empty);
-
-                    ChannelInfo contact = document.GetData().Signals.FindByName(kind, tree.SelectedNode.Text);
-                    Assert.Equal(callType, contact.GetCallType());
-                    Assert.Equal(contact.GetEncodedValue(), Find<NumericUpDown>(Field<MeasurePanel>(window, "measurePanel"), "encodedValueValue").Value);
-                }
-            }
-        });
-    }
-
-    [Fact]
-    public void ANewTwoToneContactIsNamedAfterItsList()
-    {
-        InWindow(NewDocument(), (window, tree) =>
-        {
-            TreeNode list = tree.Nodes.Find("webrte_simulation", true)[0];
-            tree.SelectedNode = list;
-            Call(window, "OnAddNodeClick", null, EventArgs.Empty);
-
-            Assert.Same(list, tree.SelectedNode.Parent);
-            Assert.EndsWith(tree.SelectedNode.Text.TrimEnd("0123456789".ToCharArray()), list.Text);
-        });
     }
 
     [Fact]

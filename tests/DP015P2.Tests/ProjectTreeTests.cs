@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
+using BFDX.DP015P2.BaseClass.Datas;
 using Xunit;
 using static TestWindows;
 
@@ -207,5 +208,43 @@ public class ProjectTreeTests : IDisposable
         Field<TreeView>(window, "navigationTree").SelectedNode = emergency.Nodes[0];
         Call(window, "OnMenuOpening", null, new CancelEventArgs());
         Assert.False(Field<ToolStripMenuItem>(window, "PropertiesMenuItem").Enabled);
+    }
+
+    [Fact]
+    public void TheTreesAddOfEachCallTypeAddsAContactAndShowsItsPage()
+    {
+        ControlFactory document = NewDocument(ProfileRegistry.GetKeyboardProfile(), null);
+        CallPermissions permissions = document.GetComponentFactory().ProvideCallPermissions();
+        Dictionary<CallTypes, string> items = new Dictionary<CallTypes, string>
+        {
+            { CallTypes.Group, "AddGroupMenuItem" }, { CallTypes.Private, "RenameMenuItem" }, { CallTypes.All, "DeleteMenuItem" },
+            { CallTypes.Dispatch, "MoveUpMenuItem" }, { CallTypes.Repeater, "DuplicateMenuItem" }, { CallTypes.PC, "MoveDownMenuItem" },
+        };
+        MainForm3 window = Open(document);
+        TreeView tree = Field<TreeView>(window, "navigationTree");
+        foreach (SignalTypes kind in new[] { SignalTypes.Analog, SignalTypes.Digital })
+        {
+            TreeNode list = Node(window, kind == SignalTypes.Analog ? "libcontentnode" : "liblognode");
+            foreach (CallTypes callType in kind == SignalTypes.Analog ? permissions.GetAnalogCallTypes() : permissions.GetDigitalCallTypes())
+            {
+                Run(window, list, "OnCallTypeMenuClick", items[callType]);
+
+                ChannelInfo contact = document.GetData().Signals.FindByName(kind, tree.SelectedNode.Text);
+                Assert.Equal(callType, contact.GetCallType());
+                Assert.Equal(contact.GetEncodedValue(), Find<NumericUpDown>(Field<MeasurePanel>(window, "measurePanel"), "encodedValueValue").Value);
+            }
+        }
+    }
+
+    [Fact]
+    public void ANewTwoToneContactIsNamedAfterItsList()
+    {
+        MainForm3 window = Open(NewDocument(ProfileRegistry.GetKeyboardProfile(), null));
+        TreeNode list = Node(window, "webrte_simulation");
+        Run(window, list, "OnAddNodeClick", null);
+
+        TreeNode added = Field<TreeView>(window, "navigationTree").SelectedNode;
+        Assert.Same(list, added.Parent);
+        Assert.EndsWith(added.Text.TrimEnd("0123456789".ToCharArray()), list.Text);
     }
 }
