@@ -247,4 +247,19 @@ public class ProjectTreeTests : IDisposable
         Assert.Same(list, added.Parent);
         Assert.EndsWith(added.Text.TrimEnd("0123456789".ToCharArray()), list.Text);
     }
+
+    [Fact]
+    public void TheEncodeAndDecodeNodesOfFiveToneAndDtmfOpenTheHeaderPageOfTheirName()
+    {
+        MainForm3 window = Open(NewDocument(ProfileRegistry.GetGamepadProfile(), null));
+        TreeView tree = Field<TreeView>(window, "navigationTree");
+        foreach (string name in new[] { "transferlogdatalog", "calllog", "transferfilesftpreferencerecordfile", "calllogf" })
+        {
+            // after a node with a page of its own, which the list node must not keep
+            tree.SelectedNode = Node(window, "licinfonode");
+            tree.SelectedNode = Node(window, name);
+            HeaderControl page = Assert.IsType<HeaderControl>(Field<Control>(window, "activeControl"));
+            Assert.Equal(Node(window, name).Text, Find<Label>(page, "TitleLabel").Text);
+        }
+    }
 }
