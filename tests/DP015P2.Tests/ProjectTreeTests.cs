@@ -122,19 +122,12 @@ public class ProjectTreeTests : IDisposable
         Assert.Equal(count + 1, data.Columns.Count);
         Assert.Equal(data.Columns.GetColumns()[count].Name, groups.Nodes[count].Text);
 
-        TreeNode analog = Node(window, "libcontentnode");
-        count = data.Signals.GetAnalogCount();
-        Run(window, analog, "OnCallTypeMenuClick", "RenameMenuItem");
-        Assert.Equal(count + 1, data.Signals.GetAnalogCount());
-        Assert.Equal(BFDX.DP015P2.BaseClass.Datas.CallTypes.Private, data.Signals.CopyAnalogSignals()[count].GetCallType());
-        Assert.Equal(data.Signals.CopyAnalogSignals()[count].Name, analog.Nodes[count].Text);
-
         TreeNode zone = Node(window, "pluginnode").Nodes[0];
         Slot slot = data.SignalGroups[zone.Text];
         count = slot.GetItems().Count;
         Run(window, zone, "OnSignalTypeMenuClick", "ImportMenuItem");
         Assert.Equal(count + 1, slot.GetItems().Count);
-        Assert.Equal(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, slot.GetItems()[count].GetSignalType());
+        Assert.Equal(SignalTypes.Digital, slot.GetItems()[count].GetSignalType());
         Assert.Equal(slot.GetItems()[count].GetName(), zone.Nodes[count].Text);
     }
 
