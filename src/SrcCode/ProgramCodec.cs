@@ -1631,7 +1631,7 @@ internal sealed class ProgramCodec
             byte[] data;
             if (EncodeProgram(child.GetAppContext(), out data))
             {
-                WriteFile(owner, data, child.GetFilePath());
+                if (WriteFile(owner, data, child.GetFilePath())) child.RefreshView();
                 return;
             }
             Dialogs.ShowMessage(owner, Localizer.GetTextByCode(5639));
@@ -1661,15 +1661,16 @@ internal sealed class ProgramCodec
             byte[] data;
             if (EncodeProgram(child.GetAppContext(), out data))
             {
-                WriteFile(owner, data, dialog.FileName);
+                bool written = WriteFile(owner, data, dialog.FileName);
                 child.SetFilePath(dialog.FileName);
+                if (written) child.RefreshView();
                 return;
             }
             Dialogs.ShowMessage(owner, Localizer.GetTextByCode(5639));
         }
     }
 
-    private static void WriteFile(Form owner, byte[] data, string path)
+    private static bool WriteFile(Form owner, byte[] data, string path)
     {
         try
         {
@@ -1683,11 +1684,13 @@ internal sealed class ProgramCodec
                 stream.Write(data, 0, data.Length);
             }
             stream.Close();
+            return true;
         }
         catch (Exception ex)
         {
             Dialogs.ShowMessage(owner, ex.Message.ToString());
         }
+        return false;
     }
 
     public static bool SaveDocumentToXml(Form owner)

@@ -174,6 +174,30 @@ public class ProjectFileTests : IDisposable
     }
 
     [Fact]
+    public void AWrittenProjectClosesWithoutAskingUntilItChangesAgain()
+    {
+        MainForm3 window = OpenWindow("1234");
+        Slot zone = window.GetAppContext().GetData().GetZones().Cast<Slot>().First();
+        zone.SetLabel("SOUTH");
+        // A save that can't write (its folder is a file) shows the write's error and leaves the window changed.
+        string blocked = Path.Combine(folder, "blocked");
+        System.IO.File.WriteAllText(blocked, string.Empty);
+        window.SetFilePath(Path.Combine(blocked, "first.dp015p2"));
+        Answer(() => ProgramCodec.SaveActiveDocument(owner), Message());
+        Assert.Single(messages);
+        Assert.Single(CloseMessages(window.Close, DialogResult.Cancel));
+
+        // Once written, it asks again only after a further change.
+        window.SetFilePath(Path.Combine(folder, "first.dp015p2"));
+        ProgramCodec.SaveActiveDocument(owner);
+        zone.SetLabel("EAST");
+        Assert.Single(CloseMessages(window.Close, DialogResult.Cancel));
+        Answer(() => ProgramCodec.SaveActiveDocumentAs(owner), File(Path.Combine(folder, "saved.dp015p2")));
+        Assert.Empty(CloseMessages(window.Close, DialogResult.Cancel));
+        Assert.True(window.IsDisposed);
+    }
+
+    [Fact]
     public void WrongPasswordIsAskedAgainAndCancelStopsTheOpening()
     {
         MainForm3 first = OpenWindow("1234");
