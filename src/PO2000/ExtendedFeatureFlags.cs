@@ -366,5 +366,5 @@ public class ExtendedFeatureFlags : FeatureFlags
     public bool Grid { get { return HasGridCheck(); } }
     public bool __n91fa0017512739319aee5408() { return HasGridCheck(); }
     public bool __n25382c7c87e6f294e3d15314() { return AllowsSyncing(); }
-    public bool DisplayModes { get { return HasHigh(); } }
+    public bool DisplayModes { get { return HasWindow(); } }
 }

@@ -231,7 +231,7 @@ public class DefaultCapabilityPolicy : FeatureFlags
     public bool __nd7fa1848412e08adfb247bcb() { return HasGridCheck(); }
     public virtual bool HasGrid() { return IsOptionAllowed29(); }
     public bool __n7ec560d2e3f52095ff2d3113() { return HasGrid(); }
-    public bool DisplayModes { get { return HasHigh(); } }
+    public bool DisplayModes { get { return HasWindow(); } }
     // The channel list may be a roam list (where roaming lists are), and roam lists only for roaming channels.
     public bool ExtendedChannel { get { return CanSort(); } }
     public bool __n4bcbef2173b9a427b54b0efc() { return CanSort(); }

@@ -112,4 +112,25 @@ public class SettingsPanel8Tests : PageTests
         Assert.Equal(7, channel.GetSquelchLevel());
         Assert.Equal(SignalTypes.Analog, channel.GetSignalType());
     }
+    [Fact]
+    public void ASavedProjectsChannelPageLeftUnchangedKeepsItsPayload()
+    {
+        // the project file's payload is logged, as Program.Main starts the log
+        Logger.LogSessionStart();
+        ControlFactory saved = NewDocument(ProfileRegistry.GetKeyboardProfile(), new Version(0, 0, 0));
+        saved.GetData().SignalGroups.GetSignalAt(0).SetAdmitCriteria(1);
+        byte[] file;
+        Assert.True(ProgramCodec.EncodeProgram(saved, out file));
+        ControlFactory opened;
+        Assert.True(ProgramCodec.LoadProtectedProgram(null, saved.GetData().GetGeneralSettings().GetLabel(), file, out opened));
+        Assert.True(opened.GetData().LoadFrom(null));
+        string payload = Payload(opened);
+
+        SettingsPanel8 page = Show(new SettingsPanel8(SignalTypes.Digital, ref opened));
+        page.SetGroup(opened.GetData().SignalGroups.GetSignalAt(0));
+        // the admit criteria box shows the channel's value ("Channel free")
+        Assert.Equal(1, Field<ComboBox>(page, "rangeBox").SelectedValue);
+        Validate(page);
+        Assert.Equal(payload, Payload(opened));
+    }
 }

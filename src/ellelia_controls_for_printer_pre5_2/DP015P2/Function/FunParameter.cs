@@ -151,7 +151,7 @@ public sealed partial class SettingsPanel8 : UserControl
         }
         if (digitalSet.DisplayModes)
         {
-            PopulateDisplayModes(group.High);
+            BindSourceOptions(group.AdmitMode);
         }
         if (digitalSet.Option)
         {
@@ -419,7 +419,7 @@ public sealed partial class SettingsPanel8 : UserControl
         }
         if (compositeSource.DisplayModes)
         {
-            PopulateDisplayModes(group.High);
+            BindSourceOptions(group.AdmitMode);
         }
         if (compositeSource.Option)
         {
