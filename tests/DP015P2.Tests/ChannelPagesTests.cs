@@ -16,15 +16,6 @@ public class ChannelPagesTests : PageTests
         return TestWindows.NewDocument(ProfileRegistry.GetGamepadProfile(), new Version(1, 0, 22, 0));
     }
 
-    private static T First<T>(System.Collections.IEnumerable list)
-    {
-        foreach (T item in list)
-        {
-            return item;
-        }
-        throw new InvalidOperationException();
-    }
-
     [Fact]
     public void OneTouchCallPageShowsTheCallListAndStoresAChangedRow()
     {

@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -18,11 +17,6 @@ public class NewPagesTests
     private static ControlFactory NewDocument()
     {
         return TestWindows.NewDocument(ProfileRegistry.GetBootProfile(), null);
-    }
-
-    private static T First<T>(IEnumerable list)
-    {
-        return list.Cast<T>().First();
     }
 
     /// <summary>

@@ -28,6 +28,12 @@ internal static class TestWindows
         return ByteConverter.ComputeMd5Hex(ProgramCodec.BuildPayload(document));
     }
 
+    // The first item of a list the document keeps.
+    public static T First<T>(System.Collections.IEnumerable list)
+    {
+        return list.Cast<T>().First();
+    }
+
     public static T Field<T>(object owner, string name)
     {
         return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
