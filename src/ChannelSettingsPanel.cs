@@ -303,8 +303,11 @@ public sealed partial class ChannelSettingsPanel : UserControl
     {
         if( grdBell.Columns[e.ColumnIndex].Name == "grdBellColumn1")
         {
-            int ch = (int)grdBell.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            UpdateValuesArea(ch, e.RowIndex, false);
+            if( grdBell.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is int)
+            {
+                int ch = (int)grdBell.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                UpdateValuesArea(ch, e.RowIndex, false);
+            }
         }
     }
     
