@@ -135,7 +135,7 @@ public sealed class PageListControl : UserControl
     {
         int lastIndex = dataGridView.Rows.Count;
 
-        int lastValue = Convert.ToInt32(dataGridView.Rows[lastIndex - 1].Cells[1].Value);
+        int lastValue = lastIndex > 0 ? Convert.ToInt32(dataGridView.Rows[lastIndex - 1].Cells[1].Value) : 0;
         int add = master.Allocate(parent.PoFile.GetBasicSetting().GetRandomMachineId(), (lastValue + 1));
 
         int currentIndex = dataGridView.Rows.Add();
@@ -218,7 +218,12 @@ public sealed class PageListControl : UserControl
                 {
                     if (setValue != currentCellValue)
                     {
-                        int inputValue = Convert.ToInt32(setValue);
+                        int inputValue;
+                        if (!int.TryParse(setValue, out inputValue))
+                        {
+                            dataGridView.CurrentRow.Cells[1].Value = currentCellValue;
+                            break;
+                        }
                         if (inputValue > IdAllocator.MaxId)
                         {
                             MessageBox.Show(Localizer.GetTextByCode(1334));
