@@ -304,6 +304,9 @@ public sealed class ItemCollection2 : System.Collections.CollectionBase {
     SignalItem item = value;
     if (item != null) {
       this.InnerList.Remove(item);
+      if (item.OwnerList == this) {
+        item.OwnerList = null;
+      }
     }
   }
 
