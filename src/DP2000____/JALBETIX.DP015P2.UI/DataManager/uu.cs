@@ -72,6 +72,10 @@
         {
             NumberKey p1 = key1;
             NumberKey p2 = key2;
+            if (object.ReferenceEquals(p1, p2))
+                return true;
+            if (object.ReferenceEquals(p1, null) || object.ReferenceEquals(p2, null))
+                return false;
             return p1.MatchesNumber(p2);
         }
 
