@@ -245,7 +245,7 @@ using System;
             KeyedItem temp = obj as KeyedItem;   //把类obj实例转换为BaseClass类型
 
             if (temp != null)
-                return this.Name.CompareTo(temp.Name);	//比较传入的BaseClass数据对象的名称属性和当前数据对对象是否一样
+                return string.Compare(this.Name, temp.Name);	//比较传入的BaseClass数据对象的名称属性和当前数据对对象是否一样
 
             return 1;
         }
