@@ -179,6 +179,6 @@ public sealed class Order : IComparable
 
     public int CompareTo(object obj)
     {
-        return obj is Order order ? this.Code().CompareTo(order.Code()) : 1;
+        return obj is Order order ? string.Compare(this.Code(), order.Code()) : 1;
     }
 }
