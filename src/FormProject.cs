@@ -449,7 +449,13 @@ public sealed partial class MainForm3 : Form
         else if (parent == this.GraphNode) data.__n73b6e9ee35963794f06a46b7().gyu(old).Label(name);
         else if (parent == this.SummaryNode) data.__n8c921191d820b4e075bade73().hqf(old).SetLabel(name);
         else if (parent == this.ResultsNode) data.__nbe5ea5688009f9b62f8e3807().htj((int)node.Tag).SetLabel(name);
-        else e.CancelEdit = true;
+        else
+        {
+            e.CancelEdit = true;
+            return;
+        }
+        e.CancelEdit = true;
+        this.BeginInvoke(new MethodInvoker(delegate { node.Text = name; }));
     }
     #endregion
 
