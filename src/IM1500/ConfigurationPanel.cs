@@ -228,7 +228,10 @@ public sealed class ConfigurationPanel : UserControl
 			int value = (int)this.minimumComboBox.SelectedValue;
 			if (value == 7)
 			{
-				this.maximumComboBox.SelectedIndex = 0;
+				if (this.maximumComboBox.Items.Count > 0)
+				{
+					this.maximumComboBox.SelectedIndex = 0;
+				}
 				this.maximumComboBox.Enabled = false;
 				return;
 			}
