@@ -1633,12 +1633,12 @@ internal static class PacketSerializer
 			ByteConverter.WriteBits(channel.GetDecodeMode(), 1, 3, ref value);
 			ByteConverter.WriteBits(channel.GetEncodeMode(), 4, 3, ref value);
 			array = ByteConverter.BitArrayToBytes(value);
-			array.CopyTo(buffer, 23);
+			array.CopyTo(buffer, 22);
 			array = CapabilityHandler.EncodeTone(channel.GetRxTone());
-			array.CopyTo(buffer, 25);
+			array.CopyTo(buffer, 23);
 			array = CapabilityHandler.EncodeTone(channel.GetTxTone());
-			array.CopyTo(buffer, 27);
-			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 29);
+			array.CopyTo(buffer, 25);
+			ByteConverter.Int16ToBytes((short)channel.GetScrambleCode()).CopyTo(buffer, 27);
 		}
 		else if (channel.GetSignalType() == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
 		{
@@ -2460,7 +2460,7 @@ internal static class PacketSerializer
 		}
 		value = new System.Collections.BitArray(16, defaultValue: false);
 		value[0] = channel.IsActive();
-		ByteConverter.WriteBits(channel.GetTimeSlot(), 1, 1, ref value);
+		ByteConverter.WriteBits((channel.GetTimeSlot() != 0) ? 1 : 0, 1, 1, ref value);
 		value[2] = channel.IsLoneWorkerEnabled();
 		ByteConverter.WriteBits(channel.GetLoneWorkerMode(), 3, 5, ref value);
 		value[8] = channel.IsRoamingEnabled();
