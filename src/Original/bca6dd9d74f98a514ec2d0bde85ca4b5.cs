@@ -100,6 +100,6 @@ public sealed class IntRange
     
     public override int GetHashCode()
     {
-        return base.GetHashCode();
+        return unchecked((this.GetMinimum() * 397) ^ this.GetMaximum());
     }
 }
