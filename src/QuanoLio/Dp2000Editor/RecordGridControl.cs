@@ -158,7 +158,7 @@ public sealed partial class RecordGridControl : UserControl
     }
     else if (clientPoint.Y > this.dgvOptions.DisplayRectangle.Bottom - (this.dgvOptions.RowTemplate.Height) * 0.5M)
     {
-      if (this.dgvOptions.FirstDisplayedScrollingRowIndex < this.dgvOptions.RowCount)
+      if (this.dgvOptions.FirstDisplayedScrollingRowIndex < this.dgvOptions.RowCount - 1)
       {
         // Scroll Down.
         e.Effect = DragDropEffects.Scroll;
