@@ -562,6 +562,8 @@ public sealed class SortableItem : ICloneable, IComparable
     public object Clone()
     {
         SortableItem Item = new SortableItem();
+        Item.SetSortOrder(GetSortOrder());
+        Item.SetTitle(GetTitle());
         Item.SetTag(GetTag());
 
         return Item;
