@@ -524,11 +524,16 @@ public sealed partial class MainForm3 : Form
 				{
 					if (@as.Node.Parent.Parent.Name.Equals(ObfuscatedStrings.ResolveString(-162100746)))
 					{
-						SignalItem cj = this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[@as.Node.Parent.Text].GetItems().cbh(@as.Node.Text);
+						Slot parentSlot = this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[@as.Node.Parent.Text];
+						SignalItem cj = (parentSlot != null) ? parentSlot.GetItems().cbh(@as.Node.Text) : null;
 						if (cj != null)
 						{
 							this.fieldEditor.SetGroup(cj);
 							this.activeControl = this.fieldEditor;
+						}
+						else
+						{
+							this.ReportMissingItem(@as.Node);
 						}
 					}
 				}
