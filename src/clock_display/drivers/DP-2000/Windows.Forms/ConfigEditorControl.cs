@@ -182,8 +182,8 @@ public sealed class ConfigEditorControl : UserControl
             if (cachePolicy.AllowsEviction())
             {
                 settings.Detail().SetMode(modeComboBox.SelectedIndex);
-                settings.Detail().SetSourceChannel((int)sourceComboBox.SelectedValue);
-                settings.Detail().SetTargetChannel((int)targetComboBox.SelectedValue);
+                if (sourceComboBox.SelectedValue is int) settings.Detail().SetSourceChannel((int)sourceComboBox.SelectedValue);
+                if (targetComboBox.SelectedValue is int) settings.Detail().SetTargetChannel((int)targetComboBox.SelectedValue);
             }
             if (cachePolicy.AllowsRefresh())
             {
