@@ -36,7 +36,7 @@ public sealed class NamedItemCollection : CollectionBase {
 		try {
 			if (IsWithinLimit()) {
 				num = style.Quantity();
-				text = string.Empty;
+				text = style.Code();
 				if (ContainsId(num)) {
 					for (num = 0; num < max && ContainsId(num); num++)
 						;
