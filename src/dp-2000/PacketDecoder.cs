@@ -994,6 +994,8 @@ internal static class PacketDecoder
 
         Int32 key_in = data[0];
 
+        sig.SetId(key_in);
+
         sig.SetSignalType((SignalTypes)(data[1] == 1 ? 1 : 0));
         sig.SetRxFrequency((decimal)ByteConverter.ReadInt32(data, 2) / 1000000);
         sig.SetTxFrequency((decimal)ByteConverter.ReadInt32(data, 6) / 1000000);
@@ -2214,7 +2216,7 @@ internal static class PacketDecoder
 
         DateTimeOffset now = DateTimeOffset.UtcNow;
 
-        DateTimeOffset time = new DateTimeOffset(now.Ticks, new TimeSpan(-target.Sequence, target.Capacity, 0));
+        DateTimeOffset time = new DateTimeOffset(now.Ticks, new TimeSpan(-target.Sequence, target.Sequence > 0 ? -target.Capacity : target.Capacity, 0));
 
         target.Year = Convert.ToInt16(time.UtcDateTime.Year);
         target.Factor = Convert.ToInt16(time.UtcDateTime.Month);
