@@ -155,6 +155,11 @@ using BFDX.DP015P2.BaseClass.Datas;
             local1.SetCallType(this.GetCallType());
             local1.SetSignalType(this.GetSignalType());
             local1.Name = this.Name;
+            local1.ID = this.ID;
+            local1.encodedValue = this.encodedValue;
+            local1.SetTone(this.GetTone());
+            local1.SetSortKey(this.GetSortKey());
+            local1.SetPriority(this.GetPriority());
             return local1;
         }
 
