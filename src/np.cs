@@ -512,7 +512,7 @@ static class PackageExtractor
         int index = path.IndexOf(tempPath);
         if (index > -1)
         {
-            string name = path.Replace(tempPath, string.Empty);
+            string name = path.Replace(tempPath, string.Empty).TrimStart('\\');
 
             string[] parts = name.Split(new char[] { '\\' });
             string folder = parts[0].Replace('_', '\\');
