@@ -417,7 +417,7 @@ public sealed class ParameterEditor : System.Windows.Forms.UserControl
             DataGridViewComboBoxCell secondCell = ((DataGridViewComboBoxCell)this.dgvPrinterPorts.Rows[1].Cells[2]);
             DataGridViewComboBoxCell thirdCell = ((DataGridViewComboBoxCell)this.dgvPrinterPorts.Rows[2].Cells[2]);
             DataGridViewComboBoxCell fourthCell = ((DataGridViewComboBoxCell)this.dgvPrinterPorts.Rows[3].Cells[2]);
-            bool anySelected = (((int)firstCell.Value == 1) || ((int)secondCell.Value == 1) || ((int)thirdCell.Value == 1) || ((int)fourthCell.Value == 1));
+            bool anySelected = ((firstCell.Value is int && (int)firstCell.Value == 1) || (secondCell.Value is int && (int)secondCell.Value == 1) || (thirdCell.Value is int && (int)thirdCell.Value == 1) || (fourthCell.Value is int && (int)fourthCell.Value == 1));
             if (anySelected == false)
             {
                 this.chkPrintWidthSetting.Checked = false;
