@@ -231,7 +231,9 @@ public sealed class ConfigEditorPanel : System.Windows.Forms.UserControl {
         if (minimumComboBox.SelectedValue != null) {
             int value = (int)minimumComboBox.SelectedValue;
             if (value == 7) {
-                maximumComboBox.SelectedIndex = 0;
+                if (maximumComboBox.Items.Count > 0) {
+                    maximumComboBox.SelectedIndex = 0;
+                }
                 maximumComboBox.Enabled = false;
                 return;
             }
