@@ -465,6 +465,7 @@ public sealed class OneTouchCallControl : UserControl
             this.cmbCtxData6.ValueMember = ObfuscatedStrings.ResolveString(-162131944);
             if (this.filter.GetThirdCriteria().IsPaired())
             {
+                this.cmbCtxCeaseData6.Visible = true;
                 this.cmbCtxCeaseData6.DataSource = this.filter.GetItems(CallTypeListKind.SecondaryPair, this.isNeedTwoWay, this.isNeedCallHalfDuplex, this.isNeedHalfDuplex);
                 this.cmbCtxCeaseData6.DisplayMember = ObfuscatedStrings.ResolveString(-162131953);
                 this.cmbCtxCeaseData6.ValueMember = ObfuscatedStrings.ResolveString(-162131944);
