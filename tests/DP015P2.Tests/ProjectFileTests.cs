@@ -155,6 +155,9 @@ public class ProjectFileTests : IDisposable
     public void SavedProjectOpensUnderItsPasswordWithTheSameData()
     {
         MainForm3 first = OpenWindow("1234");
+        // A second channel, whose ID is not the first one's 0.
+        Slot firstZone = first.GetAppContext().GetData().GetZones().Cast<Slot>().First();
+        Assert.True(firstZone.GetItems().Add(firstZone.GetItems().CreateItem()));
         string path = first.GetFilePath();
         ProgramCodec.SaveActiveDocument(owner);
         Assert.True(System.IO.File.Exists(path));
@@ -170,6 +173,7 @@ public class ProjectFileTests : IDisposable
         Slot zone = opened.GetAppContext().GetData().GetZones().Cast<Slot>().First();
         Assert.Equal("NORTH", zone.GetLabel());
         Assert.Equal("GATE", zone.GetItems().Cast<SignalItem>().First().GetName());
+        Assert.Equal(new[] { 0, 1 }, zone.GetItems().Cast<SignalItem>().Select(channel => channel.GetId()));
         Assert.Equal(Payload(first.GetAppContext()), Payload(opened.GetAppContext()));
     }
 
