@@ -132,6 +132,24 @@ public class ProjectTreeTests : IDisposable
     }
 
     [Fact]
+    public void ARenamedZoneShowsItsNameWithoutSpacesAndItsChannelsPageOpens()
+    {
+        ControlFactory document = NewDocument(ProfileRegistry.GetKeyboardProfile(), null);
+        MainForm3 window = Open(document);
+        TreeView tree = Field<TreeView>(window, "navigationTree");
+        TreeNode zone = Node(window, "pluginnode").Nodes[0];
+
+        Run(window, zone, "OnRefreshClick", "RefreshMenuItem");
+        Call(tree, "OnAfterLabelEdit", new NodeLabelEditEventArgs(zone, "  NORTH  "));
+        Application.DoEvents();
+        Assert.Equal("NORTH", zone.Text);
+        Assert.Equal("NORTH", document.GetData().SignalGroups.GetGroup(0).GetLabel());
+
+        Assert.Empty(CloseMessages(() => tree.SelectedNode = zone.Nodes[0]));
+        Assert.IsType<SettingsPanel8>(Field<Control>(window, "activeControl"));
+    }
+
+    [Fact]
     public void AFullListHidesAddAndRefusesAnEntryWithItsMessage()
     {
         ControlFactory document = NewDocument(ProfileRegistry.GetGamepadProfile(), null);
