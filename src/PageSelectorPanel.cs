@@ -63,6 +63,10 @@ public sealed class PageSelectorPanel : UserControl
     private void OnPanelLoad(object sender, EventArgs e)
     {
         this.ApplyTexts();
+        if (this.page != null)
+        {
+            this.ShowPage();
+        }
     }
 
     private void OnPanelValidated(object sender, EventArgs e)
