@@ -50,6 +50,8 @@ public sealed class ContactEditor : UserControl
     void ContactEditor_Load(object sender, System.EventArgs e)
     {
         this.ApplyTexts();
+        if (this.record != null)
+            this.LoadFields();
     }
 
     void ContactEditor_Validated(object sender, EventArgs e)
