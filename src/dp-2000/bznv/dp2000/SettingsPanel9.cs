@@ -45,6 +45,7 @@ public sealed class SettingsPanel9 : UserControl {
 
 	private void SettingsPanel9_Load(object sender, EventArgs e) {
 		this.UpdateTexts();
+		this.RefreshFromSettings();
 	}
 
 	private void SettingsPanel9_Validated(object sender, EventArgs e) {
