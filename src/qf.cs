@@ -40,6 +40,10 @@ public sealed class SignalPickerControl : UserControl
     private void SignalPickerControl_Load(object sender, EventArgs e)
     {
         this.InitResource();
+        if (this._module != null)
+        {
+            this.InitUIValue();
+        }
     }
 
     private void SignalPickerControl_Validated(object sender, EventArgs e)
