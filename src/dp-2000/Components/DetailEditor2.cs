@@ -38,6 +38,7 @@ public sealed class DetailEditor2 : UserControl
     private void DetailEditor2_Load(object sender, EventArgs e)
     {
         this.UpdateTexts();
+        this.ShowDetail();
     }
 
     private void DetailEditor2_Validated(object sender, EventArgs e)
