@@ -262,12 +262,15 @@ public sealed class ChannelSelectorPanel : UserControl
                 string name = string.Format(ObfuscatedStrings.ResolveString(-162124616), i + 1);
                 CheckBox checkBox = ArrayHelper.GetFirstElement<Control>(mainLayout.Controls.Find(name, true)) as CheckBox;
                 int num = 1 << i;
-                if (checkBox != null)
+                if (checkBox != null && settings != null)
                 {
                     checkBox.Checked = (settings.hps() & num) == num;
                 }
             }
-            ApplyCode(settings.hpt());
+            if (settings != null)
+            {
+                ApplyCode(settings.hpt());
+            }
             updating = false;
         }
     }
