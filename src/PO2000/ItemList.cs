@@ -54,7 +54,7 @@ public sealed class ItemList : CollectionBase
         this.maxLength = value;
     }
 
-    public bool IsFull()
+    public bool HasRoom()
     {
         return base.InnerList.Count < this.GetCapacity();
     }
@@ -80,7 +80,7 @@ public sealed class ItemList : CollectionBase
         string name = null;
         try
         {
-            if (item != null && this.IsFull())
+            if (item != null && this.HasRoom())
             {
                 id = item.ID;
                 name = item.Name;

@@ -205,7 +205,7 @@ public sealed class EntryGridControl : UserControl {
     }
 
     private void UpdateButtons() {
-        addButton.Enabled = pins.IsFull();
+        addButton.Enabled = pins.HasRoom();
         if(pins.Count > 1) {
             deleteButton.Enabled = true;
         } else {
