@@ -149,6 +149,22 @@ public class PageEditorsTests : PageTests
     }
 
     [Fact]
+    public void DeviceIdPageAddsAnIdAfterItsOnlyIdIsDeleted()
+    {
+        ControlFactory document = NewDocument();
+        IdAllocator ids = document.GetData().Ids;
+        PageListControl page = Show(new PageListControl(ref document));
+        DataGridView grid = Find<DataGridView>(page, "grid");
+        grid.CurrentCell = grid.Rows[0].Cells[1];
+        Find<Button>(page, "deleteButton").PerformClick();
+        Assert.Equal(0, ids.GetCount());
+
+        Find<Button>(page, "addButton").PerformClick();
+        Assert.Equal(1, ids.GetCount());
+        Assert.Equal(ids.GetIds()[0], grid.Rows[0].Cells[1].Value);
+    }
+
+    [Fact]
     public void DeviceIdPageRefusesOutOfRangeOwnAndRepeatedIds()
     {
         ControlFactory document = NewDocument();
@@ -170,6 +186,11 @@ public class PageEditorsTests : PageTests
         Assert.Contains(Localizer.GetTextByCode(1332), enter(data.BasicSettings.RadioId.ToString()));
         Assert.Contains(Localizer.GetTextByCode(1333), enter("7"));
         Assert.Equal(new List<int> { first, 7 }, ids.GetIds());
+
+        // A digit typed with Shift held passes the page's key filter as its symbol.
+        Assert.Empty(enter("5!"));
+        Assert.Equal(new List<int> { first, 7 }, ids.GetIds());
+        Assert.Equal(first.ToString(), grid.Rows[0].Cells[1].Value);
 
         Assert.Empty(enter("500"));
         Assert.Equal(new List<int> { 500, 7 }, ids.GetIds());
