@@ -134,7 +134,7 @@ public sealed class CodeEntryPanel : UserControl
             MessageBox.Show(ObfuscatedStrings.ResolveString(-162120448));
             this.codeTextBox.Text = this.model.GetTitle();
         }
-        else if (text != this.model.GetTitle() && this.factory.__n2cdb5cbe2bacb0d3d6617115().__n802a09270851526cee4b6cdc().fdu(text))
+        else if (text != this.model.GetTitle() && this.factory.GetData().GetFiveToneContacts().fdu(text))
         {
             MessageBox.Show(ObfuscatedStrings.ResolveString(-162120343));
             this.codeTextBox.Text = this.model.GetTitle();

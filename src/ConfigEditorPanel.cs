@@ -116,7 +116,7 @@ public sealed class ConfigEditorPanel : System.Windows.Forms.UserControl {
         if (this.IsHandleCreated && config != null) {
             titleLabel.Text = config.GetTitle();
             if (features.IsFeatureFour()) {
-                maximumComboBox.DataSource = factory.__n2cdb5cbe2bacb0d3d6617115().__ncde302cd82204b2cec3e0fd4().hll();
+                maximumComboBox.DataSource = factory.GetData().GetDtmfAutoReplies().hll();
                 maximumComboBox.SelectedValue = config.GetOwner().Maximum();
                 if (maximumComboBox.SelectedValue == null && maximumComboBox.Items.Count > 0) {
                     maximumComboBox.SelectedIndex = 0;

@@ -45,7 +45,7 @@ public sealed class ConfigurationPanel : UserControl
 	internal ConfigurationPanel(ref ControlFactory factory)
 	{
 		this.controlFactory = factory;
-		this.conditions = factory.__n2cdb5cbe2bacb0d3d6617115().GetDecodeConditions();
+		this.conditions = factory.GetData().GetDecodeConditions();
 		this.InitializeComponent();
 	}
 
@@ -134,7 +134,7 @@ public sealed class ConfigurationPanel : UserControl
 			this.codeLabel.Text = this.record.GetCode();
 			if (this.conditions.CheckSecond())
 			{
-				this.maximumComboBox.DataSource = this.controlFactory.__n2cdb5cbe2bacb0d3d6617115().__ne1743960108d97f158fed09c().eim(true);
+				this.maximumComboBox.DataSource = this.controlFactory.GetData().GetFiveToneAutoReplies().eim(true);
 				this.maximumComboBox.SelectedValue = this.record.GetDetails().Maximum();
 				if (this.maximumComboBox.SelectedValue == null && this.maximumComboBox.Items.Count > 0)
 				{

@@ -294,7 +294,6 @@ internal abstract partial class ControlFactory
 
 	public DataFilter GetService() { return GetDataFilter(); }
 
-	public DataFilter __n2cdb5cbe2bacb0d3d6617115() { return GetDataFilter(); }
 
 	// The pages' names of the same data.
 	public DataFilter GetSession() { return GetDataFilter(); }

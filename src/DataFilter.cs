@@ -129,15 +129,12 @@ internal abstract class DataFilter
 	public BoundedCollection BoundedCollection { get { return SortableRecords; } set { SortableRecords = value; } }
 	public AlternateFlags ProvideCheck() { return Owner.GetComponentFactory().ProvideCheck(); }
 	public FlagHolder GetUpdatedModel() { return Flags; }
-	public DeviceProfile __n54cbbcabea2305efbee6b956() { return Profile; }
 	// The names of the roam list, scan list, 5-tone decode and contact, device ID and unit info pages.
 	public DefaultFlags Defaults() { return Owner.GetComponentFactory().ProvideDefaultFlags(); }
 	public SignalGroupCollection GetSignalTable() { return SignalGroups; }
 	public FeatureFlags7 GetScanListFlags() { return Owner.GetComponentFactory().ProvideScanListFlags(); }
 	public ConditionChecks GetDecodeConditions() { return Owner.GetComponentFactory().ProvideDecodeConditions(); }
-	public FeatureGate __n9dd7ad54a4c7250dc364d4da() { return Owner.GetComponentFactory().ProvideGate(); }
-	public RecordCollection __ne1743960108d97f158fed09c() { return RankedEntries; }
-	public NamedItemList __n802a09270851526cee4b6cdc() { return SortableItems; }
+	public FeatureGate GetOptions() { return Owner.GetComponentFactory().ProvideGate(); }
 	public IdAllocator GetMachineIdSetting() { return Ids; }
 	public PropertyBag GetBasicSetting() { return BasicSettings; }
 	public event MethodInvoker UpdateDesLanguageTextEvent { add { RegisterRedrawed(value); } remove { redrawed -= value; } }
@@ -192,9 +189,6 @@ internal abstract class DataFilter
 	public NumberedItemCollection GetTickets() { return Tickets; }
 	public void awg(MethodInvoker handler) { RegisterRedrawed(handler); }
 	public int __n5e401f5ec5735650432a3110() { return Owner.GetMetricSource().GetMetricThree(); }
-	public global::SlotTable __nb8b866b3398da42e8fa2700d() { return ShortMessages; }
-	public SignalCatalog __n444eacaf9212fb2c0765709d() { return Signals; }
-	public SignalGroupCollection __n2239f304873b7ecb501e30bf() { return SignalGroups; }
 	// The zone page's names: the zones, the RX group lists and contacts a new channel takes its first of,
 	// the channels a zone holds, and the lock flags that say whether channels are dragged and keep their numbers.
 	public SignalGroupCollection PrintType { get { return SignalGroups; } }
@@ -206,7 +200,6 @@ internal abstract class DataFilter
 	// the DTMF systems, the monitor blocks and the contacts they call, and the flags that say what each shows.
 	public NamedItemCollection GetRateCatalog() { return Orders; }
 	public GaugeInfo GetGaugeInfo() { return Gauge; }
-	public RetryPolicy __nd8abecec114874ea0645614d() { return Retry; }
 	public CacheSettings GetCacheSettings() { return CacheSettings; }
 	public RecordList2 GetWorkModes() { return LimitSettingsItems; }
 	public MonitorSettings GetProfileSettings() { return Monitor; }
@@ -242,7 +235,6 @@ internal abstract class DataFilter
 	public NumberedItemCollection2 GetRecordTable() { return CodedRecords; }
 	public NumberedCollection GetClockEnv() { return WindowLayouts; }
 	public RecordList GetMachineComponents() { return RecordEntries; }
-	public NumberedItemList3 __ncde302cd82204b2cec3e0fd4() { return LabeledItems; }
 
 	// The channel page's names: what the model can do, its frequency range, the contacts a new contact is made by,
 	// the signalling systems and properties (2-tone, 5-tone, DTMF), the roam lists, scan lists, the privacy keys
@@ -271,7 +263,6 @@ internal abstract class DataFilter
 	public DeviceProfile GetProductInfo() { return Profile; }
 	public Blocks GetAdvancedFeatures() { return GetArcFeatures(); }
 	public Blocks GetSupplyFeatures() { return GetAesFeatures(); }
-	public FeatureGate GetOptions() { return __n9dd7ad54a4c7250dc364d4da(); }
 	public AlternateFlags hss() { return ProvideCheck(); }
 	public RecordStore GetRecordSet() { return Records; }
 	public SignalCatalog GetChannelSet() { return Signals; }
@@ -336,28 +327,6 @@ internal abstract class DataFilter
 	public ItemCollection hxz() { return PhoneBook; }
 	// The project window's names: the lists its tree shows and its pages open, the privacy switch and keys,
 	// the device of the file, and the handlers it registers and removes.
-	public RecordStore __n15263170954883c1c678cd79() { return Records; }
-	public NamedEntryCollection __nd8b7e4f6fdd8d26bb1e1bd58() { return Columns; }
-	public NumberedItemCollection3 __n0d096d3886cc807539f70efd() { return ChannelItems; }
-	public FlagHolder __na68d7978f6c6dfd4ea693387() { return Flags; }
-	public ItemList __n2fae7ee9eddc85220ebaf2dd() { return FirstList; }
-	public ItemList __nf72822192fe2d1651fd65b46() { return SecondList; }
-	public ItemList __ndeec750a2c01f76fc33cd013() { return ThirdList; }
-	public RangeEntryCollection __n3e25c704e3dbb94178fd2bf0() { return NamedGroups; }
-	public NamedItemCollection __n26da2380f75720d000163b90() { return Orders; }
-	public EntryList __n7d92d81d9425330f41b43e1b() { return PriceTiers; }
-	public NumberedRecordList __n720ea8bf3dc3546229f04a9f() { return RecordGroups; }
-	public BoundedItemList __n4c59d7bb59d068d7762fc36f() { return PageRecords; }
-	public NumberedItemList __nede3f5fcee166245bec2b82e() { return Pages; }
-	public NumberedItemCollection2 __n47e7c1a09fc295e60290ee26() { return CodedRecords; }
-	public ItemSequence __n65699027437836e5da91d6d8() { return Products; }
-	public NumberedItemList2 __n3c7091fc7f5d37aac25afd5c() { return SortedItems; }
-	public NumberedCollection __nbfaf4e589e07b5980bd954f2() { return WindowLayouts; }
-	public RecordList __nf8c6e903796c3ecee8141a64() { return RecordEntries; }
-	public RecordList2 __ndaba7de7cd5318276458c5f9() { return LimitSettingsItems; }
-	public NumberedItemCollection __n73b6e9ee35963794f06a46b7() { return Tickets; }
-	public BoundedCollection __n8c921191d820b4e075bade73() { return SortableRecords; }
-	public ItemCollection __nbe5ea5688009f9b62f8e3807() { return PhoneBook; }
 	public DeviceProfile GetFileInfo() { return Profile; }
 	public void SetModified(bool value) { modified = value; }
 	public void awg(RefreshHandler handler) { selectionRefreshed += handler; }
@@ -733,7 +702,7 @@ internal abstract class DataFilter
 		public bool HasDeviceInfo() { return data.Profile != null; }
 		public bool HasConfiguration() { return data.BasicSettings != null; }
 		public bool HasOneTouch() { return data.KeySettings != null; }
-		public bool UsesOneTouchCall() { return data.__n9dd7ad54a4c7250dc364d4da().__ncd80bd2b782292ace8c528eb(); }
+		public bool UsesOneTouchCall() { return data.GetOptions().__ncd80bd2b782292ace8c528eb(); }
 		public bool HasItemGrid() { return data.ShortMessages != null; }
 		public bool HasCacheStatus() { return HasEncryption(); }
 		public bool HasExport() { return HasMenuSettings(); }

@@ -10,7 +10,7 @@ public sealed partial class DeviceInfoPanel : UserControl
     internal DeviceInfoPanel(ref ControlFactory system)
     {
         _system = system;
-        _features = system.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da();
+        _features = system.GetData().GetOptions();
         InitializeComponent();
     }
 
@@ -18,7 +18,7 @@ public sealed partial class DeviceInfoPanel : UserControl
     {
         InitializeFields();
         RefreshValues();
-        _system.__n2cdb5cbe2bacb0d3d6617115().awg(new MethodInvoker(RefreshValues));
+        _system.GetData().awg(new MethodInvoker(RefreshValues));
     }
 
     /// <summary>
@@ -84,7 +84,7 @@ public sealed partial class DeviceInfoPanel : UserControl
     /// </summary>
     public void RefreshValues()
     {
-        _profile = _system.__n2cdb5cbe2bacb0d3d6617115().__n54cbbcabea2305efbee6b956();
+        _profile = _system.GetData().GetDeviceProfile();
         if (_profile == null)
             return;
 

@@ -42,7 +42,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
     {
         this.UpdateUI();
         this.UpdateValue();
-        this.field.__n2cdb5cbe2bacb0d3d6617115().awg(this.UpdateValue);
+        this.field.GetData().awg(this.UpdateValue);
     }
 
     /// <summary>
@@ -73,7 +73,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
                 this.lblTitle.Text = Localizer.GetTextByCode(1313);
                 this.c0.HeaderText = Localizer.GetTextByCode(4352);
 
-                this.dgvWkTbl.RowCount = this.field.__n2cdb5cbe2bacb0d3d6617115().__n5e401f5ec5735650432a3110();
+                this.dgvWkTbl.RowCount = this.field.GetData().__n5e401f5ec5735650432a3110();
 
                 indexItem = 1;
                 foreach (DataGridViewRow row in this.dgvWkTbl.Rows)
@@ -98,7 +98,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
     /// </summary>
     private void UpdateValue()
     {
-        this.currentModel = this.field.__n2cdb5cbe2bacb0d3d6617115().__nb8b866b3398da42e8fa2700d();
+        this.currentModel = this.field.GetData().GetShortMessages();
 
         if (this.InvokeRequired)
         {
@@ -110,7 +110,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
             {
                 ListEntry wktb;
 
-                for (int row = 0; row < this.field.__n2cdb5cbe2bacb0d3d6617115().__n5e401f5ec5735650432a3110(); row++)
+                for (int row = 0; row < this.field.GetData().__n5e401f5ec5735650432a3110(); row++)
                 {
                     wktb = this.currentModel.GetCell(row);
 
@@ -138,7 +138,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
             {
                 ListEntry wktb;
 
-                for (int row = 0; row < this.field.__n2cdb5cbe2bacb0d3d6617115().__n5e401f5ec5735650432a3110(); row++)
+                for (int row = 0; row < this.field.GetData().__n5e401f5ec5735650432a3110(); row++)
                 {
                     wktb = this.currentModel.GetCell(row);
 
@@ -159,7 +159,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
 
 
             //Refresh 1 Key
-            if (this.field.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n70b14c880c0a5d085be89e97())
+            if (this.field.GetData().GetOptions().__n70b14c880c0a5d085be89e97())
             {
                 this.UpdateOneTouchCalls();
             }
@@ -176,9 +176,9 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
         List<ListEntry> WktbList = this.currentModel.GetNonEmptyCells();
         bool isFind = false;
 
-        for (int i = 0; i < this.field.__n2cdb5cbe2bacb0d3d6617115().KeySettings.Extras.Length; i++)
+        for (int i = 0; i < this.field.GetData().KeySettings.Extras.Length; i++)
         {
-            oneTouchCallConfig = this.field.__n2cdb5cbe2bacb0d3d6617115().KeySettings.Extras[i];
+            oneTouchCallConfig = this.field.GetData().KeySettings.Extras[i];
 
             if (WktbList.Count <= 0)
             {
@@ -203,7 +203,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
                     {
                         oneTouchCallConfig.awo(0);
 
-                        ChannelInfo data = this.field.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfq(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, oneTouchCallConfig.hak());
+                        ChannelInfo data = this.field.GetData().GetSignalCatalog().hfq(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, oneTouchCallConfig.hak());
 
                         if (data != null)
                         {

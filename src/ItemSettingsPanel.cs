@@ -17,7 +17,7 @@ public sealed partial class ItemSettingsPanel : System.Windows.Forms.UserControl
 		this.InitializeComponent();
 
 		this.field = field;
-		this._UseNames = field.__n2cdb5cbe2bacb0d3d6617115().gws();
+		this._UseNames = field.GetData().gws();
 
 		this._Updating = false;
 	}
@@ -182,7 +182,7 @@ public sealed partial class ItemSettingsPanel : System.Windows.Forms.UserControl
 	/// </summary>
 	public void LoadItems()
 	{
-		this.currentModel = this.field.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf();
+		this.currentModel = this.field.GetData().GetZones();
 
 		if (this.currentModel != null)
 		{

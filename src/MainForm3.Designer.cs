@@ -57,8 +57,8 @@ public sealed partial class MainForm3 : Form
 
         if (host != null)
         {
-            host.__n2cdb5cbe2bacb0d3d6617115().awg(new DataFilter.RefreshHandler(RefreshSelection));
-            host.__n2cdb5cbe2bacb0d3d6617115().awg(new MethodInvoker(RefreshAll));
+            host.GetData().awg(new DataFilter.RefreshHandler(RefreshSelection));
+            host.GetData().awg(new MethodInvoker(RefreshAll));
         }
     }
 
@@ -71,8 +71,8 @@ public sealed partial class MainForm3 : Form
 
         if (host != null)
         {
-            host.__n2cdb5cbe2bacb0d3d6617115().awh(new DataFilter.RefreshHandler(RefreshSelection));
-            host.__n2cdb5cbe2bacb0d3d6617115().awh(new MethodInvoker(RefreshAll));
+            host.GetData().awh(new DataFilter.RefreshHandler(RefreshSelection));
+            host.GetData().awh(new MethodInvoker(RefreshAll));
         }
     }
 
@@ -151,117 +151,117 @@ public sealed partial class MainForm3 : Form
         {
             if (this.navigationTree.SelectedNode.Equals(this.ConfigNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79().hgj();
+                host.GetData().GetSignalingSystem().hgj();
                 this.PopulateChildren(this.ConfigNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ProfileNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79().hgs();
+                host.GetData().GetSignalingSystem().hgs();
                 this.PopulateChildren(this.ProfileNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ParametersNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__nd8b7e4f6fdd8d26bb1e1bd58().hii();
+                host.GetData().GetRxGroups().hii();
                 this.PopulateChildren(this.ParametersNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.SignalsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf().gzh();
+                host.GetData().GetZones().gzh();
                 this.PopulateChildren(this.SignalsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.AlarmsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n0d096d3886cc807539f70efd().hla();
+                host.GetData().GetScanLists().hla();
                 this.PopulateChildren(this.AlarmsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.TrendsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n3e25c704e3dbb94178fd2bf0().gyj();
+                host.GetData().GetRoamList().gyj();
                 this.PopulateChildren(this.TrendsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.EventsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n26da2380f75720d000163b90().gyx();
+                host.GetData().GetTwoToneSystems().gyx();
                 this.PopulateChildren(this.EventsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ReportsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n7d92d81d9425330f41b43e1b().hds();
+                host.GetData().GetTwoToneContacts().hds();
                 this.PopulateChildren(this.ReportsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.DiagnosticsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n720ea8bf3dc3546229f04a9f().hlr();
+                host.GetData().GetTwoToneProperties().hlr();
                 this.PopulateChildren(this.DiagnosticsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ScriptsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__nede3f5fcee166245bec2b82e().hen();
+                host.GetData().GetFiveToneEncodes().hen();
                 this.PopulateChildren(this.ScriptsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.StatusNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n4c59d7bb59d068d7762fc36f().hsv();
+                host.GetData().GetFiveToneSequences().hsv();
                 this.PopulateChildren(this.StatusNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ChannelsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n47e7c1a09fc295e60290ee26().hac();
+                host.GetData().GetFiveToneDecodes().hac();
                 this.PopulateChildren(this.ChannelsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ftp))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__ne1743960108d97f158fed09c().hjs();
+                host.GetData().GetFiveToneAutoReplies().hjs();
                 this.PopulateChildren(this.ftp);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.SettingsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n802a09270851526cee4b6cdc().hml();
+                host.GetData().GetFiveToneContacts().hml();
                 this.PopulateChildren(this.SettingsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.LogsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n65699027437836e5da91d6d8().hkn();
+                host.GetData().GetFiveToneSystems().hkn();
                 this.PopulateChildren(this.LogsNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ExportNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n3c7091fc7f5d37aac25afd5c().hhn();
+                host.GetData().GetFiveToneProperties().hhn();
                 this.PopulateChildren(this.ExportNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ImportNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__nbfaf4e589e07b5980bd954f2().hhg();
+                host.GetData().GetDtmfEncodes().hhg();
                 this.PopulateChildren(this.ImportNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.FilterNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__nf8c6e903796c3ecee8141a64().hdz();
+                host.GetData().GetDtmfDecodes().hdz();
                 this.PopulateChildren(this.FilterNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.CalibrationNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__ncde302cd82204b2cec3e0fd4().hlm();
+                host.GetData().GetDtmfAutoReplies().hlm();
                 this.PopulateChildren(this.CalibrationNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.GraphNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n73b6e9ee35963794f06a46b7().gys();
+                host.GetData().GetDtmfContacts().gys();
                 this.PopulateChildren(this.GraphNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ViewNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__ndaba7de7cd5318276458c5f9().hee();
+                host.GetData().GetDtmfSystems().hee();
                 this.PopulateChildren(this.ViewNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.SummaryNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n8c921191d820b4e075bade73().hqd();
+                host.GetData().GetDtmfProperties().hqd();
                 this.PopulateChildren(this.SummaryNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.ResultsNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__nbe5ea5688009f9b62f8e3807().hte();
+                host.GetData().GetPhoneBook().hte();
                 this.PopulateChildren(this.ResultsNode);
             }
         }
@@ -276,17 +276,17 @@ public sealed partial class MainForm3 : Form
         {
             if (this.navigationTree.SelectedNode.Equals(this.AnalogNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog);
+                host.GetData().GetSignalCatalog().hfp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog);
                 this.PopulateChildren(this.AnalogNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.DigitalNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital);
+                host.GetData().GetSignalCatalog().hfp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital);
                 this.PopulateChildren(this.DigitalNode);
             }
             else if (this.navigationTree.SelectedNode.Parent != null && this.navigationTree.SelectedNode.Parent == this.SignalsNode)
             {
-                Slot slot = host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[this.navigationTree.SelectedNode.Text];
+                Slot slot = host.GetData().GetZones()[this.navigationTree.SelectedNode.Text];
                 if (slot != null)
                 {
                     slot.GetItems().hct();
@@ -305,7 +305,7 @@ public sealed partial class MainForm3 : Form
         {
             if (this.navigationTree.SelectedNode.Parent != null && this.navigationTree.SelectedNode.Parent == this.SignalsNode)
             {
-                Slot slot = host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[this.navigationTree.SelectedNode.Text];
+                Slot slot = host.GetData().GetZones()[this.navigationTree.SelectedNode.Text];
                 if (slot != null)
                 {
                     slot.GetItems().hcy();
@@ -324,12 +324,12 @@ public sealed partial class MainForm3 : Form
         {
             if (this.navigationTree.SelectedNode.Equals(this.AnalogNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog);
+                host.GetData().GetSignalCatalog().cxp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog);
                 this.PopulateChildren(this.AnalogNode);
             }
             else if (this.navigationTree.SelectedNode.Equals(this.DigitalNode))
             {
-                host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital);
+                host.GetData().GetSignalCatalog().cxp(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital);
                 this.PopulateChildren(this.DigitalNode);
             }
         }
@@ -352,34 +352,34 @@ public sealed partial class MainForm3 : Form
         {
             return;
         }
-        DataFilter data = host.__n2cdb5cbe2bacb0d3d6617115();
+        DataFilter data = host.GetData();
         TreeNode parent = node.Parent;
-        if (parent == this.ConfigNode) data.__n15263170954883c1c678cd79().RemoveRecord(data.__n15263170954883c1c678cd79().hgl(node.Text));
-        else if (parent == this.ProfileNode) data.__n15263170954883c1c678cd79().RemoveEntry(data.__n15263170954883c1c678cd79().hgn(node.Text));
-        else if (parent == this.AnalogNode) data.__n444eacaf9212fb2c0765709d().Remove(data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, node.Text));
-        else if (parent == this.DigitalNode) data.__n444eacaf9212fb2c0765709d().Remove(data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, node.Text));
-        else if (parent == this.ParametersNode) data.__nd8b7e4f6fdd8d26bb1e1bd58().Remove(data.__nd8b7e4f6fdd8d26bb1e1bd58().hik(node.Text));
-        else if (parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf().RemoveGroup(data.__n2239f304873b7ecb501e30bf()[node.Text]);
-        else if (parent.Parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf()[parent.Text].GetItems().RemoveItem(data.__n2239f304873b7ecb501e30bf()[parent.Text].GetItems().cbh(node.Text));
-        else if (parent == this.AlarmsNode) data.__n0d096d3886cc807539f70efd().Remove(data.__n0d096d3886cc807539f70efd().hlc(node.Text));
-        else if (parent == this.TrendsNode) data.__n3e25c704e3dbb94178fd2bf0().Remove(data.__n3e25c704e3dbb94178fd2bf0().gyl(node.Text));
-        else if (parent == this.EventsNode) data.__n26da2380f75720d000163b90().Remove(data.__n26da2380f75720d000163b90().gyz(node.Text));
-        else if (parent == this.ReportsNode) data.__n7d92d81d9425330f41b43e1b().RemoveItem(data.__n7d92d81d9425330f41b43e1b().hdu(node.Text));
-        else if (parent == this.DiagnosticsNode) data.__n720ea8bf3dc3546229f04a9f().RemoveItem(data.__n720ea8bf3dc3546229f04a9f().hlt(node.Text));
-        else if (parent == this.StatusNode) data.__n4c59d7bb59d068d7762fc36f().Remove(data.__n4c59d7bb59d068d7762fc36f().hsx(node.Text));
-        else if (parent == this.ScriptsNode) data.__nede3f5fcee166245bec2b82e().RemoveItem(data.__nede3f5fcee166245bec2b82e().hep(node.Text));
-        else if (parent == this.ChannelsNode) data.__n47e7c1a09fc295e60290ee26().Remove(data.__n47e7c1a09fc295e60290ee26().hae(node.Text));
-        else if (parent == this.ftp) data.__ne1743960108d97f158fed09c().Remove(data.__ne1743960108d97f158fed09c().hju(node.Text));
-        else if (parent == this.LogsNode) data.__n65699027437836e5da91d6d8().RemoveItem(data.__n65699027437836e5da91d6d8().hkp(node.Text));
-        else if (parent == this.SettingsNode) data.__n802a09270851526cee4b6cdc().Remove(data.__n802a09270851526cee4b6cdc().hmn(node.Text));
-        else if (parent == this.ExportNode) data.__n3c7091fc7f5d37aac25afd5c().RemoveItem(data.__n3c7091fc7f5d37aac25afd5c().hhp(node.Text));
-        else if (parent == this.ImportNode) data.__nbfaf4e589e07b5980bd954f2().Remove(data.__nbfaf4e589e07b5980bd954f2().hhi(node.Text));
-        else if (parent == this.FilterNode) data.__nf8c6e903796c3ecee8141a64().RemoveItem(data.__nf8c6e903796c3ecee8141a64().heb(node.Text));
-        else if (parent == this.CalibrationNode) data.__ncde302cd82204b2cec3e0fd4().RemoveItem(data.__ncde302cd82204b2cec3e0fd4().hlo(node.Text));
-        else if (parent == this.ViewNode) data.__ndaba7de7cd5318276458c5f9().Remove(data.__ndaba7de7cd5318276458c5f9().heg(node.Text));
-        else if (parent == this.GraphNode) data.__n73b6e9ee35963794f06a46b7().RemoveItem(data.__n73b6e9ee35963794f06a46b7().gyu(node.Text));
-        else if (parent == this.SummaryNode) data.__n8c921191d820b4e075bade73().RemoveItem(data.__n8c921191d820b4e075bade73().hqf(node.Text));
-        else if (parent == this.ResultsNode) data.__nbe5ea5688009f9b62f8e3807().Remove(data.__nbe5ea5688009f9b62f8e3807().htj((int)node.Tag));
+        if (parent == this.ConfigNode) data.GetSignalingSystem().RemoveRecord(data.GetSignalingSystem().hgl(node.Text));
+        else if (parent == this.ProfileNode) data.GetSignalingSystem().RemoveEntry(data.GetSignalingSystem().hgn(node.Text));
+        else if (parent == this.AnalogNode) data.GetSignalCatalog().Remove(data.GetSignalCatalog().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, node.Text));
+        else if (parent == this.DigitalNode) data.GetSignalCatalog().Remove(data.GetSignalCatalog().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, node.Text));
+        else if (parent == this.ParametersNode) data.GetRxGroups().Remove(data.GetRxGroups().hik(node.Text));
+        else if (parent == this.SignalsNode) data.GetZones().RemoveGroup(data.GetZones()[node.Text]);
+        else if (parent.Parent == this.SignalsNode) data.GetZones()[parent.Text].GetItems().RemoveItem(data.GetZones()[parent.Text].GetItems().cbh(node.Text));
+        else if (parent == this.AlarmsNode) data.GetScanLists().Remove(data.GetScanLists().hlc(node.Text));
+        else if (parent == this.TrendsNode) data.GetRoamList().Remove(data.GetRoamList().gyl(node.Text));
+        else if (parent == this.EventsNode) data.GetTwoToneSystems().Remove(data.GetTwoToneSystems().gyz(node.Text));
+        else if (parent == this.ReportsNode) data.GetTwoToneContacts().RemoveItem(data.GetTwoToneContacts().hdu(node.Text));
+        else if (parent == this.DiagnosticsNode) data.GetTwoToneProperties().RemoveItem(data.GetTwoToneProperties().hlt(node.Text));
+        else if (parent == this.StatusNode) data.GetFiveToneSequences().Remove(data.GetFiveToneSequences().hsx(node.Text));
+        else if (parent == this.ScriptsNode) data.GetFiveToneEncodes().RemoveItem(data.GetFiveToneEncodes().hep(node.Text));
+        else if (parent == this.ChannelsNode) data.GetFiveToneDecodes().Remove(data.GetFiveToneDecodes().hae(node.Text));
+        else if (parent == this.ftp) data.GetFiveToneAutoReplies().Remove(data.GetFiveToneAutoReplies().hju(node.Text));
+        else if (parent == this.LogsNode) data.GetFiveToneSystems().RemoveItem(data.GetFiveToneSystems().hkp(node.Text));
+        else if (parent == this.SettingsNode) data.GetFiveToneContacts().Remove(data.GetFiveToneContacts().hmn(node.Text));
+        else if (parent == this.ExportNode) data.GetFiveToneProperties().RemoveItem(data.GetFiveToneProperties().hhp(node.Text));
+        else if (parent == this.ImportNode) data.GetDtmfEncodes().Remove(data.GetDtmfEncodes().hhi(node.Text));
+        else if (parent == this.FilterNode) data.GetDtmfDecodes().RemoveItem(data.GetDtmfDecodes().heb(node.Text));
+        else if (parent == this.CalibrationNode) data.GetDtmfAutoReplies().RemoveItem(data.GetDtmfAutoReplies().hlo(node.Text));
+        else if (parent == this.ViewNode) data.GetDtmfSystems().Remove(data.GetDtmfSystems().heg(node.Text));
+        else if (parent == this.GraphNode) data.GetDtmfContacts().RemoveItem(data.GetDtmfContacts().gyu(node.Text));
+        else if (parent == this.SummaryNode) data.GetDtmfProperties().RemoveItem(data.GetDtmfProperties().hqf(node.Text));
+        else if (parent == this.ResultsNode) data.GetPhoneBook().Remove(data.GetPhoneBook().htj((int)node.Tag));
         else return;
         this.navigationTree.SelectedNode = parent;
         parent.Nodes.Remove(node);
@@ -420,35 +420,35 @@ public sealed partial class MainForm3 : Form
             Dialogs.cyt(this, Localizer.GetTextByCode(5653));
             return;
         }
-        DataFilter data = host.__n2cdb5cbe2bacb0d3d6617115();
+        DataFilter data = host.GetData();
         TreeNode parent = node.Parent;
         string old = node.Text;
-        if (parent == this.ConfigNode) data.__n15263170954883c1c678cd79().hgl(old).Name = name;
-        else if (parent == this.ProfileNode) data.__n15263170954883c1c678cd79().hgn(old).Name = name;
-        else if (parent == this.AnalogNode) data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, old).Name = name;
-        else if (parent == this.DigitalNode) data.__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, old).Name = name;
-        else if (parent == this.ParametersNode) data.__nd8b7e4f6fdd8d26bb1e1bd58().hik(old).Name = name;
-        else if (parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf()[old].SetLabel(name);
-        else if (parent.Parent == this.SignalsNode) data.__n2239f304873b7ecb501e30bf()[parent.Text].GetItems().cbh(old).SetName(name);
-        else if (parent == this.AlarmsNode) data.__n0d096d3886cc807539f70efd().hlc(old).Name = name;
-        else if (parent == this.TrendsNode) data.__n3e25c704e3dbb94178fd2bf0().gyl(old).Name = name;
-        else if (parent == this.EventsNode) data.__n26da2380f75720d000163b90().gyz(old).Code(name);
-        else if (parent == this.ReportsNode) data.__n7d92d81d9425330f41b43e1b().hdu(old).SetTierName(name);
-        else if (parent == this.DiagnosticsNode) data.__n720ea8bf3dc3546229f04a9f().hlt(old).SetName(name);
-        else if (parent == this.StatusNode) data.__n4c59d7bb59d068d7762fc36f().hsx(old).Title(name);
-        else if (parent == this.ScriptsNode) data.__nede3f5fcee166245bec2b82e().hep(old).SetTitle(name);
-        else if (parent == this.ChannelsNode) data.__n47e7c1a09fc295e60290ee26().hae(old).SetCode(name);
-        else if (parent == this.ftp) data.__ne1743960108d97f158fed09c().hju(old).SetLabel(name);
-        else if (parent == this.LogsNode) data.__n65699027437836e5da91d6d8().hkp(old).SetName(name);
-        else if (parent == this.SettingsNode) data.__n802a09270851526cee4b6cdc().hmn(old).SetTag(name);
-        else if (parent == this.ExportNode) data.__n3c7091fc7f5d37aac25afd5c().hhp(old).Label(name);
-        else if (parent == this.ImportNode) data.__nbfaf4e589e07b5980bd954f2().hhi(old).SetTitle(name);
-        else if (parent == this.FilterNode) data.__nf8c6e903796c3ecee8141a64().heb(old).SetTitle(name);
-        else if (parent == this.CalibrationNode) data.__ncde302cd82204b2cec3e0fd4().hlo(old).SetLabel(name);
-        else if (parent == this.ViewNode) data.__ndaba7de7cd5318276458c5f9().heg(old).SetLabel(name);
-        else if (parent == this.GraphNode) data.__n73b6e9ee35963794f06a46b7().gyu(old).Label(name);
-        else if (parent == this.SummaryNode) data.__n8c921191d820b4e075bade73().hqf(old).SetLabel(name);
-        else if (parent == this.ResultsNode) data.__nbe5ea5688009f9b62f8e3807().htj((int)node.Tag).SetLabel(name);
+        if (parent == this.ConfigNode) data.GetSignalingSystem().hgl(old).Name = name;
+        else if (parent == this.ProfileNode) data.GetSignalingSystem().hgn(old).Name = name;
+        else if (parent == this.AnalogNode) data.GetSignalCatalog().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, old).Name = name;
+        else if (parent == this.DigitalNode) data.GetSignalCatalog().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, old).Name = name;
+        else if (parent == this.ParametersNode) data.GetRxGroups().hik(old).Name = name;
+        else if (parent == this.SignalsNode) data.GetZones()[old].SetLabel(name);
+        else if (parent.Parent == this.SignalsNode) data.GetZones()[parent.Text].GetItems().cbh(old).SetName(name);
+        else if (parent == this.AlarmsNode) data.GetScanLists().hlc(old).Name = name;
+        else if (parent == this.TrendsNode) data.GetRoamList().gyl(old).Name = name;
+        else if (parent == this.EventsNode) data.GetTwoToneSystems().gyz(old).Code(name);
+        else if (parent == this.ReportsNode) data.GetTwoToneContacts().hdu(old).SetTierName(name);
+        else if (parent == this.DiagnosticsNode) data.GetTwoToneProperties().hlt(old).SetName(name);
+        else if (parent == this.StatusNode) data.GetFiveToneSequences().hsx(old).Title(name);
+        else if (parent == this.ScriptsNode) data.GetFiveToneEncodes().hep(old).SetTitle(name);
+        else if (parent == this.ChannelsNode) data.GetFiveToneDecodes().hae(old).SetCode(name);
+        else if (parent == this.ftp) data.GetFiveToneAutoReplies().hju(old).SetLabel(name);
+        else if (parent == this.LogsNode) data.GetFiveToneSystems().hkp(old).SetName(name);
+        else if (parent == this.SettingsNode) data.GetFiveToneContacts().hmn(old).SetTag(name);
+        else if (parent == this.ExportNode) data.GetFiveToneProperties().hhp(old).Label(name);
+        else if (parent == this.ImportNode) data.GetDtmfEncodes().hhi(old).SetTitle(name);
+        else if (parent == this.FilterNode) data.GetDtmfDecodes().heb(old).SetTitle(name);
+        else if (parent == this.CalibrationNode) data.GetDtmfAutoReplies().hlo(old).SetLabel(name);
+        else if (parent == this.ViewNode) data.GetDtmfSystems().heg(old).SetLabel(name);
+        else if (parent == this.GraphNode) data.GetDtmfContacts().gyu(old).Label(name);
+        else if (parent == this.SummaryNode) data.GetDtmfProperties().hqf(old).SetLabel(name);
+        else if (parent == this.ResultsNode) data.GetPhoneBook().htj((int)node.Tag).SetLabel(name);
         else
         {
             e.CancelEdit = true;

@@ -71,7 +71,7 @@ public sealed partial class MainForm3 : Form
 						break;
 
 					case 2:
-						if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__ncd80bd2b782292ace8c528eb())
+						if (this.host.GetData().GetOptions().__ncd80bd2b782292ace8c528eb())
 						{
 							this.channelGroupPanel.LoadData();
 							this.activeControl = this.channelGroupPanel;
@@ -151,7 +151,7 @@ public sealed partial class MainForm3 : Form
 					{
 						case 0:
 							{
-								RecordItem recordItem = this.host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79().hgl(@as.Node.Text);
+								RecordItem recordItem = this.host.GetData().GetSignalingSystem().hgl(@as.Node.Text);
 								if (recordItem != null)
 								{
 									this.detailEditor.Show();
@@ -166,7 +166,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 1:
 							{
-								Record2 record2 = this.host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79().hgn(@as.Node.Text);
+								Record2 record2 = this.host.GetData().GetSignalingSystem().hgn(@as.Node.Text);
 								if (record2 != null)
 								{
 									this.channelEditor.Show();
@@ -185,11 +185,11 @@ public sealed partial class MainForm3 : Form
 								ChannelInfo fx;
 								if (@as.Node.Parent.Name.Equals(ObfuscatedStrings.ResolveString(-162101154)))
 								{
-									fx = this.host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, @as.Node.Text);
+									fx = this.host.GetData().GetSignalCatalog().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog, @as.Node.Text);
 								}
 								else
 								{
-									fx = this.host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, @as.Node.Text);
+									fx = this.host.GetData().GetSignalCatalog().hfr(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital, @as.Node.Text);
 								}
 								if (fx != null)
 								{
@@ -204,7 +204,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 4:
 							{
-								Column gk = this.host.__n2cdb5cbe2bacb0d3d6617115().__nd8b7e4f6fdd8d26bb1e1bd58().hik(@as.Node.Text);
+								Column gk = this.host.GetData().GetRxGroups().hik(@as.Node.Text);
 								if (gk != null)
 								{
 									this.calibrationPanel.Group(gk);
@@ -218,7 +218,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 5:
 							{
-								Slot slot = this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[@as.Node.Text];
+								Slot slot = this.host.GetData().GetZones()[@as.Node.Text];
 								if (slot != null)
 								{
 									this.tableEditor.OnOrderChanged(slot);
@@ -232,7 +232,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 6:
 							{
-								ChannelItem kg = this.host.__n2cdb5cbe2bacb0d3d6617115().__n0d096d3886cc807539f70efd().hlc(@as.Node.Text);
+								ChannelItem kg = this.host.GetData().GetScanLists().hlc(@as.Node.Text);
 								if (kg != null)
 								{
 									this.filterPanel.SetTarget(kg);
@@ -246,21 +246,21 @@ public sealed partial class MainForm3 : Form
 							}
 						case 7:
 							{
-								this.toolsPanel.SetRules(this.host.__n2cdb5cbe2bacb0d3d6617115().__na68d7978f6c6dfd4ea693387());
+								this.toolsPanel.SetRules(this.host.GetData().GetEncryptSettings());
 								string str = @as.Node.Name;
 								if (str != null)
 								{
 									if (str == ObfuscatedStrings.ResolveString(-162099436))
 									{
-										this.toolsPanel.SetRules(this.host.__n2cdb5cbe2bacb0d3d6617115().__n2fae7ee9eddc85220ebaf2dd());
+										this.toolsPanel.SetRules(this.host.GetData().GetBaseKeys());
 									}
 									else if (str == ObfuscatedStrings.ResolveString(-162099330))
 									{
-										this.toolsPanel.SetRules(this.host.__n2cdb5cbe2bacb0d3d6617115().__nf72822192fe2d1651fd65b46());
+										this.toolsPanel.SetRules(this.host.GetData().GetArcKeys());
 									}
 									else if (str == ObfuscatedStrings.ResolveString(-162099369))
 									{
-										this.toolsPanel.SetRules(this.host.__n2cdb5cbe2bacb0d3d6617115().__ndeec750a2c01f76fc33cd013());
+										this.toolsPanel.SetRules(this.host.GetData().GetAesKeys());
 									}
 								}
 								this.activeControl = this.toolsPanel;
@@ -268,7 +268,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 8:
 							{
-								Entry abt = this.host.__n2cdb5cbe2bacb0d3d6617115().__n3e25c704e3dbb94178fd2bf0().gyl(@as.Node.Text);
+								Entry abt = this.host.GetData().GetRoamList().gyl(@as.Node.Text);
 								if (abt != null)
 								{
 									this.alarmEditor.Page(abt);
@@ -282,7 +282,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 9:
 							{
-								Order aac = this.host.__n2cdb5cbe2bacb0d3d6617115().__n26da2380f75720d000163b90().gyz(@as.Node.Text);
+								Order aac = this.host.GetData().GetTwoToneSystems().gyz(@as.Node.Text);
 								if (aac != null)
 								{
 									this.limitPanel.SetParameters(aac);
@@ -296,7 +296,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 10:
 							{
-								PriceTier ev = this.host.__n2cdb5cbe2bacb0d3d6617115().__n7d92d81d9425330f41b43e1b().hdu(@as.Node.Text);
+								PriceTier ev = this.host.GetData().GetTwoToneContacts().hdu(@as.Node.Text);
 								if (ev != null)
 								{
 									this.markerPanel.Current(ev);
@@ -310,7 +310,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 11:
 							{
-								ItemGroup mk = this.host.__n2cdb5cbe2bacb0d3d6617115().__n720ea8bf3dc3546229f04a9f().hlt(@as.Node.Text);
+								ItemGroup mk = this.host.GetData().GetTwoToneProperties().hlt(@as.Node.Text);
 								if (mk != null)
 								{
 									this.mapEditor.Model(mk);
@@ -324,7 +324,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 12:
 							{
-								PageRecord vd = this.host.__n2cdb5cbe2bacb0d3d6617115().__n4c59d7bb59d068d7762fc36f().hsx(@as.Node.Text);
+								PageRecord vd = this.host.GetData().GetFiveToneSequences().hsx(@as.Node.Text);
 								if (vd != null)
 								{
 									this.scriptEditor.Model = vd;
@@ -338,7 +338,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 13:
 							{
-								PageSettings fi = this.host.__n2cdb5cbe2bacb0d3d6617115().__nede3f5fcee166245bec2b82e().hep(@as.Node.Text);
+								PageSettings fi = this.host.GetData().GetFiveToneEncodes().hep(@as.Node.Text);
 								if (fi != null)
 								{
 									this.formulaEditor.SetSettings(fi);
@@ -352,7 +352,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 14:
 							{
-								CodedRecord aam = this.host.__n2cdb5cbe2bacb0d3d6617115().__n47e7c1a09fc295e60290ee26().hae(@as.Node.Text);
+								CodedRecord aam = this.host.GetData().GetFiveToneDecodes().hae(@as.Node.Text);
 								if (aam != null)
 								{
 									this.macroEditor.SetRecord(aam);
@@ -366,7 +366,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 15:
 							{
-								RankedEntry iz = this.host.__n2cdb5cbe2bacb0d3d6617115().__ne1743960108d97f158fed09c().hju(@as.Node.Text);
+								RankedEntry iz = this.host.GetData().GetFiveToneAutoReplies().hju(@as.Node.Text);
 								if (iz != null)
 								{
 									this.probePanel.fcz(iz);
@@ -380,7 +380,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 16:
 							{
-								Product jh = this.host.__n2cdb5cbe2bacb0d3d6617115().__n65699027437836e5da91d6d8().hkp(@as.Node.Text);
+								Product jh = this.host.GetData().GetFiveToneSystems().hkp(@as.Node.Text);
 								if (jh != null)
 								{
 									this.mathPanel.SetModel(jh);
@@ -394,7 +394,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 17:
 							{
-								SortableItem mt = this.host.__n2cdb5cbe2bacb0d3d6617115().__n802a09270851526cee4b6cdc().hmn(@as.Node.Text);
+								SortableItem mt = this.host.GetData().GetFiveToneContacts().hmn(@as.Node.Text);
 								if (mt != null)
 								{
 									this.deviceEditor.SetModel(mt);
@@ -408,7 +408,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 18:
 							{
-								SortableItem2 rg = this.host.__n2cdb5cbe2bacb0d3d6617115().__n3c7091fc7f5d37aac25afd5c().hhp(@as.Node.Text);
+								SortableItem2 rg = this.host.GetData().GetFiveToneProperties().hhp(@as.Node.Text);
 								if (rg != null)
 								{
 									this.moduleEditor.Settings(rg);
@@ -422,7 +422,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 19:
 							{
-								WindowLayout qt = this.host.__n2cdb5cbe2bacb0d3d6617115().__nbfaf4e589e07b5980bd954f2().hhi(@as.Node.Text);
+								WindowLayout qt = this.host.GetData().GetDtmfEncodes().hhi(@as.Node.Text);
 								if (qt != null)
 								{
 									this.commandEditor.SetSettings(qt);
@@ -436,7 +436,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 20:
 							{
-								Record ex = this.host.__n2cdb5cbe2bacb0d3d6617115().__nf8c6e903796c3ecee8141a64().heb(@as.Node.Text);
+								Record ex = this.host.GetData().GetDtmfDecodes().heb(@as.Node.Text);
 								if (ex != null)
 								{
 									this.eventEditor.SetConfig(ex);
@@ -450,7 +450,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 21:
 							{
-								LabeledItem mj = this.host.__n2cdb5cbe2bacb0d3d6617115().__ncde302cd82204b2cec3e0fd4().hlo(@as.Node.Text);
+								LabeledItem mj = this.host.GetData().GetDtmfAutoReplies().hlo(@as.Node.Text);
 								if (mj != null)
 								{
 									this.limitEditor.Settings = mj;
@@ -464,7 +464,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 22:
 							{
-								LimitSettings fa = this.host.__n2cdb5cbe2bacb0d3d6617115().__ndaba7de7cd5318276458c5f9().heg(@as.Node.Text);
+								LimitSettings fa = this.host.GetData().GetDtmfSystems().heg(@as.Node.Text);
 								if (fa != null)
 								{
 									this.profileEditor.SetRecord(fa);
@@ -478,7 +478,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 23:
 							{
-								Ticket aab = this.host.__n2cdb5cbe2bacb0d3d6617115().__n73b6e9ee35963794f06a46b7().gyu(@as.Node.Text);
+								Ticket aab = this.host.GetData().GetDtmfContacts().gyu(@as.Node.Text);
 								if (aab != null)
 								{
 									this.annotationPanel.SetDetail(aab);
@@ -492,7 +492,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 24:
 							{
-								SortableRecord us = this.host.__n2cdb5cbe2bacb0d3d6617115().__n8c921191d820b4e075bade73().hqf(@as.Node.Text);
+								SortableRecord us = this.host.GetData().GetDtmfProperties().hqf(@as.Node.Text);
 								if (us != null)
 								{
 									this.exportLogPanel.State(us);
@@ -506,7 +506,7 @@ public sealed partial class MainForm3 : Form
 							}
 						case 25:
 							{
-								SortableItem3 wd = this.host.__n2cdb5cbe2bacb0d3d6617115().__nbe5ea5688009f9b62f8e3807().htj((int)@as.Node.Tag);
+								SortableItem3 wd = this.host.GetData().GetPhoneBook().htj((int)@as.Node.Tag);
 								if (wd != null)
 								{
 									this.portEditor.SetRecord(wd);
@@ -524,7 +524,7 @@ public sealed partial class MainForm3 : Form
 				{
 					if (@as.Node.Parent.Parent.Name.Equals(ObfuscatedStrings.ResolveString(-162100746)))
 					{
-						Slot parentSlot = this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[@as.Node.Parent.Text];
+						Slot parentSlot = this.host.GetData().GetZones()[@as.Node.Parent.Text];
 						SignalItem cj = (parentSlot != null) ? parentSlot.GetItems().cbh(@as.Node.Text) : null;
 						if (cj != null)
 						{
@@ -782,38 +782,38 @@ public sealed partial class MainForm3 : Form
 
 	private void EnableListItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n0d096d3886cc807539f70efd().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n37e4df1eb5e80207bab913e0()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetScanLists().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
+		if (this.host.GetData().GetOptions().__n37e4df1eb5e80207bab913e0()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableEditItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n0d096d3886cc807539f70efd() != null)
+		if (this.host.GetData().GetScanLists() != null)
 		{
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n0d096d3886cc807539f70efd().ens()) this.ShowMenuItem(this.GroupMenuItem);
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n0d096d3886cc807539f70efd().Count > 1) if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__nb77c07ab38b2284afd86d8b3()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetScanLists().ens()) this.ShowMenuItem(this.GroupMenuItem);
+			if (this.host.GetData().GetScanLists().Count > 1) if (this.host.GetData().GetOptions().__nb77c07ab38b2284afd86d8b3()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 
 	private void EnableNodeItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf() != null)
+		if (this.host.GetData().GetZones() != null)
 		{
-			Slot aaf = this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[this.navigationTree.SelectedNode.Parent.Text];
+			Slot aaf = this.host.GetData().GetZones()[this.navigationTree.SelectedNode.Parent.Text];
 			if (aaf != null)
 			{
-				if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf().ahz(aaf)) this.ShowMenuItem(this.PropertiesMenuItem);
+				if (this.host.GetData().GetZones().ahz(aaf)) this.ShowMenuItem(this.PropertiesMenuItem);
 			}
 		}
 		this.ShowMenuItem(this.NewSignalMenuItem);
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n9988129c84fc3489a67fcc54()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetOptions().__n9988129c84fc3489a67fcc54()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableSignalItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf() != null)
+		if (this.host.GetData().GetZones() != null)
 		{
-			Slot aaf = this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf()[this.navigationTree.SelectedNode.Text];
+			Slot aaf = this.host.GetData().GetZones()[this.navigationTree.SelectedNode.Text];
 			if (aaf != null)
 			{
 				if (aaf.HasFreeCapacity() && aaf.GetParent().gzj())
@@ -822,13 +822,13 @@ public sealed partial class MainForm3 : Form
 					if (SharedServices.GetHandler().hfh() is SignalItem) this.ShowMenuItem(this.RemoveSignalMenuItem);
 				}
 				this.ShowMenuItem(this.NewSignalMenuItem);
-				if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-				if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n272f6bfa1dc88027d93d4e35()) this.ShowMenuItem(this.RefreshMenuItem);
-				if (aaf.GetItems().Count > 1 && this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().fdv())
+				if (this.host.GetData().GetZones().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
+				if (this.host.GetData().GetOptions().__n272f6bfa1dc88027d93d4e35()) this.ShowMenuItem(this.RefreshMenuItem);
+				if (aaf.GetItems().Count > 1 && this.host.GetData().GetOptions().fdv())
 				{
 					this.ShowMenuItem(this.SignalTypeMenuItem);
-					if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n5d9c85dac9ae7c3ccde8cdd9()) this.ShowMenuItem(this.AnalogTypeMenuItem);
-					if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__nb74d61cac049ae8687af52dc()) this.ShowMenuItem(this.DigitalTypeMenuItem);
+					if (this.host.GetData().GetOptions().__n5d9c85dac9ae7c3ccde8cdd9()) this.ShowMenuItem(this.AnalogTypeMenuItem);
+					if (this.host.GetData().GetOptions().__nb74d61cac049ae8687af52dc()) this.ShowMenuItem(this.DigitalTypeMenuItem);
 				}
 			}
 		}
@@ -836,66 +836,66 @@ public sealed partial class MainForm3 : Form
 
 	private void EnableGroupItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf() != null)
+		if (this.host.GetData().GetZones() != null)
 		{
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf().gzd())
+			if (this.host.GetData().GetZones().gzd())
 			{
 				this.ShowMenuItem(this.GroupMenuItem);
 				if (SharedServices.GetHandler().hfh() is Slot) this.ShowMenuItem(this.RemoveSignalMenuItem);
 			}
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n2239f304873b7ecb501e30bf().Count > 1) if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n2b5ff3a0893aab67d2eb7dc1()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetZones().Count > 1) if (this.host.GetData().GetOptions().__n2b5ff3a0893aab67d2eb7dc1()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 
 	private void EnableCollectionItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__nd8b7e4f6fdd8d26bb1e1bd58().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__nea9f6399cdc29e81bfede435()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetRxGroups().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
+		if (this.host.GetData().GetOptions().__nea9f6399cdc29e81bfede435()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableCollectionEditItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__nd8b7e4f6fdd8d26bb1e1bd58() != null)
+		if (this.host.GetData().GetRxGroups() != null)
 		{
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__nd8b7e4f6fdd8d26bb1e1bd58().dsp()) this.ShowMenuItem(this.GroupMenuItem);
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__nd8b7e4f6fdd8d26bb1e1bd58().Count > 1) if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__ne5a1d6393525e89b55378755()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetRxGroups().dsp()) this.ShowMenuItem(this.GroupMenuItem);
+			if (this.host.GetData().GetRxGroups().Count > 1) if (this.host.GetData().GetOptions().__ne5a1d6393525e89b55378755()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 
 	private void EnableDigitalItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxr() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n502962928a09b7a273d5dfa4()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetSignalCatalog().cxr() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
+		if (this.host.GetData().GetOptions().__n502962928a09b7a273d5dfa4()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void ShowDigitalType()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d() != null) this.UpdateMenuForSignal(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital);
+		if (this.host.GetData().GetSignalCatalog() != null) this.UpdateMenuForSignal(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital);
 	}
 
 	private void EnableAnalogItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxq() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n502962928a09b7a273d5dfa4()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetSignalCatalog().cxq() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
+		if (this.host.GetData().GetOptions().__n502962928a09b7a273d5dfa4()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void ShowAnalogType()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d() != null) this.UpdateMenuForSignal(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog);
+		if (this.host.GetData().GetSignalCatalog() != null) this.UpdateMenuForSignal(BFDX.DP015P2.BaseClass.Datas.SignalTypes.Analog);
 	}
 
 	private void EnableRecordItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79().dhm() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__nf916a4f349e82b5c0163b217()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetSignalingSystem().dhm() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
+		if (this.host.GetData().GetOptions().__nf916a4f349e82b5c0163b217()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableSignalMenuItems()
 	{
-		if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79() != null)
+		if (this.host.GetData().GetSignalingSystem() != null)
 		{
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79().hgr()) this.ShowMenuItem(this.GroupMenuItem);
-			if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n15263170954883c1c678cd79().dhm() > 1) if (this.host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__nde0af550990df44bfaf56e2e()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetSignalingSystem().hgr()) this.ShowMenuItem(this.GroupMenuItem);
+			if (this.host.GetData().GetSignalingSystem().dhm() > 1) if (this.host.GetData().GetOptions().__nde0af550990df44bfaf56e2e()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 }

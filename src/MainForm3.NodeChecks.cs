@@ -412,15 +412,15 @@ public sealed partial class MainForm3 : Form
 
         if (signalType == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
         {
-            canAddCalls = host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfm();
+            canAddCalls = host.GetData().GetSignalCatalog().hfm();
 
-            hasMultipleTypes = host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxr() > 1;
+            hasMultipleTypes = host.GetData().GetSignalCatalog().cxr() > 1;
         }
         else
         {
-            canAddCalls = host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().hfk();
+            canAddCalls = host.GetData().GetSignalCatalog().hfk();
 
-            hasMultipleTypes = host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxq() > 1;
+            hasMultipleTypes = host.GetData().GetSignalCatalog().cxq() > 1;
         }
 
         if (canAddCalls)
@@ -428,14 +428,14 @@ public sealed partial class MainForm3 : Form
             this.UpdateCallMenuItems(signalType);
         }
 
-        if (hasMultipleTypes && host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().fcm())
+        if (hasMultipleTypes && host.GetData().GetOptions().fcm())
         {
             this.ShowMenuItem(SignalTypeMenuItem);
-            if (host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n19bce5097377a08a79d621d2())
+            if (host.GetData().GetOptions().__n19bce5097377a08a79d621d2())
             {
                 this.ShowMenuItem(AnalogTypeMenuItem);
             }
-            if (host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n7e8827a7b04f1bff5a7833bb())
+            if (host.GetData().GetOptions().__n7e8827a7b04f1bff5a7833bb())
             {
                 this.ShowMenuItem(MixedTypeMenuItem);
             }
@@ -449,15 +449,15 @@ public sealed partial class MainForm3 : Form
 
         if (signalType == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
         {
-            callTypes = host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__n3cc63a58a69616bb9af35721();
+            callTypes = host.GetData().GetOptions().__n3cc63a58a69616bb9af35721();
 
-            isFull = host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxo(signalType);
+            isFull = host.GetData().GetSignalCatalog().cxo(signalType);
         }
         else
         {
-            callTypes = host.__n2cdb5cbe2bacb0d3d6617115().__n9dd7ad54a4c7250dc364d4da().__nc33f6efaed8c9a860ca9c300();
+            callTypes = host.GetData().GetOptions().__nc33f6efaed8c9a860ca9c300();
 
-            isFull = host.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().cxo(signalType);
+            isFull = host.GetData().GetSignalCatalog().cxo(signalType);
         }
 
         this.ShowMenuItem(GroupMenuItem);

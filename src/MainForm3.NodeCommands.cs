@@ -108,7 +108,7 @@ public sealed partial class MainForm3 : Form
 					SignalItem signal = slot.GetItems().__nc7a7a4dd96e2911fa9867bb6();
 					signal.__n004540183bbd250a6b1fdf67(SignalTypes.Digital);
 					signal.__nbc1d65c6f829e08b979050c1(this.host.hsp().hql().hih()[0].ID);
-					signal.__n087a51ffdffdae75c00e6b6c(this.host.hsp().__n444eacaf9212fb2c0765709d().hfn()[0].ID);
+					signal.__n087a51ffdffdae75c00e6b6c(this.host.hsp().GetSignalCatalog().hfn()[0].ID);
 					if (this.host.hsp().hss().hyi())
 					{
 						signal.__n9c759d650be62f54e948c94a(2);
@@ -470,14 +470,14 @@ public sealed partial class MainForm3 : Form
 	
 	private void AddCallTypeNodes(CallTypes callType)
 	{
-		if (this.host.hsp().__n444eacaf9212fb2c0765709d().hfk())
+		if (this.host.hsp().GetSignalCatalog().hfk())
 		{
 			ChannelInfo channel = null;
 			if (callType == CallTypes.Private || callType == CallTypes.Group || callType == CallTypes.All)
 			{
-				channel = this.host.hsp().__n444eacaf9212fb2c0765709d().__n34ab55d8a8a2c85d9c47d53b(SignalTypes.Analog, callType);
+				channel = this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(SignalTypes.Analog, callType);
 			}
-			if (channel != null && this.host.hsp().__n444eacaf9212fb2c0765709d().__n34ab55d8a8a2c85d9c47d53b(channel))
+			if (channel != null && this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(channel))
 			{
 				TreeNode node = this.CreateCallNode(channel);
 				this.navigationTree.SelectedNode.Nodes.Add(node);
@@ -491,14 +491,14 @@ public sealed partial class MainForm3 : Form
 	
 	private void AddCallTypeChildNode(CallTypes callType)
 	{
-		if (this.host.hsp().__n444eacaf9212fb2c0765709d().hfm())
+		if (this.host.hsp().GetSignalCatalog().hfm())
 		{
 			ChannelInfo channel = null;
 			if (callType == CallTypes.Private || callType == CallTypes.Group || callType == CallTypes.All || callType == CallTypes.Dispatch || callType == CallTypes.Repeater || callType == CallTypes.PC)
 			{
-				channel = this.host.hsp().__n444eacaf9212fb2c0765709d().__n34ab55d8a8a2c85d9c47d53b(SignalTypes.Digital, callType);
+				channel = this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(SignalTypes.Digital, callType);
 			}
-			if (channel != null && this.host.hsp().__n444eacaf9212fb2c0765709d().__n34ab55d8a8a2c85d9c47d53b(channel))
+			if (channel != null && this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(channel))
 			{
 				TreeNode node = this.CreateCallNode(channel);
 				this.navigationTree.SelectedNode.Nodes.Add(node);
@@ -521,7 +521,7 @@ public sealed partial class MainForm3 : Form
 			{
 				SignalItem signal = slot.GetItems().__nc7a7a4dd96e2911fa9867bb6();
 				signal.__nbc1d65c6f829e08b979050c1(this.host.hsp().hql().hih()[0].ID);
-				signal.__n087a51ffdffdae75c00e6b6c(this.host.hsp().__n444eacaf9212fb2c0765709d().hfn()[0].ID);
+				signal.__n087a51ffdffdae75c00e6b6c(this.host.hsp().GetSignalCatalog().hfn()[0].ID);
 				if (menuItem.Equals(this.ExportMenuItem))
 				{
 					signal.__n004540183bbd250a6b1fdf67(SignalTypes.Analog);

@@ -45,7 +45,7 @@ public sealed class SettingsPanel6 : UserControl
 	{
 		HideOrShowControl();
 		LoadVersionSettings();
-		settings.__n2cdb5cbe2bacb0d3d6617115().awg(new System.Windows.Forms.MethodInvoker(LoadVersionSettings));
+		settings.GetData().awg(new System.Windows.Forms.MethodInvoker(LoadVersionSettings));
 	}
 	
 	void OnSetVersionSelected(object sender, EventArgs e)
@@ -93,7 +93,7 @@ public sealed class SettingsPanel6 : UserControl
 
 	void LoadVersionSettings()
 	{
-		policy = settings.__n2cdb5cbe2bacb0d3d6617115().__nd8abecec114874ea0645614d();
+		policy = settings.GetData().GetFiveToneSignal();
 		if (this.InvokeRequired)
 		{
 			MethodInvoker voi = new MethodInvoker(LoadVersionSettings);

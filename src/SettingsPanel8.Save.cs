@@ -310,7 +310,7 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 	
 	
 	private void OnModeChanged(object sender, System.EventArgs e) {
-		resetBox.Enabled = filterCheck.Checked && dataRepository.__n2cdb5cbe2bacb0d3d6617115().__n444eacaf9212fb2c0765709d().__n95b1e9da229c14e37255bdbf();
+		resetBox.Enabled = filterCheck.Checked && dataRepository.GetData().GetSignalCatalog().__n95b1e9da229c14e37255bdbf();
 		if (!resetBox.Enabled) { resetBox.SelectedIndex = 0; }	// 不可用就属于选了空Item
 	}
 	

@@ -41,7 +41,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.__n2cdb5cbe2bacb0d3d6617115().__n8a821a7d86e5efc1fb928007();
+            return this._factory.GetData().__n8a821a7d86e5efc1fb928007();
         }
         else
         {
@@ -57,7 +57,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.__n2cdb5cbe2bacb0d3d6617115().__n0e89816ec197487734f3945e();
+            return this._factory.GetData().__n0e89816ec197487734f3945e();
         }
         else
         {
@@ -73,7 +73,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.__n2cdb5cbe2bacb0d3d6617115().__n2acbf53cf975793149ddda3e();
+            return this._factory.GetData().__n2acbf53cf975793149ddda3e();
         }
         else
         {
@@ -89,7 +89,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.__n2cdb5cbe2bacb0d3d6617115().__n1dbddc01b4450adc1c1df98b();
+            return this._factory.GetData().__n1dbddc01b4450adc1c1df98b();
         }
         else
         {
@@ -141,12 +141,12 @@ public sealed class SignalGroupCollection : CollectionBase
     public IntRange GetSourceEntry()
     {
         if (this._factory == null ||
-            this._factory.__n2cdb5cbe2bacb0d3d6617115() == null ||
-            this._factory.__n2cdb5cbe2bacb0d3d6617115().__n54cbbcabea2305efbee6b956() == null)
+            this._factory.GetData() == null ||
+            this._factory.GetData().GetDeviceProfile() == null)
         {
             return IntRange.GetEmptyRange();
         }
-        return this._factory.__n2cdb5cbe2bacb0d3d6617115().__n54cbbcabea2305efbee6b956().hdn();
+        return this._factory.GetData().GetDeviceProfile().hdn();
     }
 
     /// <summary>
@@ -352,7 +352,7 @@ public sealed class SignalGroupCollection : CollectionBase
     /// <returns></returns>
     public bool HasRoomForMembers()
     {
-        if (this._factory.__n2cdb5cbe2bacb0d3d6617115().gws())
+        if (this._factory.GetData().gws())
         {
             int count = 0;
             foreach (Slot item in this.InnerList)
@@ -362,7 +362,7 @@ public sealed class SignalGroupCollection : CollectionBase
                     count++;
                 }
             }
-            return count < this._factory.__n2cdb5cbe2bacb0d3d6617115().__n0e89816ec197487734f3945e();
+            return count < this._factory.GetData().__n0e89816ec197487734f3945e();
         }
         return true;
     }
