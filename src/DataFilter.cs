@@ -141,10 +141,10 @@ internal abstract class DataFilter
 	public event MethodInvoker UpdateCurrentLanguageTextEvent { add { RegisterDisplayUpdated(value); } remove { displayUpdated -= value; } }
 
 	// The limits of the zones (signal groups), from the owner's metrics.
-	public int __n8a821a7d86e5efc1fb928007() { return Owner.GetMetricSource().GetLimit(); }
-	public int __n0e89816ec197487734f3945e() { return Owner.GetMetricSource().GetCurrentValue(); }
-	public int __n2acbf53cf975793149ddda3e() { return Owner.GetMetricSource().GetMetricEleven(); }
-	public int __n1dbddc01b4450adc1c1df98b() { return Owner.GetMetricSource().GetMetricTwelve(); }
+	public int GetMaxZones() { return Owner.GetMetricSource().GetLimit(); }
+	public int GetActiveZoneLimit() { return Owner.GetMetricSource().GetCurrentValue(); }
+	public int GetMaxChannels() { return Owner.GetMetricSource().GetMetricEleven(); }
+	public int GetMaxZoneChannels() { return Owner.GetMetricSource().GetMetricTwelve(); }
 	public bool gws() { return Owner.GetMetricSource().IsBelowLimit(); }
 	public void SetMaxRateList(ItemList list) { SecondList = list; }
 	public PropertyBag GetPropertyBag() { return BasicSettings; }
@@ -188,13 +188,13 @@ internal abstract class DataFilter
 	public ItemInfo GetUsbSwitch() { return Details; }
 	public NumberedItemCollection GetTickets() { return Tickets; }
 	public void awg(MethodInvoker handler) { RegisterRedrawed(handler); }
-	public int __n5e401f5ec5735650432a3110() { return Owner.GetMetricSource().GetMetricThree(); }
+	public int GetMaxShortMessages() { return Owner.GetMetricSource().GetMetricThree(); }
 	// The zone page's names: the zones, the RX group lists and contacts a new channel takes its first of,
 	// the channels a zone holds, and the lock flags that say whether channels are dragged and keep their numbers.
 	public SignalGroupCollection PrintType { get { return SignalGroups; } }
 	public NamedEntryCollection PageOptions { get { return Columns; } }
 	public SignalCatalog ParameterTypes { get { return Signals; } }
-	public int ParameterListCount { get { return __n1dbddc01b4450adc1c1df98b(); } }
+	public int ParameterListCount { get { return GetMaxZoneChannels(); } }
 	public FeatureFlags9 DpEditor { get { return Owner.GetComponentFactory().ProvideLockFlags(); } }
 	// The names of the settings pages: the 2-tone systems, the scan, 5-tone signal and DTMF signal settings,
 	// the DTMF systems, the monitor blocks and the contacts they call, and the flags that say what each shows.
@@ -341,7 +341,7 @@ internal abstract class DataFilter
 	public ItemCollection GetPhoneList() { return PhoneBook; }
 	public Blocks GetArcOptions() { return GetArcFeatures(); }
 	public Blocks GetAesOptions() { return GetAesFeatures(); }
-	public int GetMaxActiveZones() { return gws() ? __n0e89816ec197487734f3945e() : __n8a821a7d86e5efc1fb928007(); }
+	public int GetMaxActiveZones() { return gws() ? GetActiveZoneLimit() : GetMaxZones(); }
 	// The programmer form's names: the general settings that hold the radio's ID and password, and the radio
 	// model's blocks, whose write mode says whether a write sends the device ID list.
 	public PropertyBag GetIdentity() { return BasicSettings; }
@@ -702,7 +702,7 @@ internal abstract class DataFilter
 		public bool HasDeviceInfo() { return data.Profile != null; }
 		public bool HasConfiguration() { return data.BasicSettings != null; }
 		public bool HasOneTouch() { return data.KeySettings != null; }
-		public bool UsesOneTouchCall() { return data.GetOptions().__ncd80bd2b782292ace8c528eb(); }
+		public bool UsesOneTouchCall() { return data.GetOptions().UsesOneTouchCallModePage(); }
 		public bool HasItemGrid() { return data.ShortMessages != null; }
 		public bool HasCacheStatus() { return HasEncryption(); }
 		public bool HasExport() { return HasMenuSettings(); }

@@ -45,9 +45,4 @@ public class FeatureFlags3
 	{
 		get { return false; }
 	}
-
-	public virtual bool __nb42c955dec9eb4176a1e0261()
-	{
-		return SupportsExport();
-	}
 }

@@ -45,30 +45,30 @@ public class FeatureGate
         return true;
     }
     // The short message page's name: the one-touch calls follow the messages when these change.
-    public virtual bool __n70b14c880c0a5d085be89e97()
+    public virtual bool UpdatesOneTouchCallsOnMessageEdit()
     {
         return false;
     }
     // The project window's names: the one-touch page it opens (the one with the messages, not the call-only one),
     // and the Rename and sort items of its lists' menus, which every model offers;
     // the call types of the digital and the analog contacts the Add menu offers.
-    public virtual bool __ncd80bd2b782292ace8c528eb()
+    public virtual bool UsesOneTouchCallModePage()
     {
         return false;
     }
-    public virtual bool __n37e4df1eb5e80207bab913e0()
+    public virtual bool CanRenameScanLists()
     {
         return true;
     }
-    public virtual bool __nb77c07ab38b2284afd86d8b3()
+    public virtual bool CanSortScanLists()
     {
         return true;
     }
-    public virtual bool __n9988129c84fc3489a67fcc54()
+    public virtual bool CanRenameZoneChannels()
     {
         return true;
     }
-    public virtual bool __n272f6bfa1dc88027d93d4e35()
+    public virtual bool CanRenameZones()
     {
         return true;
     }
@@ -76,35 +76,35 @@ public class FeatureGate
     {
         return true;
     }
-    public virtual bool __n5d9c85dac9ae7c3ccde8cdd9()
+    public virtual bool CanSortZoneChannelsByName()
     {
         return true;
     }
-    public virtual bool __nb74d61cac049ae8687af52dc()
+    public virtual bool CanSortZoneChannelsByPosition()
     {
         return true;
     }
-    public virtual bool __n2b5ff3a0893aab67d2eb7dc1()
+    public virtual bool CanSortZones()
     {
         return true;
     }
-    public virtual bool __nea9f6399cdc29e81bfede435()
+    public virtual bool CanRenameRxGroupLists()
     {
         return true;
     }
-    public virtual bool __ne5a1d6393525e89b55378755()
+    public virtual bool CanSortRxGroupLists()
     {
         return true;
     }
-    public virtual bool __n502962928a09b7a273d5dfa4()
+    public virtual bool CanRenameContacts()
     {
         return true;
     }
-    public virtual bool __nf916a4f349e82b5c0163b217()
+    public virtual bool CanRenameDigitalEmergencySystems()
     {
         return true;
     }
-    public virtual bool __nde0af550990df44bfaf56e2e()
+    public virtual bool CanSortDigitalEmergencySystems()
     {
         return true;
     }
@@ -112,19 +112,19 @@ public class FeatureGate
     {
         return true;
     }
-    public virtual bool __n19bce5097377a08a79d621d2()
+    public virtual bool CanSortContactsByName()
     {
         return true;
     }
-    public virtual bool __n7e8827a7b04f1bff5a7833bb()
+    public virtual bool CanSortContactsByCallType()
     {
         return true;
     }
-    public virtual List<CallTypes> __n3cc63a58a69616bb9af35721()
+    public virtual List<CallTypes> GetDigitalContactCallTypes()
     {
         return new List<CallTypes> { CallTypes.Private, CallTypes.Group, CallTypes.All, CallTypes.Dispatch, CallTypes.Repeater, CallTypes.PC };
     }
-    public virtual List<CallTypes> __nc33f6efaed8c9a860ca9c300()
+    public virtual List<CallTypes> GetAnalogContactCallTypes()
     {
         return new List<CallTypes> { CallTypes.Private, CallTypes.Group, CallTypes.All };
     }

@@ -335,10 +335,6 @@ public sealed class ItemCollection2 : System.Collections.CollectionBase {
     return this.CreateNextItem();
   }
 
-  public SignalItem __nc7a7a4dd96e2911fa9867bb6() {
-    return this.CreateNextItem();
-  }
-
   /// <summary>将项加入列表（AddItem / AddObject）。</summary>
   public bool Add(SignalItem value) {
     return this.AddItem(value);

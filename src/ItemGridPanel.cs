@@ -73,7 +73,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
                 this.lblTitle.Text = Localizer.GetTextByCode(1313);
                 this.c0.HeaderText = Localizer.GetTextByCode(4352);
 
-                this.dgvWkTbl.RowCount = this.field.GetData().__n5e401f5ec5735650432a3110();
+                this.dgvWkTbl.RowCount = this.field.GetData().GetMaxShortMessages();
 
                 indexItem = 1;
                 foreach (DataGridViewRow row in this.dgvWkTbl.Rows)
@@ -110,7 +110,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
             {
                 ListEntry wktb;
 
-                for (int row = 0; row < this.field.GetData().__n5e401f5ec5735650432a3110(); row++)
+                for (int row = 0; row < this.field.GetData().GetMaxShortMessages(); row++)
                 {
                     wktb = this.currentModel.GetCell(row);
 
@@ -138,7 +138,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
             {
                 ListEntry wktb;
 
-                for (int row = 0; row < this.field.GetData().__n5e401f5ec5735650432a3110(); row++)
+                for (int row = 0; row < this.field.GetData().GetMaxShortMessages(); row++)
                 {
                     wktb = this.currentModel.GetCell(row);
 
@@ -159,7 +159,7 @@ public sealed partial class ItemGridPanel : System.Windows.Forms.UserControl
 
 
             //Refresh 1 Key
-            if (this.field.GetData().GetOptions().__n70b14c880c0a5d085be89e97())
+            if (this.field.GetData().GetOptions().UpdatesOneTouchCallsOnMessageEdit())
             {
                 this.UpdateOneTouchCalls();
             }

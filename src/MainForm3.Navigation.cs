@@ -71,7 +71,7 @@ public sealed partial class MainForm3 : Form
 						break;
 
 					case 2:
-						if (this.host.GetData().GetOptions().__ncd80bd2b782292ace8c528eb())
+						if (this.host.GetData().GetOptions().UsesOneTouchCallModePage())
 						{
 							this.channelGroupPanel.LoadData();
 							this.activeControl = this.channelGroupPanel;
@@ -783,7 +783,7 @@ public sealed partial class MainForm3 : Form
 	private void EnableListItems()
 	{
 		if (this.host.GetData().GetScanLists().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.GetData().GetOptions().__n37e4df1eb5e80207bab913e0()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetOptions().CanRenameScanLists()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableEditItems()
@@ -791,7 +791,7 @@ public sealed partial class MainForm3 : Form
 		if (this.host.GetData().GetScanLists() != null)
 		{
 			if (this.host.GetData().GetScanLists().ens()) this.ShowMenuItem(this.GroupMenuItem);
-			if (this.host.GetData().GetScanLists().Count > 1) if (this.host.GetData().GetOptions().__nb77c07ab38b2284afd86d8b3()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetScanLists().Count > 1) if (this.host.GetData().GetOptions().CanSortScanLists()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 
@@ -806,7 +806,7 @@ public sealed partial class MainForm3 : Form
 			}
 		}
 		this.ShowMenuItem(this.NewSignalMenuItem);
-		if (this.host.GetData().GetOptions().__n9988129c84fc3489a67fcc54()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetOptions().CanRenameZoneChannels()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableSignalItems()
@@ -823,12 +823,12 @@ public sealed partial class MainForm3 : Form
 				}
 				this.ShowMenuItem(this.NewSignalMenuItem);
 				if (this.host.GetData().GetZones().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-				if (this.host.GetData().GetOptions().__n272f6bfa1dc88027d93d4e35()) this.ShowMenuItem(this.RefreshMenuItem);
+				if (this.host.GetData().GetOptions().CanRenameZones()) this.ShowMenuItem(this.RefreshMenuItem);
 				if (aaf.GetItems().Count > 1 && this.host.GetData().GetOptions().fdv())
 				{
 					this.ShowMenuItem(this.SignalTypeMenuItem);
-					if (this.host.GetData().GetOptions().__n5d9c85dac9ae7c3ccde8cdd9()) this.ShowMenuItem(this.AnalogTypeMenuItem);
-					if (this.host.GetData().GetOptions().__nb74d61cac049ae8687af52dc()) this.ShowMenuItem(this.DigitalTypeMenuItem);
+					if (this.host.GetData().GetOptions().CanSortZoneChannelsByName()) this.ShowMenuItem(this.AnalogTypeMenuItem);
+					if (this.host.GetData().GetOptions().CanSortZoneChannelsByPosition()) this.ShowMenuItem(this.DigitalTypeMenuItem);
 				}
 			}
 		}
@@ -843,14 +843,14 @@ public sealed partial class MainForm3 : Form
 				this.ShowMenuItem(this.GroupMenuItem);
 				if (SharedServices.GetHandler().hfh() is Slot) this.ShowMenuItem(this.RemoveSignalMenuItem);
 			}
-			if (this.host.GetData().GetZones().Count > 1) if (this.host.GetData().GetOptions().__n2b5ff3a0893aab67d2eb7dc1()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetZones().Count > 1) if (this.host.GetData().GetOptions().CanSortZones()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 
 	private void EnableCollectionItems()
 	{
 		if (this.host.GetData().GetRxGroups().Count > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.GetData().GetOptions().__nea9f6399cdc29e81bfede435()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetOptions().CanRenameRxGroupLists()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableCollectionEditItems()
@@ -858,14 +858,14 @@ public sealed partial class MainForm3 : Form
 		if (this.host.GetData().GetRxGroups() != null)
 		{
 			if (this.host.GetData().GetRxGroups().dsp()) this.ShowMenuItem(this.GroupMenuItem);
-			if (this.host.GetData().GetRxGroups().Count > 1) if (this.host.GetData().GetOptions().__ne5a1d6393525e89b55378755()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetRxGroups().Count > 1) if (this.host.GetData().GetOptions().CanSortRxGroupLists()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 
 	private void EnableDigitalItems()
 	{
 		if (this.host.GetData().GetSignalCatalog().cxr() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.GetData().GetOptions().__n502962928a09b7a273d5dfa4()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetOptions().CanRenameContacts()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void ShowDigitalType()
@@ -876,7 +876,7 @@ public sealed partial class MainForm3 : Form
 	private void EnableAnalogItems()
 	{
 		if (this.host.GetData().GetSignalCatalog().cxq() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.GetData().GetOptions().__n502962928a09b7a273d5dfa4()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetOptions().CanRenameContacts()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void ShowAnalogType()
@@ -887,7 +887,7 @@ public sealed partial class MainForm3 : Form
 	private void EnableRecordItems()
 	{
 		if (this.host.GetData().GetSignalingSystem().dhm() > 1) this.ShowMenuItem(this.PropertiesMenuItem);
-		if (this.host.GetData().GetOptions().__nf916a4f349e82b5c0163b217()) this.ShowMenuItem(this.RefreshMenuItem);
+		if (this.host.GetData().GetOptions().CanRenameDigitalEmergencySystems()) this.ShowMenuItem(this.RefreshMenuItem);
 	}
 
 	private void EnableSignalMenuItems()
@@ -895,7 +895,7 @@ public sealed partial class MainForm3 : Form
 		if (this.host.GetData().GetSignalingSystem() != null)
 		{
 			if (this.host.GetData().GetSignalingSystem().hgr()) this.ShowMenuItem(this.GroupMenuItem);
-			if (this.host.GetData().GetSignalingSystem().dhm() > 1) if (this.host.GetData().GetOptions().__nde0af550990df44bfaf56e2e()) this.ShowMenuItem(this.SignalTypeMenuItem);
+			if (this.host.GetData().GetSignalingSystem().dhm() > 1) if (this.host.GetData().GetOptions().CanSortDigitalEmergencySystems()) this.ShowMenuItem(this.SignalTypeMenuItem);
 		}
 	}
 }

@@ -431,11 +431,11 @@ public sealed partial class MainForm3 : Form
         if (hasMultipleTypes && host.GetData().GetOptions().fcm())
         {
             this.ShowMenuItem(SignalTypeMenuItem);
-            if (host.GetData().GetOptions().__n19bce5097377a08a79d621d2())
+            if (host.GetData().GetOptions().CanSortContactsByName())
             {
                 this.ShowMenuItem(AnalogTypeMenuItem);
             }
-            if (host.GetData().GetOptions().__n7e8827a7b04f1bff5a7833bb())
+            if (host.GetData().GetOptions().CanSortContactsByCallType())
             {
                 this.ShowMenuItem(MixedTypeMenuItem);
             }
@@ -449,13 +449,13 @@ public sealed partial class MainForm3 : Form
 
         if (signalType == BFDX.DP015P2.BaseClass.Datas.SignalTypes.Digital)
         {
-            callTypes = host.GetData().GetOptions().__n3cc63a58a69616bb9af35721();
+            callTypes = host.GetData().GetOptions().GetDigitalContactCallTypes();
 
             isFull = host.GetData().GetSignalCatalog().cxo(signalType);
         }
         else
         {
-            callTypes = host.GetData().GetOptions().__nc33f6efaed8c9a860ca9c300();
+            callTypes = host.GetData().GetOptions().GetAnalogContactCallTypes();
 
             isFull = host.GetData().GetSignalCatalog().cxo(signalType);
         }

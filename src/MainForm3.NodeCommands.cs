@@ -105,7 +105,7 @@ public sealed partial class MainForm3 : Form
 				Slot slot = this.host.hsp().hqk()[slotNode.Text];
 				if (slot != null)
 				{
-					SignalItem signal = slot.GetItems().__nc7a7a4dd96e2911fa9867bb6();
+					SignalItem signal = slot.GetItems().CreateNextItem();
 					signal.__n004540183bbd250a6b1fdf67(SignalTypes.Digital);
 					signal.__nbc1d65c6f829e08b979050c1(this.host.hsp().hql().hih()[0].ID);
 					signal.__n087a51ffdffdae75c00e6b6c(this.host.hsp().GetSignalCatalog().hfn()[0].ID);
@@ -475,9 +475,9 @@ public sealed partial class MainForm3 : Form
 			ChannelInfo channel = null;
 			if (callType == CallTypes.Private || callType == CallTypes.Group || callType == CallTypes.All)
 			{
-				channel = this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(SignalTypes.Analog, callType);
+				channel = this.host.hsp().GetSignalCatalog().CreateSignal(SignalTypes.Analog, callType);
 			}
-			if (channel != null && this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(channel))
+			if (channel != null && this.host.hsp().GetSignalCatalog().TryAddSignal(channel))
 			{
 				TreeNode node = this.CreateCallNode(channel);
 				this.navigationTree.SelectedNode.Nodes.Add(node);
@@ -496,9 +496,9 @@ public sealed partial class MainForm3 : Form
 			ChannelInfo channel = null;
 			if (callType == CallTypes.Private || callType == CallTypes.Group || callType == CallTypes.All || callType == CallTypes.Dispatch || callType == CallTypes.Repeater || callType == CallTypes.PC)
 			{
-				channel = this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(SignalTypes.Digital, callType);
+				channel = this.host.hsp().GetSignalCatalog().CreateSignal(SignalTypes.Digital, callType);
 			}
-			if (channel != null && this.host.hsp().GetSignalCatalog().__n34ab55d8a8a2c85d9c47d53b(channel))
+			if (channel != null && this.host.hsp().GetSignalCatalog().TryAddSignal(channel))
 			{
 				TreeNode node = this.CreateCallNode(channel);
 				this.navigationTree.SelectedNode.Nodes.Add(node);
@@ -519,7 +519,7 @@ public sealed partial class MainForm3 : Form
 			Slot slot = this.host.hsp().hqk()[slotNode.Text];
 			if (slot != null)
 			{
-				SignalItem signal = slot.GetItems().__nc7a7a4dd96e2911fa9867bb6();
+				SignalItem signal = slot.GetItems().CreateNextItem();
 				signal.__nbc1d65c6f829e08b979050c1(this.host.hsp().hql().hih()[0].ID);
 				signal.__n087a51ffdffdae75c00e6b6c(this.host.hsp().GetSignalCatalog().hfn()[0].ID);
 				if (menuItem.Equals(this.ExportMenuItem))

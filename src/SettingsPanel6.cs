@@ -69,7 +69,7 @@ public sealed class SettingsPanel6 : UserControl
 				this.lb_title.Text = Localizer.GetTextByCode(6495) + " - " + Localizer.GetTextByCode(6434);
 				nud_barcodes.Visible = lb_showName.Visible = entries.SupportsScanning();
 				lb_showName.Text = Localizer.GetTextByCode(6442);
-				nud_typeHeight.Visible = lb_maxBarcode.Visible = entries.__nb42c955dec9eb4176a1e0261();
+				nud_typeHeight.Visible = lb_maxBarcode.Visible = entries.SupportsExport();
 				lb_maxBarcode.Text = Localizer.GetTextByCode(6443);
 				lb_typeHeight.Visible = nud_typeTextHeight.Visible = entries.SupportsImport();
 				lb_typeHeight.Text = Localizer.GetTextByCode(6444);
@@ -110,7 +110,7 @@ public sealed class SettingsPanel6 : UserControl
 		{
 			((NumericUpDown)nud_barcodes).Value = policy.Retries();
 		}
-		if (entries.__nb42c955dec9eb4176a1e0261())
+		if (entries.SupportsExport())
 		{
 			((NumericUpDown)nud_typeHeight).Value = policy.Level();
 		}
@@ -145,7 +145,7 @@ public sealed class SettingsPanel6 : UserControl
 		{
 			s.Retries((int)((NumericUpDown)nud_barcodes).Value);
 		}
-		if (entries.__nb42c955dec9eb4176a1e0261())
+		if (entries.SupportsExport())
 		{
 			s.Level((int)((NumericUpDown)nud_typeHeight).Value);
 		}

@@ -553,7 +553,7 @@ public abstract class SignalCatalog
     /// <summary>
     /// 紧急报警开启时可选回落信道（信道页），总是可选。
     /// </summary>
-    public bool __n95b1e9da229c14e37255bdbf()
+    public bool CanSelectRevertChannel()
     {
         return true;
     }
@@ -569,8 +569,6 @@ public abstract class SignalCatalog
     // whether the one All call is there, and sorting by name and by call type.
     public bool hfk() { return HasAnalogCapacity(); }
     public bool hfm() { return HasDigitalCapacity(); }
-    public ChannelInfo __n34ab55d8a8a2c85d9c47d53b(SignalTypes key, CallTypes value) { return CreateSignal(key, value); }
-    public bool __n34ab55d8a8a2c85d9c47d53b(ChannelInfo ki) { return TryAddSignal(ki); }
     public List<ChannelInfo> hfn() { return CopyDigitalSignals(); }
     public ChannelInfo hfr(SignalTypes key, string v) { return FindByName(key, v); }
     public int cxq() { return GetAnalogCount(); }

@@ -41,7 +41,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.GetData().__n8a821a7d86e5efc1fb928007();
+            return this._factory.GetData().GetMaxZones();
         }
         else
         {
@@ -57,7 +57,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.GetData().__n0e89816ec197487734f3945e();
+            return this._factory.GetData().GetActiveZoneLimit();
         }
         else
         {
@@ -73,7 +73,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.GetData().__n2acbf53cf975793149ddda3e();
+            return this._factory.GetData().GetMaxChannels();
         }
         else
         {
@@ -89,7 +89,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.GetData().__n1dbddc01b4450adc1c1df98b();
+            return this._factory.GetData().GetMaxZoneChannels();
         }
         else
         {
@@ -362,7 +362,7 @@ public sealed class SignalGroupCollection : CollectionBase
                     count++;
                 }
             }
-            return count < this._factory.GetData().__n0e89816ec197487734f3945e();
+            return count < this._factory.GetData().GetActiveZoneLimit();
         }
         return true;
     }
