@@ -96,8 +96,8 @@ public class CapabilityBase : FeatureFlags
 	}
 
 	// Names the panels use for the 18 analog capabilities above (one value each), and for the tone handler.
-	public virtual bool HasStrobe() { return SupportsCapability01(); }
-	public bool Strobe { get { return HasStrobe(); } }
+	public virtual bool HasRxMdcSystem() { return SupportsCapability01(); }
+	public bool Strobe { get { return HasRxMdcSystem(); } }
 	public virtual bool HasLevel() { return SupportsCapability02(); }
 	public bool Level { get { return HasLevel(); } }
 	public virtual bool HasSource() { return SupportsCapability03(); }
@@ -106,31 +106,31 @@ public class CapabilityBase : FeatureFlags
 	public bool SubSource { get { return HasStep(); } }
 	public virtual bool HasDecimal() { return SupportsCapability05(); }
 	public bool DecimalPlaces { get { return HasDecimal(); } }
-	public virtual bool HasChannel() { return SupportsCapability06(); }
-	public bool Unit { get { return HasChannel(); } }
+	public virtual bool HasBandwidth() { return SupportsCapability06(); }
+	public bool Unit { get { return HasBandwidth(); } }
 	public bool Char { get { return SupportsCapability07(); } }
-	public virtual bool HasBit() { return SupportsCapability08(); }
-	public bool MeasureType { get { return HasBit(); } }
-	public virtual bool HasPoll() { return SupportsCapability09(); }
-	public bool SecondInput { get { return HasPoll(); } }
-	public virtual bool HasLoop() { return SupportsCapability10(); }
-	public bool Loop { get { return HasLoop(); } }
-	public virtual bool HasFormat() { return SupportsCapability11(); }
-	public bool Format { get { return HasFormat(); } }
-	public virtual bool HasOrder() { return SupportsCapability12(); }
-	public bool Order { get { return HasOrder(); } }
-	public virtual bool HasCount() { return SupportsCapability13(); }
-	public bool Count { get { return HasCount(); } }
-	public virtual bool HasHysteresis() { return SupportsCapability14(); }
-	public bool Hysteresis { get { return HasHysteresis(); } }
-	public virtual bool HasAuto() { return SupportsCapability15(); }
-	public bool Auto { get { return HasAuto(); } }
+	public virtual bool HasCompander() { return SupportsCapability08(); }
+	public bool MeasureType { get { return HasCompander(); } }
+	public virtual bool HasScrambler() { return SupportsCapability09(); }
+	public bool SecondInput { get { return HasScrambler(); } }
+	public virtual bool HasEmphasis() { return SupportsCapability10(); }
+	public bool Loop { get { return HasEmphasis(); } }
+	public virtual bool HasToneType() { return SupportsCapability11(); }
+	public bool Format { get { return HasToneType(); } }
+	public virtual bool HasBusyLock() { return SupportsCapability12(); }
+	public bool Order { get { return HasBusyLock(); } }
+	public virtual bool HasCtcssDcs() { return SupportsCapability13(); }
+	public bool Count { get { return HasCtcssDcs(); } }
+	public virtual bool HasSquelchMode() { return SupportsCapability14(); }
+	public bool Hysteresis { get { return HasSquelchMode(); } }
+	public virtual bool HasAutoAcknowledge() { return SupportsCapability15(); }
+	public bool Auto { get { return HasAutoAcknowledge(); } }
 	public virtual bool HasScale() { return SupportsCapability16(); }
 	public bool Scale { get { return HasScale(); } }
 	public virtual bool HasBase() { return SupportsCapability17(); }
 	public bool Base { get { return HasBase(); } }
-	public virtual bool HasReset() { return SupportsCapability18(); }
-	public bool Reset { get { return HasReset(); } }
+	public virtual bool HasTailToneElimination() { return SupportsCapability18(); }
+	public bool Reset { get { return HasTailToneElimination(); } }
 	public CapabilityHandler CountFormat { get { return GetCapabilityHandler(); } }
 	public CapabilityHandler GetSourceDefinition() { return GetCapabilityHandler(); }
 }

@@ -241,89 +241,89 @@ public class ExtendedFeatureFlags : FeatureFlags
     }
 
     // Names the panels use for the 18 analog capabilities (AllowsTransfer..AllowsLocking), and for the tone handler.
-    public virtual bool HasStrobe() { return AllowsTransfer(); }
-    public bool Strobe { get { return HasStrobe(); } }
+    public virtual bool HasRxMdcSystem() { return AllowsTransfer(); }
+    public bool Strobe { get { return HasRxMdcSystem(); } }
     public virtual bool HasLevel() { return AllowsMerge(); }
     public bool Level { get { return HasLevel(); } }
     public virtual bool HasSource() { return AllowsSplit(); }
     public virtual bool HasStep() { return AllowsReversal(); }
     public virtual bool HasDecimal() { return AllowsBackdate(); }
-    public virtual bool HasChannel() { return AllowsDiscount(); }
-    public bool Unit { get { return HasChannel(); } }
+    public virtual bool HasBandwidth() { return AllowsDiscount(); }
+    public bool Unit { get { return HasBandwidth(); } }
     public bool Char { get { return AllowsRefund(); } }
-    public virtual bool HasBit() { return AllowsCancellation(); }
-    public bool MeasureType { get { return HasBit(); } }
-    public virtual bool HasPoll() { return AllowsOverride(); }
-    public bool SecondInput { get { return HasPoll(); } }
-    public virtual bool HasLoop() { return AllowsForwarding(); }
-    public bool Loop { get { return HasLoop(); } }
-    public virtual bool HasFormat() { return AllowsBatching(); }
-    public bool Format { get { return HasFormat(); } }
-    public virtual bool HasOrder() { return AllowsApproval(); }
-    public bool Order { get { return HasOrder(); } }
-    public virtual bool HasCount() { return AllowsNotification(); }
-    public bool Count { get { return HasCount(); } }
-    public virtual bool HasHysteresis() { return AllowsAttachment(); }
-    public bool Hysteresis { get { return HasHysteresis(); } }
-    public virtual bool HasAuto() { return AllowsTagging(); }
-    public bool Auto { get { return HasAuto(); } }
+    public virtual bool HasCompander() { return AllowsCancellation(); }
+    public bool MeasureType { get { return HasCompander(); } }
+    public virtual bool HasScrambler() { return AllowsOverride(); }
+    public bool SecondInput { get { return HasScrambler(); } }
+    public virtual bool HasEmphasis() { return AllowsForwarding(); }
+    public bool Loop { get { return HasEmphasis(); } }
+    public virtual bool HasToneType() { return AllowsBatching(); }
+    public bool Format { get { return HasToneType(); } }
+    public virtual bool HasBusyLock() { return AllowsApproval(); }
+    public bool Order { get { return HasBusyLock(); } }
+    public virtual bool HasCtcssDcs() { return AllowsNotification(); }
+    public bool Count { get { return HasCtcssDcs(); } }
+    public virtual bool HasSquelchMode() { return AllowsAttachment(); }
+    public bool Hysteresis { get { return HasSquelchMode(); } }
+    public virtual bool HasAutoAcknowledge() { return AllowsTagging(); }
+    public bool Auto { get { return HasAutoAcknowledge(); } }
     public virtual bool HasScale() { return AllowsVersioning(); }
     public bool Scale { get { return HasScale(); } }
     public virtual bool HasBase() { return AllowsLinking(); }
     public bool Base { get { return HasBase(); } }
-    public virtual bool HasReset() { return AllowsLocking(); }
-    public bool Reset { get { return HasReset(); } }
+    public virtual bool HasTailToneElimination() { return AllowsLocking(); }
+    public bool Reset { get { return HasTailToneElimination(); } }
     public CapabilityHandler CountFormat { get { return GetCapabilityHandler(); } }
     public CapabilityHandler GetSourceDefinition() { return GetCapabilityHandler(); }
 
     // Names the channel page uses for the 29 digital options (AllowsScheduling..AllowsSyncing), in their order.
-    public virtual bool HasUnit() { return AllowsScheduling(); }
-    public bool Minimum { get { return HasUnit(); } }
-    public virtual bool HasDelay() { return AllowsPosting(); }
-    public bool Pulse { get { return HasDelay(); } }
-    public virtual bool HasFilter() { return AllowsClosing(); }
-    public bool Filter { get { return HasFilter(); } }
-    public virtual bool HasPulse() { return AllowsReopening(); }
-    public bool PulseToggle { get { return HasPulse(); } }
-    public virtual bool HasLength() { return AllowsArchiving(); }
-    public bool Length { get { return HasLength(); } }
-    public virtual bool HasBypass() { return AllowsDelegation(); }
-    public bool Bypass { get { return HasBypass(); } }
-    public virtual bool HasEnableDelay() { return AllowsReminders(); }
-    public bool ModeState { get { return HasEnableDelay(); } }
-    public virtual bool HasLeft() { return AllowsSubscription(); }
-    public bool Left { get { return HasLeft(); } }
-    public virtual bool HasRight() { return AllowsImport(); }
-    public bool Delay { get { return HasRight(); } }
+    public virtual bool HasColorCode() { return AllowsScheduling(); }
+    public bool Minimum { get { return HasColorCode(); } }
+    public virtual bool HasTimeSlot() { return AllowsPosting(); }
+    public bool Pulse { get { return HasTimeSlot(); } }
+    public virtual bool HasEmergencyAlarm() { return AllowsClosing(); }
+    public bool Filter { get { return HasEmergencyAlarm(); } }
+    public virtual bool HasDualCapacityDirectMode() { return AllowsReopening(); }
+    public bool PulseToggle { get { return HasDualCapacityDirectMode(); } }
+    public virtual bool HasDirectModeSlot() { return AllowsArchiving(); }
+    public bool Length { get { return HasDirectModeSlot(); } }
+    public virtual bool HasPrivateCallConfirm() { return AllowsDelegation(); }
+    public bool Bypass { get { return HasPrivateCallConfirm(); } }
+    public virtual bool HasDualSlotDirectMode() { return AllowsReminders(); }
+    public bool ModeState { get { return HasDualSlotDirectMode(); } }
+    public virtual bool HasAlertSlot() { return AllowsSubscription(); }
+    public bool Left { get { return HasAlertSlot(); } }
+    public virtual bool HasAlertDelaySlot() { return AllowsImport(); }
+    public bool Delay { get { return HasAlertDelaySlot(); } }
     public new virtual bool HasCenter() { return AllowsExport(); }
     public bool Center { get { return HasCenter(); } }
     public bool DelayItem { get { return AllowsPrinting(); } }
-    public virtual bool HasApply() { return AllowsPreview(); }
-    public virtual bool HasExtra() { return AllowsSnapshot(); }
-    public virtual bool HasPolarity() { return AllowsRollback(); }
-    public bool Polarity { get { return HasPolarity(); } }
+    public virtual bool HasDataChannel() { return AllowsPreview(); }
+    public virtual bool HasPositionReport() { return AllowsSnapshot(); }
+    public virtual bool HasRxGroupList() { return AllowsRollback(); }
+    public bool Polarity { get { return HasRxGroupList(); } }
     public new virtual bool HasEnable() { return AllowsCheckpoint(); }
     public bool Enable { get { return HasEnable(); } }
-    public virtual bool HasHigh() { return AllowsSharing(); }
-    public bool High { get { return HasHigh(); } }
-    public virtual bool HasLatch() { return AllowsValidation(); }
-    public bool Latch { get { return HasLatch(); } }
+    public virtual bool HasGroupCallConfirm() { return AllowsSharing(); }
+    public bool High { get { return HasGroupCallConfirm(); } }
+    public virtual bool HasLoneWorker() { return AllowsValidation(); }
+    public bool Latch { get { return HasLoneWorker(); } }
     public new virtual bool HasSlope() { return AllowsFiltering(); }
     public bool Bus { get { return HasSlope(); } }
-    public virtual bool HasEdge() { return AllowsAuditing(); }
-    public bool Measure { get { return HasEdge(); } }
-    public virtual bool HasMode() { return AllowsReporting(); }
-    public bool ResetSource { get { return HasMode(); } }
-    public virtual bool HasSkip() { return AllowsTimestamping(); }
-    public bool Skip { get { return HasSkip(); } }
-    public virtual bool HasWindow() { return AllowsMigration(); }
-    public virtual bool HasOption() { return AllowsWatermarking(); }
-    public bool Option { get { return HasOption(); } }
-    public virtual bool HasLink() { return AllowsEncryption(); }
-    public bool Category { get { return HasLink(); } }
-    public virtual bool HasDisplay() { return AllowsCompression(); }
+    public virtual bool HasEmergencySystem() { return AllowsAuditing(); }
+    public bool Measure { get { return HasEmergencySystem(); } }
+    public virtual bool HasRevertChannel() { return AllowsReporting(); }
+    public bool ResetSource { get { return HasRevertChannel(); } }
+    public virtual bool HasSkipInScan() { return AllowsTimestamping(); }
+    public bool Skip { get { return HasSkipInScan(); } }
+    public virtual bool HasAdmitCriteria() { return AllowsMigration(); }
+    public virtual bool HasPrivacy() { return AllowsWatermarking(); }
+    public bool Option { get { return HasPrivacy(); } }
+    public virtual bool HasPrivacyType() { return AllowsEncryption(); }
+    public bool Category { get { return HasPrivacyType(); } }
+    public virtual bool HasPrivacyAlgorithm() { return AllowsCompression(); }
     public virtual bool HasOptionB() { return AllowsIndexing(); }
-    public virtual bool HasGridCheck() { return AllowsCaching(); }
-    public bool Grid { get { return HasGridCheck(); } }
-    public bool DisplayModes { get { return HasWindow(); } }
+    public virtual bool HasFixedPrivacyKey() { return AllowsCaching(); }
+    public bool Grid { get { return HasFixedPrivacyKey(); } }
+    public bool DisplayModes { get { return HasAdmitCriteria(); } }
 }

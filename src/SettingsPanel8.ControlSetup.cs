@@ -8,46 +8,46 @@ public sealed partial class SettingsPanel8 : UserControl
 	{
 		bool visible = this.GetSignalType() == SignalTypes.Digital;
 		this.UpdateValueLimits(false);
-		this.unitLabel.Visible = (this.minSpin.Visible = (this.digitalSet.HasUnit() && visible));
-		this.delayLabel.Visible = (this.pulseBox.Visible = (this.digitalSet.HasDelay() && visible));
-		this.filterCheck.Visible = (this.digitalSet.HasFilter() && visible);
-		this.pulseCheck.Visible = (this.digitalSet.HasPulse() && visible);
-		this.lengthLabel.Visible = (this.lengthBox.Visible = (this.digitalSet.HasLength() && visible));
-		this.bypassCheck.Visible = (this.digitalSet.HasBypass() && visible);
-		this.enableDelayCheck.Visible = (this.digitalSet.HasEnableDelay() && visible);
-		this.leftLabel.Visible = (this.leftBox.Visible = (this.digitalSet.HasLeft() && visible));
-		this.rightLabel.Visible = (this.delayCombo.Visible = (this.digitalSet.HasRight() && visible));
+		this.unitLabel.Visible = (this.minSpin.Visible = (this.digitalSet.HasColorCode() && visible));
+		this.delayLabel.Visible = (this.pulseBox.Visible = (this.digitalSet.HasTimeSlot() && visible));
+		this.filterCheck.Visible = (this.digitalSet.HasEmergencyAlarm() && visible);
+		this.pulseCheck.Visible = (this.digitalSet.HasDualCapacityDirectMode() && visible);
+		this.lengthLabel.Visible = (this.lengthBox.Visible = (this.digitalSet.HasDirectModeSlot() && visible));
+		this.bypassCheck.Visible = (this.digitalSet.HasPrivateCallConfirm() && visible);
+		this.enableDelayCheck.Visible = (this.digitalSet.HasDualSlotDirectMode() && visible);
+		this.leftLabel.Visible = (this.leftBox.Visible = (this.digitalSet.HasAlertSlot() && visible));
+		this.rightLabel.Visible = (this.delayCombo.Visible = (this.digitalSet.HasAlertDelaySlot() && visible));
 		this.centerLabel.Visible = (this.centerBox.Visible = (this.digitalSet.HasCenter() && visible));
-		this.sampleLabel.Visible = (this.delayItemCombo.Visible = (this.digitalSet.HasSample() && visible));
-		this.applyCheck.Visible = (this.digitalSet.HasApply() && visible);
-		this.extraCheck.Visible = (this.digitalSet.HasExtra() && visible);
-		this.polarityLabel.Visible = (this.polarityBox.Visible = (this.digitalSet.HasPolarity() && visible));
+		this.sampleLabel.Visible = (this.delayItemCombo.Visible = (this.digitalSet.HasDualSlotDirectModeSlot() && visible));
+		this.applyCheck.Visible = (this.digitalSet.HasDataChannel() && visible);
+		this.extraCheck.Visible = (this.digitalSet.HasPositionReport() && visible);
+		this.polarityLabel.Visible = (this.polarityBox.Visible = (this.digitalSet.HasRxGroupList() && visible));
 		this.enableCheck.Visible = (this.digitalSet.HasEnable() && visible);
 		if (this.digitalSet.HasEnable() && visible)
 		{
 			this.SwapControlRows(ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128203), true)), ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128227), true)), null);
 		}
-		this.highCheck.Visible = (this.digitalSet.HasHigh() && visible);
-		if (this.digitalSet.HasHigh() && visible)
+		this.highCheck.Visible = (this.digitalSet.HasGroupCallConfirm() && visible);
+		if (this.digitalSet.HasGroupCallConfirm() && visible)
 		{
 			this.SwapControlRows(ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128154), true)), ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128184), true)), null);
 		}
-		this.latchCheck.Visible = (this.digitalSet.HasLatch() && visible);
-		if (this.digitalSet.HasLatch() && visible)
+		this.latchCheck.Visible = (this.digitalSet.HasLoneWorker() && visible);
+		if (this.digitalSet.HasLoneWorker() && visible)
 		{
 			this.SwapControlRows(ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128164), true)), ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128341), true)), null);
 		}
 		this.slopeLabel.Visible = (this.busBox.Visible = (this.digitalSet.HasSlope() && visible));
-		this.edgeLabel.Visible = (this.measureBox.Visible = (this.digitalSet.HasEdge() && visible));
-		this.modeLabel.Visible = (this.resetBox.Visible = (this.digitalSet.HasMode() && visible));
-		this.skipCheck.Visible = (this.digitalSet.HasSkip() && visible);
-		this.windowLabel.Visible = (this.rangeBox.Visible = (this.digitalSet.HasWindow() && visible));
-		this.hasOptionCheck.Visible = (this.digitalSet.HasOption() && visible);
-		this.linkLabel.Visible = (this.categoryCombo.Visible = (this.digitalSet.HasLink() && visible));
-		this.displayLabel.Visible = (this.displayBox.Visible = (this.digitalSet.HasDisplay() && visible));
-		this.optionCheckA.Visible = (this.digitalSet.HasOption() && visible);
+		this.edgeLabel.Visible = (this.measureBox.Visible = (this.digitalSet.HasEmergencySystem() && visible));
+		this.modeLabel.Visible = (this.resetBox.Visible = (this.digitalSet.HasRevertChannel() && visible));
+		this.skipCheck.Visible = (this.digitalSet.HasSkipInScan() && visible);
+		this.windowLabel.Visible = (this.rangeBox.Visible = (this.digitalSet.HasAdmitCriteria() && visible));
+		this.hasOptionCheck.Visible = (this.digitalSet.HasPrivacy() && visible);
+		this.linkLabel.Visible = (this.categoryCombo.Visible = (this.digitalSet.HasPrivacyType() && visible));
+		this.displayLabel.Visible = (this.displayBox.Visible = (this.digitalSet.HasPrivacyAlgorithm() && visible));
+		this.optionCheckA.Visible = (this.digitalSet.HasPrivacy() && visible);
 		this.optionCheckB.Visible = (this.digitalSet.HasOptionB() && visible);
-		this.gridCheck.Visible = (this.digitalSet.HasGridCheck() && visible);
+		this.gridCheck.Visible = (this.digitalSet.HasFixedPrivacyKey() && visible);
 		this.gridLabel.Visible = (this.gridBox.Visible = (this.digitalSet.HasGrid() && visible));
 		this.OnHasOptionChanged(null, null);
 	}
@@ -59,18 +59,18 @@ public sealed partial class SettingsPanel8 : UserControl
 		this.sourceCombo.Enabled = (this.analogSet.HasSource() && visible);
 		this.stepLabel.Visible = this.sourceSubCombo.Visible = (this.analogSet.HasStep() && visible);
 		this.decimalLabel.Visible = this.decimalBox.Visible = (this.analogSet.HasDecimal() && visible);
-		this.channelLabel.Visible = this.unitBox.Visible = (this.analogSet.HasChannel() && visible);
-		this.bitLabel.Visible = this.measureTypeBox.Visible = (this.analogSet.HasBit() && visible);
-		this.enableSecondCheck.Visible = (this.pollUpDown.Visible = (this.analogSet.HasPoll() && visible));
-		this.loopCheck.Visible = (this.analogSet.HasLoop() && visible);
-		this.formatLabel.Visible = this.formatBox.Visible = (this.analogSet.HasFormat() && visible);
-		this.orderLabel.Visible = this.orderBox.Visible = (this.analogSet.HasOrder() && visible);
+		this.channelLabel.Visible = this.unitBox.Visible = (this.analogSet.HasBandwidth() && visible);
+		this.bitLabel.Visible = this.measureTypeBox.Visible = (this.analogSet.HasCompander() && visible);
+		this.enableSecondCheck.Visible = (this.pollUpDown.Visible = (this.analogSet.HasScrambler() && visible));
+		this.loopCheck.Visible = (this.analogSet.HasEmphasis() && visible);
+		this.formatLabel.Visible = this.formatBox.Visible = (this.analogSet.HasToneType() && visible);
+		this.orderLabel.Visible = this.orderBox.Visible = (this.analogSet.HasBusyLock() && visible);
 		this.PopulateDisplayModes(true);
-		this.countLabel.Visible = (this.countBox.Visible = (this.analogSet.HasCount() && visible));
-		this.strobeLabel.Visible = (this.strobeBox.Visible = (this.analogSet.HasStrobe() && visible));
-		this.hysteresisLabel.Visible = (this.hysteresisBox.Visible = (this.analogSet.HasHysteresis() && visible));
-		this.autoCheck.Visible = (this.analogSet.HasAuto() && visible);
-		this.bandLabel.Visible = (this.bandBox.Visible = (this.analogSet.HasCount() && visible));
+		this.countLabel.Visible = (this.countBox.Visible = (this.analogSet.HasCtcssDcs() && visible));
+		this.strobeLabel.Visible = (this.strobeBox.Visible = (this.analogSet.HasRxMdcSystem() && visible));
+		this.hysteresisLabel.Visible = (this.hysteresisBox.Visible = (this.analogSet.HasSquelchMode() && visible));
+		this.autoCheck.Visible = (this.analogSet.HasAutoAcknowledge() && visible);
+		this.bandLabel.Visible = (this.bandBox.Visible = (this.analogSet.HasCtcssDcs() && visible));
 		this.scaleLabel.Visible = (this.scaleBox.Visible = (this.amountLabel.Visible = (this.amountSpin.Visible = (this.filterLabel.Visible = (this.filterCombo.Visible = (this.analogSet.HasScale() && visible))))));
 		if (this.analogSet.HasScale() && visible)
 		{
@@ -79,11 +79,11 @@ public sealed partial class SettingsPanel8 : UserControl
 			this.SwapControlRows(ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128311), true)), ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128290), true)), ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162127965), true)));
 		}
 		this.baseLabel.Visible = (this.baseBox.Visible = (this.analogSet.HasBase() && visible));
-		this.pinLabel.Visible = (this.digitalTypeSecondCombo.Visible = (this.analogSet.HasCount() && visible));
+		this.pinLabel.Visible = (this.digitalTypeSecondCombo.Visible = (this.analogSet.HasCtcssDcs() && visible));
 		this.levelLabelB.Visible = (this.levelBox.Visible = (this.analogSet.HasLevel() && visible));
-		this.resetCheck.Visible = (this.analogSet.HasReset() && visible);
-		this.bandLabelB.Visible = (this.bandBoxB.Visible = (this.analogSet.HasCount() && visible));
-		if (this.analogSet.HasCount())
+		this.resetCheck.Visible = (this.analogSet.HasTailToneElimination() && visible);
+		this.bandLabelB.Visible = (this.bandBoxB.Visible = (this.analogSet.HasCtcssDcs() && visible));
+		if (this.analogSet.HasCtcssDcs())
 		{
 			this.countBox.Items.Clear();
 			object[] items = this.analogSet.GetSourceDefinition().ToItems();
@@ -132,23 +132,23 @@ public sealed partial class SettingsPanel8 : UserControl
 	private void ApplyControlStates()
 	{
 		this.UpdateValueLimits(false);
-		bool showUnit = this.compositeSource.HasUnit();
-		bool showDelay = this.compositeSource.HasDelay();
-		bool showFilter = this.compositeSource.HasFilter();
-		bool showPulse = this.compositeSource.HasPulse();
-		bool showLength = this.compositeSource.HasLength();
-		bool showBypass = this.compositeSource.HasBypass();
-		bool showEnableDelay = this.compositeSource.HasEnableDelay();
-		bool showLeft = this.compositeSource.HasLeft();
-		bool showRight = this.compositeSource.HasRight();
+		bool showUnit = this.compositeSource.HasColorCode();
+		bool showDelay = this.compositeSource.HasTimeSlot();
+		bool showFilter = this.compositeSource.HasEmergencyAlarm();
+		bool showPulse = this.compositeSource.HasDualCapacityDirectMode();
+		bool showLength = this.compositeSource.HasDirectModeSlot();
+		bool showBypass = this.compositeSource.HasPrivateCallConfirm();
+		bool showEnableDelay = this.compositeSource.HasDualSlotDirectMode();
+		bool showLeft = this.compositeSource.HasAlertSlot();
+		bool showRight = this.compositeSource.HasAlertDelaySlot();
 		bool showCenter = this.compositeSource.HasCenter();
-		bool showSample = this.compositeSource.HasEnableDelay();
-		bool showApply = this.compositeSource.HasApply();
-		bool showExtra = this.compositeSource.HasExtra();
-		bool showPolarity = this.compositeSource.HasPolarity();
+		bool showSample = this.compositeSource.HasDualSlotDirectMode();
+		bool showApply = this.compositeSource.HasDataChannel();
+		bool showExtra = this.compositeSource.HasPositionReport();
+		bool showPolarity = this.compositeSource.HasRxGroupList();
 		bool showEnable = this.compositeSource.HasEnable();
-		bool showHigh = this.compositeSource.HasHigh();
-		bool showLatch = this.compositeSource.HasLatch();
+		bool showHigh = this.compositeSource.HasGroupCallConfirm();
+		bool showLatch = this.compositeSource.HasLoneWorker();
 		this.unitLabel.Visible = (this.minSpin.Visible = showUnit);
 		this.delayLabel.Visible = (this.pulseBox.Visible = showDelay);
 		this.filterCheck.Visible = showFilter;
@@ -166,49 +166,49 @@ public sealed partial class SettingsPanel8 : UserControl
 		this.enableCheck.Visible = showEnable;
 		this.highCheck.Visible = showHigh;
 		this.latchCheck.Visible = showLatch;
-		if (this.compositeSource.HasHigh())
+		if (this.compositeSource.HasGroupCallConfirm())
 		{
 			this.SwapControlRows(ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128154), true)), ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128184), true)), null);
 		}
-		if (this.compositeSource.HasLatch())
+		if (this.compositeSource.HasLoneWorker())
 		{
 			this.SwapControlRows(ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128164), true)), ArrayHelper.GetFirstElement<Control>(this.layoutPanel.Controls.Find(ObfuscatedStrings.ResolveString(-162128341), true)), null);
 		}
 		this.slopeLabel.Visible = (this.busBox.Visible = this.compositeSource.HasSlope());
-		this.edgeLabel.Visible = (this.measureBox.Visible = this.compositeSource.HasEdge());
-		this.modeLabel.Visible = (this.resetBox.Visible = this.compositeSource.HasMode());
-		this.skipCheck.Visible = this.compositeSource.HasSkip();
-		this.windowLabel.Visible = (this.rangeBox.Visible = this.compositeSource.HasWindow());
-		this.hasOptionCheck.Visible = this.compositeSource.HasOption();
-		this.linkLabel.Visible = (this.categoryCombo.Visible = this.compositeSource.HasLink());
-		this.displayLabel.Visible = (this.displayBox.Visible = this.compositeSource.HasDisplay());
-		this.optionCheckA.Visible = this.compositeSource.HasOption();
+		this.edgeLabel.Visible = (this.measureBox.Visible = this.compositeSource.HasEmergencySystem());
+		this.modeLabel.Visible = (this.resetBox.Visible = this.compositeSource.HasRevertChannel());
+		this.skipCheck.Visible = this.compositeSource.HasSkipInScan();
+		this.windowLabel.Visible = (this.rangeBox.Visible = this.compositeSource.HasAdmitCriteria());
+		this.hasOptionCheck.Visible = this.compositeSource.HasPrivacy();
+		this.linkLabel.Visible = (this.categoryCombo.Visible = this.compositeSource.HasPrivacyType());
+		this.displayLabel.Visible = (this.displayBox.Visible = this.compositeSource.HasPrivacyAlgorithm());
+		this.optionCheckA.Visible = this.compositeSource.HasPrivacy();
 		this.optionCheckB.Visible = this.compositeSource.HasOptionB();
-		this.gridCheck.Visible = this.compositeSource.HasGridCheck();
+		this.gridCheck.Visible = this.compositeSource.HasFixedPrivacyKey();
 		this.gridLabel.Visible = (this.gridBox.Visible = this.digitalSet.HasGrid());
 		this.OnHasOptionChanged(null, null);
 		this.timeLabel.Visible = (this.sourceCombo.Visible = this.compositeSource.HasSource());
 		this.stepLabel.Visible = (this.sourceSubCombo.Visible = this.compositeSource.HasStep());
 		this.decimalLabel.Visible = (this.decimalBox.Visible = this.compositeSource.HasDecimal());
-		this.channelLabel.Visible = (this.unitBox.Visible = this.compositeSource.HasChannel());
-		this.bitLabel.Visible = (this.measureTypeBox.Visible = this.compositeSource.HasBit());
-		this.enableSecondCheck.Visible = (this.pollUpDown.Visible = this.compositeSource.HasPoll());
-		this.loopCheck.Visible = this.compositeSource.HasLoop();
-		this.formatLabel.Visible = (this.formatBox.Visible = this.compositeSource.HasFormat());
-		this.orderLabel.Visible = (this.orderBox.Visible = this.compositeSource.HasOrder());
+		this.channelLabel.Visible = (this.unitBox.Visible = this.compositeSource.HasBandwidth());
+		this.bitLabel.Visible = (this.measureTypeBox.Visible = this.compositeSource.HasCompander());
+		this.enableSecondCheck.Visible = (this.pollUpDown.Visible = this.compositeSource.HasScrambler());
+		this.loopCheck.Visible = this.compositeSource.HasEmphasis();
+		this.formatLabel.Visible = (this.formatBox.Visible = this.compositeSource.HasToneType());
+		this.orderLabel.Visible = (this.orderBox.Visible = this.compositeSource.HasBusyLock());
 		this.PopulateDisplayModes(false);
 		this.baseLabel.Visible = (this.baseBox.Visible = this.compositeSource.HasBase());
-		this.countLabel.Visible = (this.countBox.Visible = this.compositeSource.HasCount());
-		this.strobeLabel.Visible = (this.strobeBox.Visible = this.compositeSource.HasStrobe());
-		this.hysteresisLabel.Visible = (this.hysteresisBox.Visible = this.compositeSource.HasHysteresis());
-		this.autoCheck.Visible = this.compositeSource.HasAuto();
-		this.bandLabel.Visible = (this.bandBox.Visible = this.compositeSource.HasCount());
+		this.countLabel.Visible = (this.countBox.Visible = this.compositeSource.HasCtcssDcs());
+		this.strobeLabel.Visible = (this.strobeBox.Visible = this.compositeSource.HasRxMdcSystem());
+		this.hysteresisLabel.Visible = (this.hysteresisBox.Visible = this.compositeSource.HasSquelchMode());
+		this.autoCheck.Visible = this.compositeSource.HasAutoAcknowledge();
+		this.bandLabel.Visible = (this.bandBox.Visible = this.compositeSource.HasCtcssDcs());
 		this.scaleLabel.Visible = (this.scaleBox.Visible = (this.amountLabel.Visible = (this.amountSpin.Visible = (this.filterLabel.Visible = (this.filterCombo.Visible = this.compositeSource.HasScale())))));
-		this.pinLabel.Visible = (this.digitalTypeSecondCombo.Visible = this.compositeSource.HasCount());
+		this.pinLabel.Visible = (this.digitalTypeSecondCombo.Visible = this.compositeSource.HasCtcssDcs());
 		this.levelLabelB.Visible = (this.levelBox.Visible = this.compositeSource.HasLevel());
-		this.resetCheck.Visible = this.compositeSource.HasReset();
-		this.bandLabelB.Visible = (this.bandBoxB.Visible = this.compositeSource.HasCount());
-		if (this.compositeSource.HasCount())
+		this.resetCheck.Visible = this.compositeSource.HasTailToneElimination();
+		this.bandLabelB.Visible = (this.bandBoxB.Visible = this.compositeSource.HasCtcssDcs());
+		if (this.compositeSource.HasCtcssDcs())
 		{
 			this.countBox.Items.Clear();
 			object[] items = this.compositeSource.GetSourceDefinition().ToItems();
@@ -259,7 +259,7 @@ public sealed partial class SettingsPanel8 : UserControl
 		this.options.Clear();
 		if (this.GetSignalType() == SignalTypes.Analog)
 		{
-			if (this.analogSet.HasCount())
+			if (this.analogSet.HasCtcssDcs())
 			{
 				this.options.Add(new LookupEntry(0, Localizer.GetTextByCode(3656)));
 			}
@@ -269,7 +269,7 @@ public sealed partial class SettingsPanel8 : UserControl
 		else
 		{
 			this.options.Add(new LookupEntry(0, Localizer.GetTextByCode(3615)));
-			if (!this.digitalSet.HasPulse() || !this.pulseCheck.Checked)
+			if (!this.digitalSet.HasDualCapacityDirectMode() || !this.pulseCheck.Checked)
 			{
 				this.options.Add(new LookupEntry(1, Localizer.GetTextByCode(3616)));
 			}

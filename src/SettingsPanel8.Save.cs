@@ -2,7 +2,7 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 	
 	
 	private void SaveFirstSection() {
-		if (digitalSet.HasPolarity()) {
+		if (digitalSet.HasRxGroupList()) {
 			if (polarityBox.SelectedValue is int) { group.__nbc1d65c6f829e08b979050c1((int)polarityBox.SelectedValue); }
 			else { group.__nbc1d65c6f829e08b979050c1(Column.GetMaximumIndex()); }
 		}	// 这里巧妙地避开了int型可空类型和非空类型的区分
@@ -10,41 +10,41 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 			if (busBox.SelectedValue is int) { group.__n087a51ffdffdae75c00e6b6c((int)busBox.SelectedValue); }
 			else { group.__n087a51ffdffdae75c00e6b6c(ChannelInfo.GetEmptyId()); }
 		}
-		if (digitalSet.HasEdge()) {
+		if (digitalSet.HasEmergencySystem()) {
 			if (measureBox.SelectedValue is int) { group.__n1105b7327b6a83c8b73a2792((int)measureBox.SelectedValue); }
 			else { group.__n1105b7327b6a83c8b73a2792(Record2.DefaultLimit()); }
 		}
-		if (digitalSet.HasMode()) {
+		if (digitalSet.HasRevertChannel()) {
 			if (resetBox.SelectedValue is int) { group.__nc78e405e28abf1984fca6c60((int)resetBox.SelectedValue); }
 			else { group.__nc78e405e28abf1984fca6c60(OptionItem.czd().ID); }
 		}
-		if (digitalSet.HasUnit()) { group.__n806dbe0891f6686c08c5c9f7((int)minSpin.Value); }
-		if (digitalSet.HasDelay()) { group.__n1aac7f439a852a8ca394d773(pulseBox.SelectedIndex); }
-		if (digitalSet.HasFilter()) { group.__n79c82e939fad000d702bce9f(filterCheck.Checked); }
-		if (digitalSet.HasPulse()) { group.__n806dbe0891f6686c08c5c9f7(pulseCheck.Checked); }
-		if (digitalSet.HasLength()) { group.__naebb76ec53c3e37a4c9d0025(lengthBox.SelectedIndex); }
-		if (digitalSet.HasBypass()) { group.__n1aac7f439a852a8ca394d773(bypassCheck.Checked); }
-		if (digitalSet.HasEnableDelay()) { group.__ne56ae25166ba9961f9a17ddc(enableDelayCheck.Checked); }
-		if (digitalSet.HasLeft()) { group.__ne56ae25166ba9961f9a17ddc(leftBox.SelectedIndex); }
-		if (digitalSet.HasRight()) { group.__nda1c74570b3d01767262347d(delayCombo.SelectedIndex); }
+		if (digitalSet.HasColorCode()) { group.__n806dbe0891f6686c08c5c9f7((int)minSpin.Value); }
+		if (digitalSet.HasTimeSlot()) { group.__n1aac7f439a852a8ca394d773(pulseBox.SelectedIndex); }
+		if (digitalSet.HasEmergencyAlarm()) { group.__n79c82e939fad000d702bce9f(filterCheck.Checked); }
+		if (digitalSet.HasDualCapacityDirectMode()) { group.__n806dbe0891f6686c08c5c9f7(pulseCheck.Checked); }
+		if (digitalSet.HasDirectModeSlot()) { group.__naebb76ec53c3e37a4c9d0025(lengthBox.SelectedIndex); }
+		if (digitalSet.HasPrivateCallConfirm()) { group.__n1aac7f439a852a8ca394d773(bypassCheck.Checked); }
+		if (digitalSet.HasDualSlotDirectMode()) { group.__ne56ae25166ba9961f9a17ddc(enableDelayCheck.Checked); }
+		if (digitalSet.HasAlertSlot()) { group.__ne56ae25166ba9961f9a17ddc(leftBox.SelectedIndex); }
+		if (digitalSet.HasAlertDelaySlot()) { group.__nda1c74570b3d01767262347d(delayCombo.SelectedIndex); }
 		if (digitalSet.HasCenter()) { group.__ne155826ff02afa5ba1b66009(centerBox.SelectedIndex); }
-		if (digitalSet.HasSample()) { group.__n5be9d0365fe74e06f063b0a8(delayItemCombo.SelectedIndex); }
-		if (digitalSet.HasApply()) { group.__nda1c74570b3d01767262347d(applyCheck.Checked); }
-		if (digitalSet.HasExtra()) { group.__ne155826ff02afa5ba1b66009(extraCheck.Checked); }
+		if (digitalSet.HasDualSlotDirectModeSlot()) { group.__n5be9d0365fe74e06f063b0a8(delayItemCombo.SelectedIndex); }
+		if (digitalSet.HasDataChannel()) { group.__nda1c74570b3d01767262347d(applyCheck.Checked); }
+		if (digitalSet.HasPositionReport()) { group.__ne155826ff02afa5ba1b66009(extraCheck.Checked); }
 		if (digitalSet.HasEnable()) { group.__n9c759d650be62f54e948c94a(enableCheck.Checked); }
-		if (digitalSet.HasHigh()) { group.__nf6ae4fdf094a6c1258917c0f(highCheck.Checked); }
-		if (digitalSet.HasLatch()) { group.__n38a981a31062f19b278e2226(latchCheck.Checked); }
-		if (digitalSet.HasSkip()) { group.__n5be9d0365fe74e06f063b0a8(skipCheck.Checked); }
-		if (digitalSet.HasWindow()) { group.__nf6ae4fdf094a6c1258917c0f(rangeBox.SelectedIndex); }
-		if (digitalSet.HasOption()) {
+		if (digitalSet.HasGroupCallConfirm()) { group.__nf6ae4fdf094a6c1258917c0f(highCheck.Checked); }
+		if (digitalSet.HasLoneWorker()) { group.__n38a981a31062f19b278e2226(latchCheck.Checked); }
+		if (digitalSet.HasSkipInScan()) { group.__n5be9d0365fe74e06f063b0a8(skipCheck.Checked); }
+		if (digitalSet.HasAdmitCriteria()) { group.__nf6ae4fdf094a6c1258917c0f(rangeBox.SelectedIndex); }
+		if (digitalSet.HasPrivacy()) {
 			group.__nbc1d65c6f829e08b979050c1(hasOptionCheck.Checked);
-			if (digitalSet.HasLink()) {
+			if (digitalSet.HasPrivacyType()) {
 				if (categoryCombo.SelectedValue is int) { group.__nd4d015ef48119b81943a37bc((int)categoryCombo.SelectedValue); }
 			}
-			if (digitalSet.HasDisplay()) {
+			if (digitalSet.HasPrivacyAlgorithm()) {
 				if (displayBox.SelectedValue is int) { group.__na0fcd884a60504e8cc8112af((int)displayBox.SelectedValue); }
 			}
-			if (digitalSet.HasGridCheck()) { group.__nc78e405e28abf1984fca6c60(gridCheck.Checked); }
+			if (digitalSet.HasFixedPrivacyKey()) { group.__nc78e405e28abf1984fca6c60(gridCheck.Checked); }
 			if (digitalSet.IsOptionAllowed26()) { group.__n087a51ffdffdae75c00e6b6c(optionCheckA.Checked); }
 			if (digitalSet.HasOptionB()) { group.__n1105b7327b6a83c8b73a2792(optionCheckB.Checked); }
 			if (digitalSet.HasGrid()) {
@@ -55,7 +55,7 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 	
 	
 	private void SaveSecondSection() {
-		if (analogSet.HasStrobe()) {
+		if (analogSet.HasRxMdcSystem()) {
 			if (strobeBox.SelectedValue is int) { group.__n3366bd7020778f39b8484133((int)strobeBox.SelectedValue); }
 			else { group.__n3366bd7020778f39b8484133(RecordItem.GetMaxLimit()); }
 		}
@@ -66,22 +66,22 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 		if (analogSet.HasSource()) { group.__n3ff03a9527636f929c715aee((int)sourceCombo.SelectedValue); }
 		if (analogSet.HasStep()) { group.__ne1ab0a9ba879f03b2fe22c5b((int)sourceSubCombo.SelectedValue); }
 		if (analogSet.HasDecimal()) { group.__n404a0ad9cc7b5d7d9573d12e((int)decimalBox.SelectedValue); }
-		if (analogSet.HasChannel()) { group.__n19a304eb313fc352d030a97c(unitBox.SelectedIndex); }
+		if (analogSet.HasBandwidth()) { group.__n19a304eb313fc352d030a97c(unitBox.SelectedIndex); }
 		if (analogSet.Char) { group.__n37f271a0e931dc77cbb490a3(charBox.SelectedIndex); }
-		if (analogSet.HasBit()) { group.__n77c5492c94a2adaa5c9c8362(measureTypeBox.SelectedIndex); }
-		if (analogSet.HasPoll()) {
+		if (analogSet.HasCompander()) { group.__n77c5492c94a2adaa5c9c8362(measureTypeBox.SelectedIndex); }
+		if (analogSet.HasScrambler()) {
 			group.__nd4d015ef48119b81943a37bc(enableSecondCheck.Checked);
 			if (group.__nd4d015ef48119b81943a37bc()) { group.__nf9f95fd02288156c43fb3619((int)pollUpDown.Value); }
 		}
-		if (analogSet.HasLoop()) { group.__na0fcd884a60504e8cc8112af(loopCheck.Checked); }
-		if (analogSet.HasFormat()) { group.__nf3cfbc8ea65a69ec7f14813d(formatBox.SelectedIndex); }
-		if (analogSet.HasOrder()) { group.__n8dd4dc304ee9c4eabae785f8(orderBox.SelectedIndex); }
-		if (analogSet.HasCount()) {
+		if (analogSet.HasEmphasis()) { group.__na0fcd884a60504e8cc8112af(loopCheck.Checked); }
+		if (analogSet.HasToneType()) { group.__nf3cfbc8ea65a69ec7f14813d(formatBox.SelectedIndex); }
+		if (analogSet.HasBusyLock()) { group.__n8dd4dc304ee9c4eabae785f8(orderBox.SelectedIndex); }
+		if (analogSet.HasCtcssDcs()) {
 			group.__nbc53a06cae7f273d5b9c8260(countBox.Text);
 			group.__n461fea5de52bb5102a814818(bandBox.SelectedIndex);
 		}
-		if (analogSet.HasHysteresis()) { group.__ncc3a26c1159fc56b769f434a(hysteresisBox.SelectedIndex); }
-		if (analogSet.HasAuto()) { group.__n51964f3453b1c149c380cc89(autoCheck.Checked); }
+		if (analogSet.HasSquelchMode()) { group.__ncc3a26c1159fc56b769f434a(hysteresisBox.SelectedIndex); }
+		if (analogSet.HasAutoAcknowledge()) { group.__n51964f3453b1c149c380cc89(autoCheck.Checked); }
 		if (analogSet.HasScale()) {
 			group.__n68c2305537dd695b613b51e2(scaleBox.SelectedIndex);
 			group.__ned7e19c951e987e21afa4b29((int)amountSpin.Value);
@@ -91,8 +91,8 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 			if (baseBox.SelectedValue is int) { group.__n5808feb20d9eae8605ba257d((int)baseBox.SelectedValue); }
 			else { group.__n5808feb20d9eae8605ba257d(RecordItem.GetMaxLimit()); }
 		}
-		if (analogSet.HasCount()) { group.__n9f5ad7fb37143b34da80566e(digitalTypeSecondCombo.Text); }
-		if (analogSet.HasReset()) {
+		if (analogSet.HasCtcssDcs()) { group.__n9f5ad7fb37143b34da80566e(digitalTypeSecondCombo.Text); }
+		if (analogSet.HasTailToneElimination()) {
 			group.__n5808feb20d9eae8605ba257d(resetCheck.Checked);
 			group.__nccec2cb70660e5912d5dfacf(bandBoxB.SelectedIndex);
 		}
@@ -100,7 +100,7 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 	
 	
 	private void SaveThirdSection() {
-		if (compositeSource.HasPolarity()) {
+		if (compositeSource.HasRxGroupList()) {
 			if (polarityBox.SelectedValue is int) { group.__nbc1d65c6f829e08b979050c1((int)polarityBox.SelectedValue); }
 			else { group.__nbc1d65c6f829e08b979050c1(Column.GetMaximumIndex()); }
 		}	// 这里巧妙地避开了int型可空类型和非空类型的区分
@@ -108,42 +108,42 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 			if (busBox.SelectedValue is int) { group.__n087a51ffdffdae75c00e6b6c((int)busBox.SelectedValue); }
 			else { group.__n087a51ffdffdae75c00e6b6c(ChannelInfo.GetEmptyId()); }
 		}
-		if (compositeSource.HasEdge()) {
+		if (compositeSource.HasEmergencySystem()) {
 			if (measureBox.SelectedValue is int) { group.__n1105b7327b6a83c8b73a2792((int)measureBox.SelectedValue); }
 			else { group.__n1105b7327b6a83c8b73a2792(Record2.DefaultLimit()); }
 		}
-		if (compositeSource.HasMode()) {
+		if (compositeSource.HasRevertChannel()) {
 			if (resetBox.SelectedValue is int) { group.__nc78e405e28abf1984fca6c60((int)resetBox.SelectedValue); }
 			else { group.__nc78e405e28abf1984fca6c60(OptionItem.czd().ID); }
 		}
-		if (compositeSource.HasUnit()) { group.__n806dbe0891f6686c08c5c9f7((int)minSpin.Value); }
-		if (compositeSource.HasDelay()) { group.__n1aac7f439a852a8ca394d773(pulseBox.SelectedIndex); }
-		if (compositeSource.HasFilter()) { group.__n79c82e939fad000d702bce9f(filterCheck.Checked); }
-		if (compositeSource.HasPulse()) { group.__n806dbe0891f6686c08c5c9f7(pulseCheck.Checked); }
-		if (compositeSource.HasLength()) { group.__naebb76ec53c3e37a4c9d0025(lengthBox.SelectedIndex); }
-		if (compositeSource.HasBypass()) { group.__n1aac7f439a852a8ca394d773(bypassCheck.Checked); }
-		if (compositeSource.HasEnableDelay()) { group.__ne56ae25166ba9961f9a17ddc(enableDelayCheck.Checked); }
-		if (compositeSource.HasLeft()) { group.__ne56ae25166ba9961f9a17ddc(leftBox.SelectedIndex); }
-		if (compositeSource.HasRight()) { group.__nda1c74570b3d01767262347d(delayCombo.SelectedIndex); }
+		if (compositeSource.HasColorCode()) { group.__n806dbe0891f6686c08c5c9f7((int)minSpin.Value); }
+		if (compositeSource.HasTimeSlot()) { group.__n1aac7f439a852a8ca394d773(pulseBox.SelectedIndex); }
+		if (compositeSource.HasEmergencyAlarm()) { group.__n79c82e939fad000d702bce9f(filterCheck.Checked); }
+		if (compositeSource.HasDualCapacityDirectMode()) { group.__n806dbe0891f6686c08c5c9f7(pulseCheck.Checked); }
+		if (compositeSource.HasDirectModeSlot()) { group.__naebb76ec53c3e37a4c9d0025(lengthBox.SelectedIndex); }
+		if (compositeSource.HasPrivateCallConfirm()) { group.__n1aac7f439a852a8ca394d773(bypassCheck.Checked); }
+		if (compositeSource.HasDualSlotDirectMode()) { group.__ne56ae25166ba9961f9a17ddc(enableDelayCheck.Checked); }
+		if (compositeSource.HasAlertSlot()) { group.__ne56ae25166ba9961f9a17ddc(leftBox.SelectedIndex); }
+		if (compositeSource.HasAlertDelaySlot()) { group.__nda1c74570b3d01767262347d(delayCombo.SelectedIndex); }
 		if (compositeSource.HasCenter()) { group.__ne155826ff02afa5ba1b66009(centerBox.SelectedIndex); }
 		if (compositeSource.AllowsPrinting()) { group.__n5be9d0365fe74e06f063b0a8(delayItemCombo.SelectedIndex); }
 		if (compositeSource.HasEnable()) { group.__n9c759d650be62f54e948c94a(enableCheck.Checked); }
-		if (compositeSource.HasHigh()) { group.__nf6ae4fdf094a6c1258917c0f(highCheck.Checked); }
-		if (compositeSource.HasLatch()) { group.__n38a981a31062f19b278e2226(latchCheck.Checked); }
-		if (compositeSource.HasSkip()) { group.__n5be9d0365fe74e06f063b0a8(skipCheck.Checked); }
-		if (compositeSource.HasWindow()) { group.__nf6ae4fdf094a6c1258917c0f(rangeBox.SelectedIndex); }
-		if (compositeSource.HasOption()) {
+		if (compositeSource.HasGroupCallConfirm()) { group.__nf6ae4fdf094a6c1258917c0f(highCheck.Checked); }
+		if (compositeSource.HasLoneWorker()) { group.__n38a981a31062f19b278e2226(latchCheck.Checked); }
+		if (compositeSource.HasSkipInScan()) { group.__n5be9d0365fe74e06f063b0a8(skipCheck.Checked); }
+		if (compositeSource.HasAdmitCriteria()) { group.__nf6ae4fdf094a6c1258917c0f(rangeBox.SelectedIndex); }
+		if (compositeSource.HasPrivacy()) {
 			group.__nbc1d65c6f829e08b979050c1(hasOptionCheck.Checked);
-			if (compositeSource.HasLink()) {
+			if (compositeSource.HasPrivacyType()) {
 				if (categoryCombo.SelectedValue is int) { group.__nd4d015ef48119b81943a37bc((int)categoryCombo.SelectedValue); }
 			}
-			if (compositeSource.HasDisplay()) {
+			if (compositeSource.HasPrivacyAlgorithm()) {
 				if (displayBox.SelectedValue is int) {
 					group.__na0fcd884a60504e8cc8112af((int)displayBox.SelectedValue);
 					if (displayBox.SelectedValue == null && displayBox.Items.Count > 0) { displayBox.SelectedIndex = 0; }
 				}
 			}
-			if (compositeSource.HasGridCheck()) { group.__nc78e405e28abf1984fca6c60(gridCheck.Checked); }
+			if (compositeSource.HasFixedPrivacyKey()) { group.__nc78e405e28abf1984fca6c60(gridCheck.Checked); }
 			if (compositeSource.AllowsDeduplication()) { group.__n087a51ffdffdae75c00e6b6c(optionCheckA.Checked); }
 			if (compositeSource.HasOptionB()) { group.__n1105b7327b6a83c8b73a2792(optionCheckB.Checked); }
 			if (compositeSource.AllowsSyncing()) {
@@ -151,7 +151,7 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 			}
 		}
 		
-		if (compositeSource.HasStrobe()) {
+		if (compositeSource.HasRxMdcSystem()) {
 			if (strobeBox.SelectedValue is int) { group.__n3366bd7020778f39b8484133((int)strobeBox.SelectedValue); }
 			else { group.__n3366bd7020778f39b8484133(RecordItem.GetMaxLimit()); }
 		}
@@ -162,31 +162,31 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 		if (analogSet.HasSource()) { group.__n3ff03a9527636f929c715aee((int)sourceCombo.SelectedValue); }
 		if (analogSet.HasStep()) { group.__ne1ab0a9ba879f03b2fe22c5b((int)sourceSubCombo.SelectedValue); }
 		if (analogSet.HasDecimal()) { group.__n404a0ad9cc7b5d7d9573d12e((int)decimalBox.SelectedValue); }
-		if (compositeSource.HasChannel()) { group.__n19a304eb313fc352d030a97c(unitBox.SelectedIndex); }
+		if (compositeSource.HasBandwidth()) { group.__n19a304eb313fc352d030a97c(unitBox.SelectedIndex); }
 		if (compositeSource.Char) { group.__n37f271a0e931dc77cbb490a3(charBox.SelectedIndex); }
-		if (compositeSource.HasBit()) { group.__n77c5492c94a2adaa5c9c8362(measureTypeBox.SelectedIndex); }
-		if (compositeSource.HasPoll()) {
+		if (compositeSource.HasCompander()) { group.__n77c5492c94a2adaa5c9c8362(measureTypeBox.SelectedIndex); }
+		if (compositeSource.HasScrambler()) {
 			group.__nd4d015ef48119b81943a37bc(enableSecondCheck.Checked);
 			if (group.__nd4d015ef48119b81943a37bc()) { group.__nf9f95fd02288156c43fb3619((int)pollUpDown.Value); }
 		}
-		if (compositeSource.HasLoop()) { group.__na0fcd884a60504e8cc8112af(loopCheck.Checked); }
-		if (compositeSource.HasFormat()) { group.__nf3cfbc8ea65a69ec7f14813d(formatBox.SelectedIndex); }
-		if (compositeSource.HasOrder()) { group.__n8dd4dc304ee9c4eabae785f8(orderBox.SelectedIndex); }
-		if (compositeSource.HasCount()) {
+		if (compositeSource.HasEmphasis()) { group.__na0fcd884a60504e8cc8112af(loopCheck.Checked); }
+		if (compositeSource.HasToneType()) { group.__nf3cfbc8ea65a69ec7f14813d(formatBox.SelectedIndex); }
+		if (compositeSource.HasBusyLock()) { group.__n8dd4dc304ee9c4eabae785f8(orderBox.SelectedIndex); }
+		if (compositeSource.HasCtcssDcs()) {
 			group.__nbc53a06cae7f273d5b9c8260(countBox.Text);
 			group.__n461fea5de52bb5102a814818(bandBox.SelectedIndex);
 		}
-		if (compositeSource.HasHysteresis()) { group.__ncc3a26c1159fc56b769f434a(hysteresisBox.SelectedIndex); }
-		if (compositeSource.HasAuto()) { group.__n51964f3453b1c149c380cc89(autoCheck.Checked); }
+		if (compositeSource.HasSquelchMode()) { group.__ncc3a26c1159fc56b769f434a(hysteresisBox.SelectedIndex); }
+		if (compositeSource.HasAutoAcknowledge()) { group.__n51964f3453b1c149c380cc89(autoCheck.Checked); }
 		if (compositeSource.HasScale()) {
 			if (baseBox.SelectedValue is int) { group.__n5808feb20d9eae8605ba257d((int)baseBox.SelectedValue); }
 			else { group.__n5808feb20d9eae8605ba257d(RecordItem.GetMaxLimit()); }
 		}
-		if (compositeSource.HasCount()) {
+		if (compositeSource.HasCtcssDcs()) {
 			group.__n9f5ad7fb37143b34da80566e(digitalTypeSecondCombo.Text);
 			group.__nccec2cb70660e5912d5dfacf(bandBoxB.SelectedIndex);
 		}
-		if (compositeSource.HasReset()) { group.__n5808feb20d9eae8605ba257d(resetCheck.Checked); }
+		if (compositeSource.HasTailToneElimination()) { group.__n5808feb20d9eae8605ba257d(resetCheck.Checked); }
 	}
 	
 	
@@ -347,7 +347,7 @@ public sealed partial class SettingsPanel8 : System.Windows.Forms.UserControl {
 		nameTextBox.Text = (maximumValue - minimumValue).ToString(ObfuscatedStrings.ResolveString(-162127948));
 		SetLockedState(maximumValue == minimumValue);
 		if (GetSignalType() != default(BFDX.DP015P2.BaseClass.Datas.SignalTypes)) {
-			if (analogSet.HasCount()) { digitalTypeSecondCombo.Text = countBox.Text; }
+			if (analogSet.HasCtcssDcs()) { digitalTypeSecondCombo.Text = countBox.Text; }
 		}
 	}
 	
