@@ -144,7 +144,6 @@ internal abstract class DataFilter
 	public int GetMaxZones() { return Owner.GetMetricSource().GetLimit(); }
 	public int GetActiveZoneLimit() { return Owner.GetMetricSource().GetCurrentValue(); }
 	public int GetMaxChannels() { return Owner.GetMetricSource().GetMetricEleven(); }
-	public int GetMaxZoneChannels() { return Owner.GetMetricSource().GetMetricTwelve(); }
 	public bool gws() { return Owner.GetMetricSource().IsBelowLimit(); }
 	public void SetMaxRateList(ItemList list) { SecondList = list; }
 	public PropertyBag GetPropertyBag() { return BasicSettings; }
@@ -194,7 +193,7 @@ internal abstract class DataFilter
 	public SignalGroupCollection PrintType { get { return SignalGroups; } }
 	public NamedEntryCollection PageOptions { get { return Columns; } }
 	public SignalCatalog ParameterTypes { get { return Signals; } }
-	public int ParameterListCount { get { return GetMaxZoneChannels(); } }
+	public int ParameterListCount { get { return Owner.GetMetricSource().GetMetricTwelve(); } }
 	public FeatureFlags9 DpEditor { get { return Owner.GetComponentFactory().ProvideLockFlags(); } }
 	// The names of the settings pages: the 2-tone systems, the scan, 5-tone signal and DTMF signal settings,
 	// the DTMF systems, the monitor blocks and the contacts they call, and the flags that say what each shows.

@@ -89,7 +89,7 @@ public sealed class SignalGroupCollection : CollectionBase
     {
         if (this._factory != null)
         {
-            return this._factory.GetData().GetMaxZoneChannels();
+            return this._factory.GetData().ParameterListCount;
         }
         else
         {
