@@ -148,7 +148,7 @@ public sealed class ChannelMapControl : UserControl
 
     private void _grid_CellValidated(object sender, DataGridViewCellEventArgs e)
     {
-        if (this._grid.Columns[e.ColumnIndex].Name == ObfuscatedStrings.ResolveString(-162128441))
+        if (this._grid.Columns[e.ColumnIndex].Name == ObfuscatedStrings.ResolveString(-162128441) && this._grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is int)
         {
             int inputChannel = (int)this._grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
 

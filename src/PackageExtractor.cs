@@ -491,7 +491,7 @@ static class PackageExtractor
 
             hash = null; foreach (string part in parts)
             {
-                string item = part + "_";
+                string item = part.Replace("%", "%25").Replace("_", "%5F") + "_";
                 hash += item;
             }
             return hash.TrimEnd(new char[] { '_' });
@@ -515,7 +515,7 @@ static class PackageExtractor
             string name = path.Replace(tempPath, string.Empty).TrimStart('\\');
 
             string[] parts = name.Split(new char[] { '\\' });
-            string folder = parts[0].Replace('_', '\\');
+            string folder = parts[0].Replace('_', '\\').Replace("%5F", "_").Replace("%25", "%");
             folder = folder.Insert(1, @":");
             return string.Format("{0}{1}{2}", folder, ZipExtension, parts[1]);
         }

@@ -111,8 +111,9 @@ public class ChannelPagesTests : PageTests
         property.GetItems()[0].SetLowerLimit(contact);
 
         ChannelMapControl page = Show(new ChannelMapControl(ref document));
-        page.Model(property);
         DataGridView grid = Field<DataGridView>(page, "_grid");
+        Call(grid, "OnCellValidated", new DataGridViewCellEventArgs(0, 0));
+        page.Model(property);
         Assert.Equal(property.GetName(), Field<Label>(page, "_labelHeader").Text);
         Assert.Equal(0, grid[0, 0].Value);
         Assert.Equal(contact, grid[1, 0].Value);
